@@ -1,0 +1,20 @@
+using BRep;
+using BRepBuilderAPI;
+using OCC.TopoDSFacilities;
+using TopoDS;
+
+namespace TelneVex.Operations
+{
+    public class Converting
+    {
+        public void ConvertToNURBS(Obj3D o)
+        {
+            // If the conversion fails, the shape is left unchanged and no error is raised.
+            BRepBuilderAPI_NurbsConvert UtBRepBuilderAPI_NurbsConvert = new BRepBuilderAPI_NurbsConvert(o.Shape);
+            if (UtBRepBuilderAPI_NurbsConvert.IsDone())
+            {
+                o.Shape = UtBRepBuilderAPI_NurbsConvert.Shape();
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+/// <summary>
+/// Opaque pointer to a native vector of doubles; never freed here.
+/// </summary>
+public class SWIGTYPE_p_math_VectorBaseT_double_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_math_VectorBaseT_double_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_math_VectorBaseT_double_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_math_VectorBaseT_double_t obj) {
+    // A null wrapper gives a zero handle instead of throwing.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+}

@@ -1,0 +1,37 @@
+namespace TDF {
+using System;
+using Standard;
+using SWIG;
+/// <summary>
+/// Change record for an attribute that was modified. Only wrapping, type lookup and casting are
+/// exposed here.
+/// </summary>
+public class TDF_DeltaOnModification : TDF_AttributeDelta {
+  public TDF_DeltaOnModification(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+  protected override  void disposeUnused() {
+
+  }
+  private void ensureTransientInheritance() {
+checkTransientInheritance();
+}
+
+
+  public static new String get_type_name() {
+    String ret = OCCwrapCSharpPINVOKE.TDF_DeltaOnModification_get_type_name();
+    return ret;
+  }
+  /// <summary>
+  /// The result always owns its handle. Errors raised during the cast are rethrown after the call.
+  /// </summary>
+  public static new TDF_DeltaOnModification DownCast(Standard_Transient T) {
+    TDF_DeltaOnModification ret = new TDF_DeltaOnModification(OCCwrapCSharpPINVOKE.TDF_DeltaOnModification_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public static new Standard_Type TypeOf() {
+    Standard_Type ret = new Standard_Type(OCCwrapCSharpPINVOKE.TDF_DeltaOnModification_TypeOf(), true);
+    return ret;
+  }
+}
+}
