@@ -11,7 +11,7 @@ using SWIG;
 /// If the context (theFirstFace) is a cylindrical face,
 /// the normals to the face at two points of measuring.
 /// </summary>
-public class AIS_AngleDimension : AIS_Dimension {
+public class AIS_AngleDimension : PrsDim.PrsDim_Dimension {
   /// <summary>
   /// Wraps a native handle. The public constructors below always pass true, so the new native
   /// dimension is owned by this wrapper.

@@ -10,7 +10,7 @@ using SWIG;
 /// Diameter is calculated by the given plane aPlane (which is optional). 
 /// If aPlane is not set, the plane attribute is taken from the given circle.
 /// </summary>
-public class AIS_DiameterDimension : AIS_Dimension {
+public class AIS_DiameterDimension : PrsDim.PrsDim_Dimension {
   /// <summary>
   /// The public constructors below always pass true, so the new native dimension is owned by this
   /// wrapper.

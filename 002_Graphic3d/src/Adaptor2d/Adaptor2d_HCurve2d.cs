@@ -52,7 +52,7 @@ public class Adaptor2d_HCurve2d : Standard.Standard_Transient {
   /// native curve. It must not outlive this HCurve2d.
   /// </summary>
   public virtual Adaptor2d_Curve2d Curve2d() {
-    return new Adaptor2d_Curve2d(OCCwrapCSharpPINVOKE.Adaptor2d_HCurve2d_Curve2d(swigCPtr), false, this);
+    return new Adaptor2d_Curve2d(OCCwrapCSharpPINVOKE.Adaptor2d_HCurve2d_Curve2d(swigCPtr), false);
   }
 
   public double FirstParameter() {

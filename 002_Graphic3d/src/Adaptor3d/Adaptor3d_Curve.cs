@@ -82,8 +82,8 @@ public class Adaptor3d_Curve : Standard.Standard_Transient {
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Pnt Value(double U) {
-    Geometry.Primitives.gp_Pnt ret = new Geometry.Primitives.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Value(swigCPtr, U), true);
+  public virtual gp.gp_Pnt Value(double U) {
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Value(swigCPtr, U), true);
     return ret;
   }
 
@@ -91,31 +91,31 @@ public class Adaptor3d_Curve : Standard.Standard_Transient {
   /// P, and the vectors of D1 to D3, must be allocated by the caller because native code writes
   /// into them. A null argument becomes a zero pointer.
   /// </summary>
-  public virtual void D0(double U, ref Geometry.Primitives.gp_Pnt P)  {
-    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D0(swigCPtr, U, Geometry.Primitives.gp_Pnt.getCPtr(P));
+  public virtual void D0(double U, ref gp.gp_Pnt P)  {
+    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D0(swigCPtr, U, gp.gp_Pnt.getCPtr(P));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void D1(double U, ref Geometry.Primitives.gp_Pnt P, ref Geometry.Primitives.gp_Vec V)  {
-    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D1(swigCPtr, U, Geometry.Primitives.gp_Pnt.getCPtr(P), Geometry.Primitives.gp_Vec.getCPtr(V));
+  public virtual void D1(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V)  {
+    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D1(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void D2(double U, ref Geometry.Primitives.gp_Pnt P, ref Geometry.Primitives.gp_Vec V1, ref Geometry.Primitives.gp_Vec V2)  {
-    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D2(swigCPtr, U, Geometry.Primitives.gp_Pnt.getCPtr(P), Geometry.Primitives.gp_Vec.getCPtr(V1), Geometry.Primitives.gp_Vec.getCPtr(V2));
+  public virtual void D2(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2)  {
+    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D2(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void D3(double U, ref Geometry.Primitives.gp_Pnt P, ref Geometry.Primitives.gp_Vec V1, ref Geometry.Primitives.gp_Vec V2, ref Geometry.Primitives.gp_Vec V3)  {
-    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D3(swigCPtr, U, Geometry.Primitives.gp_Pnt.getCPtr(P), Geometry.Primitives.gp_Vec.getCPtr(V1), Geometry.Primitives.gp_Vec.getCPtr(V2), Geometry.Primitives.gp_Vec.getCPtr(V3));
+  public virtual void D3(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3)  {
+    SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_D3(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// N is the derivative order, so N = 1 gives the same vector as V from D1.
   /// </summary>
-  public virtual Geometry.Primitives.gp_Vec DN(double U, int N) {
-    Geometry.Primitives.gp_Vec ret = new Geometry.Primitives.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_DN(swigCPtr, U, N), true);
+  public virtual gp.gp_Vec DN(double U, int N) {
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_DN(swigCPtr, U, N), true);
     return ret;
   }
 
@@ -136,28 +136,28 @@ public class Adaptor3d_Curve : Standard.Standard_Transient {
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Lin Line() {
-    Geometry.Primitives.gp_Lin ret = new Geometry.Primitives.gp_Lin(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Line(swigCPtr), true);
+  public virtual gp.gp_Lin Line() {
+    gp.gp_Lin ret = new gp.gp_Lin(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Line(swigCPtr), true);
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Circ Circle() {
-    Geometry.Primitives.gp_Circ ret = new Geometry.Primitives.gp_Circ(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Circle(swigCPtr), true);
+  public virtual gp.gp_Circ Circle() {
+    gp.gp_Circ ret = new gp.gp_Circ(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Circle(swigCPtr), true);
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Elips Ellipse() {
-    Geometry.Primitives.gp_Elips ret = new Geometry.Primitives.gp_Elips(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Ellipse(swigCPtr), true);
+  public virtual gp.gp_Elips Ellipse() {
+    gp.gp_Elips ret = new gp.gp_Elips(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Ellipse(swigCPtr), true);
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Hypr Hyperbola() {
-    Geometry.Primitives.gp_Hypr ret = new Geometry.Primitives.gp_Hypr(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Hyperbola(swigCPtr), true);
+  public virtual gp.gp_Hypr Hyperbola() {
+    gp.gp_Hypr ret = new gp.gp_Hypr(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Hyperbola(swigCPtr), true);
     return ret;
   }
 
-  public virtual Geometry.Primitives.gp_Parab Parabola() {
-    Geometry.Primitives.gp_Parab ret = new Geometry.Primitives.gp_Parab(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Parabola(swigCPtr), true);
+  public virtual gp.gp_Parab Parabola() {
+    gp.gp_Parab ret = new gp.gp_Parab(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_Parabola(swigCPtr), true);
     return ret;
   }
 

@@ -20,11 +20,11 @@ public class Adaptor3d_HCurve : Standard.Standard_Transient {
   /// third argument.
   /// </summary>
   public virtual Adaptor3d_Curve Curve() {
-    return new Adaptor3d_Curve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_Curve(swigCPtr), false, this);
+    return new Adaptor3d_Curve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_Curve(swigCPtr), false);
   }
 
   public virtual Adaptor3d_Curve GetCurve() {
-    return new Adaptor3d_Curve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_GetCurve(swigCPtr), false, this);
+    return new Adaptor3d_Curve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_GetCurve(swigCPtr), false);
   }
 
   public double FirstParameter() {

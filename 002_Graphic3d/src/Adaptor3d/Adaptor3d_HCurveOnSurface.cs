@@ -40,7 +40,7 @@ public class Adaptor3d_HCurveOnSurface : Adaptor3d_HCurve {
   /// of the handle.
   /// </summary>
   public Adaptor3d_CurveOnSurface ChangeCurve() {
-    return new Adaptor3d_CurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurveOnSurface_ChangeCurve(swigCPtr), false, this);
+    return new Adaptor3d_CurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurveOnSurface_ChangeCurve(swigCPtr), false);
   }
 
   public static string get_type_name() {

@@ -19,7 +19,7 @@ public class Adaptor3d_HSurface : Standard.Standard_Transient {
   /// Non-owning view kept alive by a reference to this handle.
   /// </summary>
   public virtual Adaptor3d_Surface Surface() {
-    return new Adaptor3d_Surface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HSurface_Surface(swigCPtr), false, this);
+    return new Adaptor3d_Surface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HSurface_Surface(swigCPtr), false);
   }
 
   public double FirstUParameter() {

@@ -122,49 +122,49 @@ public class AppDef_MultiPointConstraint : AppParCurves.AppParCurves_MultiPoint 
   /// Index selects a point within this multi-point. Native errors raised by the call surface as an
   /// exception only after it returns.
   /// </summary>
-  public void SetTang(int Index, Geometry.Primitives.gp_Vec Tang)  {
-    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetTang(swigCPtr, Index, Geometry.Primitives.gp_Vec.getCPtr(Tang));
+  public void SetTang(int Index, gp.gp_Vec Tang)  {
+    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetTang(swigCPtr, Index, gp.gp_Vec.getCPtr(Tang));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The returned vector wrapper owns the native object it receives and deletes it on disposal.
   /// </summary>
-  public Geometry.Primitives.gp_Vec Tang(int Index)  {
-    Geometry.Primitives.gp_Vec ret = new Geometry.Primitives.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Tang(swigCPtr, Index), true);
+  public gp.gp_Vec Tang(int Index)  {
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Tang(swigCPtr, Index), true);
     return ret;
   }
 
-  public void SetTang2d(int Index, Geometry.Primitives.gp_Vec2d Tang2d)  {
-    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetTang2d(swigCPtr, Index, Geometry.Primitives.gp_Vec2d.getCPtr(Tang2d));
+  public void SetTang2d(int Index, gp.gp_Vec2d Tang2d)  {
+    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetTang2d(swigCPtr, Index, gp.gp_Vec2d.getCPtr(Tang2d));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Geometry.Primitives.gp_Vec2d Tang2d(int Index)  {
-    Geometry.Primitives.gp_Vec2d ret = new Geometry.Primitives.gp_Vec2d(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Tang2d(swigCPtr, Index), true);
+  public gp.gp_Vec2d Tang2d(int Index)  {
+    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Tang2d(swigCPtr, Index), true);
     return ret;
   }
 
   /// <summary>
   /// Curvature setters follow the same Index and exception rules as the tangent setters.
   /// </summary>
-  public void SetCurv(int Index, Geometry.Primitives.gp_Vec Curv)  {
-    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetCurv(swigCPtr, Index, Geometry.Primitives.gp_Vec.getCPtr(Curv));
+  public void SetCurv(int Index, gp.gp_Vec Curv)  {
+    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetCurv(swigCPtr, Index, gp.gp_Vec.getCPtr(Curv));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Geometry.Primitives.gp_Vec Curv(int Index)  {
-    Geometry.Primitives.gp_Vec ret = new Geometry.Primitives.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Curv(swigCPtr, Index), true);
+  public gp.gp_Vec Curv(int Index)  {
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Curv(swigCPtr, Index), true);
     return ret;
   }
 
-  public void SetCurv2d(int Index, Geometry.Primitives.gp_Vec2d Curv2d)  {
-    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetCurv2d(swigCPtr, Index, Geometry.Primitives.gp_Vec2d.getCPtr(Curv2d));
+  public void SetCurv2d(int Index, gp.gp_Vec2d Curv2d)  {
+    SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_SetCurv2d(swigCPtr, Index, gp.gp_Vec2d.getCPtr(Curv2d));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Geometry.Primitives.gp_Vec2d Curv2d(int Index)  {
-    Geometry.Primitives.gp_Vec2d ret = new Geometry.Primitives.gp_Vec2d(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Curv2d(swigCPtr, Index), true);
+  public gp.gp_Vec2d Curv2d(int Index)  {
+    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.OCCwrapCSharpPINVOKE.AppDef_MultiPointConstraint_Curv2d(swigCPtr, Index), true);
     return ret;
   }
 

@@ -1,13 +1,12 @@
 namespace Aspect {
   using System;
   using Quantity;
-  using MMgt;
   
   /// <summary>
-  /// Reference-counted fill-area style; native calls go through the base-held pointer listOfPointer
-  /// and not through a HandleRef.
+  /// Reference-counted fill-area style; native calls go through the base-held handle swigCPtr
+  /// like every other proxy.
   /// </summary>
-  public class Aspect_AspectFillArea : MMgt.MMgt_TShared {
+  public class Aspect_AspectFillArea : Standard.Standard_Transient {
     internal Aspect_AspectFillArea(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
     }
     
@@ -20,7 +19,7 @@ namespace Aspect {
     private void ensureTransientInheritance() { checkTransientInheritance(); }
     
     public void SetEdgeColor(Quantity.Quantity_Color AColor) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeColor(listOfPointer, Quantity.Quantity_Color.getCPtr(AColor));
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeColor(swigCPtr, Quantity.Quantity_Color.getCPtr(AColor));
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
     
@@ -28,33 +27,33 @@ namespace Aspect {
     /// Enum values are passed as int, so the managed and native enum orders must stay the same.
     /// </summary>
     public void SetEdgeLineType(Aspect_TypeOfLine AType) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeLineType(listOfPointer, (int)AType);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeLineType(swigCPtr, (int)AType);
     }
     
     public void SetEdgeWidth(double AWidth) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeWidth(listOfPointer, AWidth);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetEdgeWidth(swigCPtr, AWidth);
     }
     
     public void SetHatchStyle(Aspect_HatchStyle AStyle) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetHatchStyle(listOfPointer, (int)AStyle);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetHatchStyle(swigCPtr, (int)AStyle);
     }
     
     public void SetInteriorColor(Quantity.Quantity_Color AColor) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetInteriorColor(listOfPointer, Quantity.Quantity_Color.getCPtr(AColor));
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetInteriorColor(swigCPtr, Quantity.Quantity_Color.getCPtr(AColor));
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
     
     public void SetBackInteriorColor(Quantity.Quantity_Color color) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetBackInteriorColor(listOfPointer, Quantity.Quantity_Color.getCPtr(color));
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetBackInteriorColor(swigCPtr, Quantity.Quantity_Color.getCPtr(color));
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
     
     public void SetInteriorStyle(Aspect_InteriorStyle AStyle) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetInteriorStyle(listOfPointer, (int)AStyle);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_SetInteriorStyle(swigCPtr, (int)AStyle);
     }
     
     public Aspect_HatchStyle HatchStyle() {
-      Aspect_HatchStyle ret = (Aspect_HatchStyle)SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_HatchStyle(listOfPointer);
+      Aspect_HatchStyle ret = (Aspect_HatchStyle)SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_HatchStyle(swigCPtr);
       return ret;
     }
     
@@ -63,7 +62,7 @@ namespace Aspect {
     /// signature choice and does not replace the object.
     /// </summary>
     public void Values(ref Aspect_InteriorStyle AStyle, ref Quantity.Quantity_Color AIntColor, ref Quantity.Quantity_Color AEdgeColor, ref Aspect_TypeOfLine AType, ref double AWidth) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_Values__SWIG_0(listOfPointer, ref AStyle, Quantity.Quantity_Color.getCPtr(AIntColor), Quantity.Quantity_Color.getCPtr(AEdgeColor), ref AType, ref AWidth);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_Values__SWIG_0(swigCPtr, ref AStyle, Quantity.Quantity_Color.getCPtr(AIntColor), Quantity.Quantity_Color.getCPtr(AEdgeColor), ref AType, ref AWidth);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
     
@@ -71,12 +70,12 @@ namespace Aspect {
     /// The overload with a back interior color, which the five-argument form leaves out.
     /// </summary>
     public void Values(ref Aspect_InteriorStyle AStyle, ref Quantity.Quantity_Color AIntColor, ref Quantity.Quantity_Color BackIntColor, ref Quantity.Quantity_Color AEdgeColor, ref Aspect_TypeOfLine AType, ref double AWidth) {
-      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_Values__SWIG_1(listOfPointer, ref AStyle, Quantity.Quantity_Color.getCPtr(AIntColor), Quantity.Quantity_Color.getCPtr(BackIntColor), Quantity.Quantity_Color.getCPtr(AEdgeColor), ref AType, ref AWidth);
+      SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_Values__SWIG_1(swigCPtr, ref AStyle, Quantity.Quantity_Color.getCPtr(AIntColor), Quantity.Quantity_Color.getCPtr(BackIntColor), Quantity.Quantity_Color.getCPtr(AEdgeColor), ref AType, ref AWidth);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
     
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_DynamicType(listOfPointer), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_DynamicType(swigCPtr), true);
       return ret;
     }
     

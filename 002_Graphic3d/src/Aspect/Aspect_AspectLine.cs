@@ -6,7 +6,7 @@ using SWIG;
 /// Line aspect living in a shared, handle-counted native object; lifetime is managed by the base
 /// class rather than a local Dispose.
 /// </summary>
-public class Aspect_AspectLine : MMgt.MMgt_TShared {
+public class Aspect_AspectLine : Standard.Standard_Transient {
   internal Aspect_AspectLine(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 

@@ -7,14 +7,13 @@ namespace Aspect {
 /// <summary>
 /// Abstract for managing the marker
 /// </summary>
-using MMgt;
 using Standard;
 using Quantity;
 using global::System.Runtime.InteropServices;
 /// <summary>
 /// Lifetime comes from the shared-transient base, which releases the native handle.
 /// </summary>
-public class Aspect_AspectMarker : MMgt.MMgt_TShared {
+public class Aspect_AspectMarker : Standard.Standard_Transient {
   internal Aspect_AspectMarker(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 

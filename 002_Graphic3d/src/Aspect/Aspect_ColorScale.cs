@@ -6,7 +6,7 @@ namespace Aspect {
     /// instance held in swigCPtr, so state lives on the native side and getters reflect whatever
     /// the native code last stored.
     /// </summary>
-    public class Aspect_ColorScale : MMgt.MMgt_TShared {
+    public class Aspect_ColorScale : Standard.Standard_Transient {
       /// <summary>
       /// When cMemoryOwn is true this wrapper is responsible for releasing the native object; pass
       /// false for pointers whose lifetime is owned elsewhere.

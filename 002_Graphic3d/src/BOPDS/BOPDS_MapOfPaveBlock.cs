@@ -79,7 +79,7 @@ namespace BOPDS
 				}
 				// Runs even when the handle was already zero, so a disposed object never reaches
 				// the finalizer queue.
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace BOPDS
 					}
 					swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

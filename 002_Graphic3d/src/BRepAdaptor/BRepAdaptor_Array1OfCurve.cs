@@ -52,7 +52,7 @@ public class BRepAdaptor_Array1OfCurve : global::System.IDisposable, IEnumerable
       }
       // Suppressed even when nothing was freed, so a disposed wrapper never reaches the finalizer
       // again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

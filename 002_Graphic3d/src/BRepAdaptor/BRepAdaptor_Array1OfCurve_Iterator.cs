@@ -42,7 +42,7 @@ public class BRepAdaptor_Array1OfCurve_Iterator : global::System.IDisposable,  S
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

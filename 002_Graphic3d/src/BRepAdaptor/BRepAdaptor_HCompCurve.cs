@@ -33,7 +33,7 @@ public class BRepAdaptor_HCompCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public BRepAdaptor_CompCurve ChangeCurve() {
-    return new BRepAdaptor_CompCurve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCompCurve_ChangeCurve(swigCPtr), false, this);
+    return new BRepAdaptor_CompCurve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCompCurve_ChangeCurve(swigCPtr), false);
   }
 
   public static string get_type_name() {

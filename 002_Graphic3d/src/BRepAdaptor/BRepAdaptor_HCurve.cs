@@ -33,7 +33,7 @@ public class BRepAdaptor_HCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public BRepAdaptor_Curve ChangeCurve() {
-    return new BRepAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve_ChangeCurve(swigCPtr), false, this);
+    return new BRepAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve_ChangeCurve(swigCPtr), false);
   }
 
   public static string get_type_name() {

@@ -36,7 +36,7 @@ public class BRepAdaptor_HCurve2d : Adaptor2d.Adaptor2d_HCurve2d {
   /// stays valid only while this object is alive; edits through it change the wrapped adaptor.
   /// </summary>
   public BRepAdaptor_Curve2d ChangeCurve2d() {
-    return new BRepAdaptor_Curve2d(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve2d_ChangeCurve2d(swigCPtr), false, this);
+    return new BRepAdaptor_Curve2d(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve2d_ChangeCurve2d(swigCPtr), false);
   }
 
   public static string get_type_name() {

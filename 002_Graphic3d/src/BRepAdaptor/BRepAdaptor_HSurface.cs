@@ -35,7 +35,7 @@ public class BRepAdaptor_HSurface : Adaptor3d.Adaptor3d_HSurface {
   /// leaves it dangling.
   /// </summary>
   public BRepAdaptor_Surface ChangeSurface() {
-    return new BRepAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HSurface_ChangeSurface(swigCPtr), false, this);
+    return new BRepAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HSurface_ChangeSurface(swigCPtr), false);
   }
 
   public static string get_type_name() {

@@ -52,7 +52,7 @@ public class BRepCheck_ListOfStatus : IEnumerable<BRepCheck_Status>, IDisposable
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

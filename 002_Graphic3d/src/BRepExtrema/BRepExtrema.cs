@@ -112,15 +112,15 @@ public class BRepExtrema_ExtPC : global::System.IDisposable {
     return SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPC_Parameter(swigCPtr, N);
   }
 
-  public global::Geometry.Primitives.gp_Pnt Point(int N) {
+  public global::gp.gp_Pnt Point(int N) {
     // The returned point wrapper owns its native point and frees it when disposed.
-    return new global::Geometry.Primitives.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPC_Point(swigCPtr, N), true);
+    return new global::gp.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPC_Point(swigCPtr, N), true);
   }
 
-  public void TrimmedSquareDistances(ref double dist1, ref double dist2, ref global::Geometry.Primitives.gp_Pnt pnt1, ref global::Geometry.Primitives.gp_Pnt pnt2) {
+  public void TrimmedSquareDistances(ref double dist1, ref double dist2, ref global::gp.gp_Pnt pnt1, ref global::gp.gp_Pnt pnt2) {
     // pnt1 and pnt2 are filled in place through their handles. The refs are never reassigned, so
     // pass existing points to receive the results.
-    SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPC_TrimmedSquareDistances(swigCPtr, ref dist1, ref dist2, global::Geometry.Primitives.gp_Pnt.getCPtr(pnt1), global::Geometry.Primitives.gp_Pnt.getCPtr(pnt2));
+    SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPC_TrimmedSquareDistances(swigCPtr, ref dist1, ref dist2, global::gp.gp_Pnt.getCPtr(pnt1), global::gp.gp_Pnt.getCPtr(pnt2));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -237,8 +237,8 @@ public class BRepExtrema_ExtPF : global::System.IDisposable {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public global::Geometry.Primitives.gp_Pnt Point(int N) {
-    return new global::Geometry.Primitives.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPF_Point(swigCPtr, N), true);
+  public global::gp.gp_Pnt Point(int N) {
+    return new global::gp.gp_Pnt(SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_ExtPF_Point(swigCPtr, N), true);
   }
 
   public void SetFlag(global::Extrema.Extrema_ExtFlag F) {
@@ -308,8 +308,8 @@ public class BRepExtrema_Poly : global::System.IDisposable {
   /// points. dist is written directly. The bool comes straight from the native call and is returned
   /// only after any pending exception has been thrown.
   /// </summary>
-  public static bool Distance(global::TopoDS.TopoDS_Shape S1, global::TopoDS.TopoDS_Shape S2, ref global::Geometry.Primitives.gp_Pnt P1, ref global::Geometry.Primitives.gp_Pnt P2, ref double dist) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_Poly_Distance(global::TopoDS.TopoDS_Shape.getCPtr(S1), global::TopoDS.TopoDS_Shape.getCPtr(S2), global::Geometry.Primitives.gp_Pnt.getCPtr(P1), global::Geometry.Primitives.gp_Pnt.getCPtr(P2), ref dist);
+  public static bool Distance(global::TopoDS.TopoDS_Shape S1, global::TopoDS.TopoDS_Shape S2, ref global::gp.gp_Pnt P1, ref global::gp.gp_Pnt P2, ref double dist) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.BRepExtrema_Poly_Distance(global::TopoDS.TopoDS_Shape.getCPtr(S1), global::TopoDS.TopoDS_Shape.getCPtr(S2), global::gp.gp_Pnt.getCPtr(P1), global::gp.gp_Pnt.getCPtr(P2), ref dist);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

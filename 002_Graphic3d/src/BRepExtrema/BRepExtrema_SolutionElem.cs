@@ -66,21 +66,21 @@ namespace BRepExtrema {
     /// The support type is sent as its int value. This overload records a vertex and takes no
     /// parameters.
     /// </summary>
-    public BRepExtrema_SolutionElem(double theDist, Geometry.Primitives.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Vertex theVertex) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_1(theDist, Geometry.Primitives.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Vertex.getCPtr(theVertex)), true) {
+    public BRepExtrema_SolutionElem(double theDist, gp.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Vertex theVertex) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_1(theDist, gp.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Vertex.getCPtr(theVertex)), true) {
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
     /// theParam is the position on theEdge.
     /// </summary>
-    public BRepExtrema_SolutionElem(double theDist, Geometry.Primitives.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Edge theEdge, double theParam) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_2(theDist, Geometry.Primitives.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Edge.getCPtr(theEdge), theParam), true) {
+    public BRepExtrema_SolutionElem(double theDist, gp.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Edge theEdge, double theParam) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_2(theDist, gp.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Edge.getCPtr(theEdge), theParam), true) {
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
     /// theU and theV are the surface parameters on theFace.
     /// </summary>
-    public BRepExtrema_SolutionElem(double theDist, Geometry.Primitives.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Face theFace, double theU, double theV) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_3(theDist, Geometry.Primitives.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Face.getCPtr(theFace), theU, theV), true) {
+    public BRepExtrema_SolutionElem(double theDist, gp.gp_Pnt thePoint, BRepExtrema_SupportType theSolType, TopoDS.TopoDS_Face theFace, double theU, double theV) : this(OCCwrapCSharpPINVOKE.new_BRepExtrema_SolutionElem__SWIG_3(theDist, gp.gp_Pnt.getCPtr(thePoint), (int)theSolType, TopoDS.TopoDS_Face.getCPtr(theFace), theU, theV), true) {
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -92,8 +92,8 @@ namespace BRepExtrema {
     /// The returned wrapper owns its native point and frees it on dispose, independently of this
     /// element.
     /// </summary>
-    public Geometry.Primitives.gp_Pnt Point() {
-      Geometry.Primitives.gp_Pnt ret = new Geometry.Primitives.gp_Pnt(OCCwrapCSharpPINVOKE.BRepExtrema_SolutionElem_Point(swigCPtr), true);
+    public gp.gp_Pnt Point() {
+      gp.gp_Pnt ret = new gp.gp_Pnt(OCCwrapCSharpPINVOKE.BRepExtrema_SolutionElem_Point(swigCPtr), true);
       return ret;
     }
 

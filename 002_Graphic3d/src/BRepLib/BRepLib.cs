@@ -74,7 +74,7 @@ public class BRepLib : IDisposable {
       }
       // Suppressing finalization here is harmless on repeat calls and avoids a redundant finalizer
       // run after explicit disposal.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -52,7 +52,7 @@ public class BRepPrimAPI_MakeTorus : BRepPrimAPI_MakeOneAxis {
         // null pointer instead of a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base disposes its own upcast handle; this must come after the native delete here, and
       // the base must not delete again since swigCMemOwn is already false.
       base.Dispose();

@@ -38,7 +38,7 @@ public class BRepPrimAPI_MakeWedge : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -52,7 +52,7 @@ public class BRepTools_WireExplorer : IDisposable {
       }
       // Once the handle is zeroed the finalizer has nothing left to do, so it is suppressed; this
       // also runs when the handle was already zero.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -168,7 +168,7 @@ public class BRepSweep_Prism : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -310,7 +310,7 @@ public class BRepSweep_Revol : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -428,7 +428,7 @@ public class BRepProj_Projection : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

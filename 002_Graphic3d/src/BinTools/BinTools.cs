@@ -64,7 +64,7 @@ public class BinTools : IDisposable {
       }
       // Runs on every call, including when nothing was left to free, so the finalizer is dropped
       // once any Dispose has happened.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

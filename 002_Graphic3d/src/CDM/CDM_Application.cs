@@ -1,7 +1,6 @@
 namespace CDM {
     using CDM;
     using gp;
-    using BinCDrivers;
     using GeomAbs;
     using Geom2d;
     using TopAbs;
@@ -12,7 +11,6 @@ namespace CDM {
     using TopTools;
     using BRepAdaptor;
     using TColgp;
-    using BRepBlend;
     using TDataStd;
     using SWIG;
     

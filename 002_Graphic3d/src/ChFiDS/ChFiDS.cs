@@ -9,15 +9,12 @@ namespace ChFiDS {
     using TopTools;
     using BRepAdaptor;
     using TColgp;
-    using BRepBlend;
     using Geom2dAdaptor;
     using GeomAdaptor;
     using TopExp;
     using BRepTools;
     using Geom;
     using BRepClass3d;
-    using IntSurf;
-    using Blend;
     using math;
     using Bnd;
     using Standard;

@@ -2,7 +2,7 @@ namespace Dico {
 using global::System;
 using global::System.Runtime.InteropServices;
 
-public class Dico_DictionaryOfTransient : MMgt.MMgt_TShared {
+public class Dico_DictionaryOfTransient : Standard.Standard_Transient {
   /// <summary>
   /// cMemoryOwn decides whether this wrapper, through the base class, is responsible for releasing
   /// cPtr. Passing true for a pointer owned elsewhere would hand ownership to two parties.
@@ -219,7 +219,7 @@ public class Dico_DictionaryOfTransient : MMgt.MMgt_TShared {
 
   public bool Complete(Dico_DictionaryOfTransient acell) {
     // acell is passed through the Standard_Transient pointer getter. This relies on this class
-    // deriving from Standard_Transient through MMgt_TShared.
+    // deriving from Standard_Transient.
     bool ret = SWIG.OCCwrapCSharpPINVOKE.Dico_DictionaryOfTransient_Complete(swigCPtr, Standard.Standard_Transient.getCPtr(acell));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;

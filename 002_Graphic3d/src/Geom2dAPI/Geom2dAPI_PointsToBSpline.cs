@@ -68,7 +68,7 @@ public class Geom2dAPI_PointsToBSpline : IDisposable {
       }
       // The finalizer is suppressed even when the handle was already zero, so a disposed wrapper
       // is never finalized.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

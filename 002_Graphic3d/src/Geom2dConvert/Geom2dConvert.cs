@@ -104,7 +104,7 @@ public class Geom2dConvert : System.IDisposable {
   /// The enum travels across the boundary as its integer value, so its members must match the
   /// native enumeration in the same order.
   /// </summary>
-  public static Geom2d.Geom2d_BSplineCurve CurveToBSplineCurve(Geom2d.Geom2d_Curve C, Convert.Convert_ParameterisationType Parameterisation) {
+  public static Geom2d.Geom2d_BSplineCurve CurveToBSplineCurve(Geom2d.Geom2d_Curve C, global::Convert.Convert_ParameterisationType Parameterisation) {
     Geom2d.Geom2d_BSplineCurve ret = new Geom2d.Geom2d_BSplineCurve(SWIG.OCCwrapCSharpPINVOKE.Geom2dConvert_CurveToBSplineCurve__SWIG_0(Standard.Standard_Transient.getCPtr(C), (int)Parameterisation), true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -60,7 +60,7 @@ public class GeomAPI_ExtremaCurveCurve : IDisposable {
       }
       // Suppression runs on every Dispose, including when the handle was already zero. A disposed
       // wrapper therefore never reaches the finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -215,7 +215,7 @@ public class GeomAPI_ExtremaCurveSurface : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -334,7 +334,7 @@ public class GeomAPI_ExtremaSurfaceSurface : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -448,7 +448,7 @@ public class GeomAPI_IntCS : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -557,7 +557,7 @@ public class GeomAPI_IntSS : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

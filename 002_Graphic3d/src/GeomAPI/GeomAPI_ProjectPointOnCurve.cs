@@ -56,7 +56,7 @@ public class GeomAPI_ProjectPointOnCurve : IDisposable {
         // null pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -52,7 +52,7 @@ public class GeomAPI_ProjectPointOnSurf : IDisposable {
       }
       // Suppressing finalization after explicit disposal stops the finalizer from running Dispose
       // again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

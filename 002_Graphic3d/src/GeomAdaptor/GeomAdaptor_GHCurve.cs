@@ -33,7 +33,7 @@ public class GeomAdaptor_GHCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public GeomAdaptor_Curve ChangeCurve() {
-    return new GeomAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHCurve_ChangeCurve(swigCPtr), false, this);
+    return new GeomAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHCurve_ChangeCurve(swigCPtr), false);
   }
 
   public static string get_type_name() {

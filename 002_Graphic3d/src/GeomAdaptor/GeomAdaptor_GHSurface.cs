@@ -33,7 +33,7 @@ public class GeomAdaptor_GHSurface : Adaptor3d.Adaptor3d_HSurface {
   }
 
   public GeomAdaptor_Surface ChangeSurface() {
-    return new GeomAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHSurface_ChangeSurface(swigCPtr), false, this);
+    return new GeomAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHSurface_ChangeSurface(swigCPtr), false);
   }
 
   public static string get_type_name() {

@@ -3,7 +3,7 @@ namespace GeomPlate {
 /// Handle-based array of curves on surfaces; lifetime of the native object follows the base class's
 /// reference handling.
 /// </summary>
-public class GeomPlate_HArray1OfHCurveOnSurface : MMgt.MMgt_TShared {
+public class GeomPlate_HArray1OfHCurveOnSurface : Standard.Standard_Transient {
   internal GeomPlate_HArray1OfHCurveOnSurface(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
     
   }

@@ -53,7 +53,7 @@ namespace Graphic3d {
         }
         // This runs even when the handle is already zero, so an object disposed once is never
         // finalized again.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

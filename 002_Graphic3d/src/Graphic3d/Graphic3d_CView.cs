@@ -65,6 +65,12 @@ public class Graphic3d_CView : Graphic3d_DataStructureManager {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public bool Export(string theFileName, Graphic3d_ExportFormat theFormat, Graphic3d_SortType theSortType, double thePrecision) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_Export(swigCPtr, theFileName, (int)theFormat, (int)theSortType, thePrecision);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public Graphic3d_TypeOfShadingModel ShadingModel() {
     return (Graphic3d_TypeOfShadingModel)SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_ShadingModel(swigCPtr);
   }

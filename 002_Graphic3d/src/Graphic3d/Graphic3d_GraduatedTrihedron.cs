@@ -62,7 +62,7 @@ public class Graphic3d_GraduatedTrihedron : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // After an explicit Dispose the finalizer has nothing left to do, so it is suppressed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -340,7 +340,7 @@ public class Graphic3d_GraduatedTrihedron : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

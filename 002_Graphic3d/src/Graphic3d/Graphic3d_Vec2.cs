@@ -57,7 +57,7 @@ public class Graphic3d_Vec2 : IDisposable {
         // not own.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ public class Graphic3d_Vec2d : IDisposable {
         // may be stale.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -52,7 +52,7 @@ public class Graphic3d_Vec2i : IDisposable {
         // address.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -63,7 +63,7 @@ public class Graphic3d_Vec4i : IDisposable {
       // The handle is zeroed even for non-owning wrappers, so later calls through this instance
       // pass a null pointer.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -41,7 +41,7 @@ namespace Graphic3d {
           // than a freed or borrowed one.
           swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
     public Graphic3d_Vector() : this(SWIG.OCCwrapCSharpPINVOKE.new_Graphic3d_Vector__SWIG_0(), true) {

@@ -39,7 +39,7 @@ public class Graphic3d_Vertex : IDisposable {
         OCCwrapCSharpPINVOKE.delete_Graphic3d_Vertex(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -60,7 +60,7 @@ public class IntRes2d_Domain : IDisposable {
         // stale address.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -55,7 +55,7 @@ namespace IntTools {
 				}
 				// Runs even when the handle is already zero, so an explicit Dispose always stops
 				// the later finalizer call.
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace IntTools {
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -44,7 +44,7 @@ public class Message_ProgressSentry : Message_ProgressScope {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -47,7 +47,7 @@ public class Message_SequenceOfPrinters : IEnumerable<Message_Printer>, IDisposa
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

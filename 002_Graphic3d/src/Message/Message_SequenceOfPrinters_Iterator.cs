@@ -42,7 +42,7 @@ public class Message_SequenceOfPrinters_Iterator : IEnumerator<Message_Printer>,
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

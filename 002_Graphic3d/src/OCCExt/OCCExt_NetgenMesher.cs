@@ -88,6 +88,35 @@ public class OCCExt_NetgenMesher : IDisposable {
     return ret;
   }
 
+  public bool ExportVolumeMeshNeutral(TCollection.TCollection_ExtendedString aPath) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.OCCExt_NetgenMesher_ExportVolumeMeshNeutral(swigCPtr, TCollection.TCollection_ExtendedString.getCPtr(aPath));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ExportVolumeMeshFluent(TCollection.TCollection_ExtendedString aPath) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.OCCExt_NetgenMesher_ExportVolumeMeshFluent(swigCPtr, TCollection.TCollection_ExtendedString.getCPtr(aPath));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ExportVolumeMeshAbaqus(TCollection.TCollection_ExtendedString aPath) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.OCCExt_NetgenMesher_ExportVolumeMeshAbaqus(swigCPtr, TCollection.TCollection_ExtendedString.getCPtr(aPath));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ExportVolumeMeshOpenFOAM(TCollection.TCollection_ExtendedString aPath, bool isVolumeMesh) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.OCCExt_NetgenMesher_ExportVolumeMeshOpenFOAM(swigCPtr, TCollection.TCollection_ExtendedString.getCPtr(aPath), isVolumeMesh);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint NumberOfMeshBoundaryFaces() {
+    uint ret = SWIG.OCCwrapCSharpPINVOKE.OCCExt_NetgenMesher_NumberOfMeshBoundaryFaces(swigCPtr);
+    return ret;
+  }
+
   /// <summary>
   /// These counts describe the most recent mesh held by this instance.
   /// </summary>

@@ -39,7 +39,7 @@ public class OCCExt_Starter : IDisposable {
         // Zeroing the handle makes later Dispose calls no-ops, owned or not.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

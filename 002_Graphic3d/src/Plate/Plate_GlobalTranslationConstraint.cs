@@ -49,7 +49,7 @@ public class Plate_GlobalTranslationConstraint : IDisposable {
         // null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -39,7 +39,7 @@ namespace Prs3d {
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public override Graphic3d_Structure Compute(Graphic3d.Graphic3d_DataStructureManager aProjector) {
+    public Graphic3d_Structure Compute(Graphic3d.Graphic3d_DataStructureManager aProjector) {
         {
             IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_Presentation_Compute__SWIG_0(swigCPtr, Standard_Transient.getCPtr(aProjector));
             // Declared as returning the base Graphic3d_Structure and wrapped as that type, so use
@@ -56,7 +56,7 @@ namespace Prs3d {
     /// This overload also takes a transformation; as with the other overloads, the pending
     /// exception is checked only after the result wrapper exists.
     /// </summary>
-    public override Graphic3d_Structure Compute(Graphic3d.Graphic3d_DataStructureManager theProjector, Geom.Geom_Transformation theTrsf) {
+    public Graphic3d_Structure Compute(Graphic3d.Graphic3d_DataStructureManager theProjector, Geom.Geom_Transformation theTrsf) {
         {
             IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_Presentation_Compute__SWIG_1(swigCPtr, Standard_Transient.getCPtr(theProjector), Standard_Transient.getCPtr(theTrsf));
             Graphic3d_Structure ret = 
@@ -70,12 +70,12 @@ namespace Prs3d {
     /// <summary>
     /// These void overloads write into the structure passed in rather than returning a new one.
     /// </summary>
-    public override void Compute(Graphic3d.Graphic3d_DataStructureManager aProjector, Graphic3d_Structure aStructure) {
+    public void Compute(Graphic3d.Graphic3d_DataStructureManager aProjector, Graphic3d_Structure aStructure) {
       SWIG.OCCwrapCSharpPINVOKE.Prs3d_Presentation_Compute__SWIG_2(swigCPtr, Standard_Transient.getCPtr(aProjector), Standard_Transient.getCPtr(aStructure));
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public override void Compute(Graphic3d.Graphic3d_DataStructureManager theProjector, Geom.Geom_Transformation theTrsf, Graphic3d_Structure theStructure) {
+    public void Compute(Graphic3d.Graphic3d_DataStructureManager theProjector, Geom.Geom_Transformation theTrsf, Graphic3d_Structure theStructure) {
       SWIG.OCCwrapCSharpPINVOKE.Prs3d_Presentation_Compute__SWIG_3(swigCPtr, Standard_Transient.getCPtr(theProjector), Standard_Transient.getCPtr(theTrsf), Standard_Transient.getCPtr(theStructure));
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }

@@ -53,7 +53,7 @@ namespace Prs3d {
           // The handle is zeroed even when not owned, so a second Dispose does nothing.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -49,7 +49,7 @@ public class PrsMgr_ListOfPresentableObjects : System.Collections.Generic.IEnume
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -242,7 +242,7 @@ public class PrsMgr_ListOfPresentableObjects_Iterator : System.Collections.Gener
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -69,7 +69,7 @@ namespace Quantity
                     // wrapper pass a null pointer to native code.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

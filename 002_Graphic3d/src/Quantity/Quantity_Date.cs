@@ -58,7 +58,7 @@ namespace Quantity
                 }
                 // Runs even when the handle was already zero, so a disposed wrapper is never
                 // finalized again.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

@@ -60,7 +60,7 @@ public class Quantity_Period : IDisposable {
         // instead of reaching memory that may already be gone.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class STEPCAFControl_Reader : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

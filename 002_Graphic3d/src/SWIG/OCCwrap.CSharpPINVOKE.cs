@@ -16,7 +16,7 @@ using System.Runtime.InteropServices;
 /// wrapper stays reachable until the native call returns, and each returned IntPtr is wrapped by
 /// the caller, which decides ownership.
 /// </summary>
-class OCCwrapCSharpPINVOKE {
+partial class OCCwrapCSharpPINVOKE {
 
   /// <summary>
   /// Routes native errors into .NET exceptions: the native side calls one of these delegates, which

@@ -53,7 +53,7 @@ public class SelectMgr_SequenceOfOwner : global::System.Collections.Generic.IEnu
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

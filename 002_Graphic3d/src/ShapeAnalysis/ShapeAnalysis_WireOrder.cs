@@ -53,7 +53,7 @@ namespace ShapeAnalysis {
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // Once disposed there is nothing left to finalize, so the finalizer is skipped.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -68,7 +68,7 @@ public class ShapeConstruct_Curve : IDisposable {
         // null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);	
 	  }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

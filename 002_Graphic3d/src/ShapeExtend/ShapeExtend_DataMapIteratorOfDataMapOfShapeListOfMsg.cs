@@ -40,7 +40,7 @@ public class ShapeExtend_DataMapIteratorOfDataMapOfShapeListOfMsg : TCollection.
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -44,7 +44,7 @@ public class StepRepr_RepresentedDefinition : StepData.StepData_SelectType {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Base Dispose runs even when this handle was already zero, so the upcast handle is always
       // released too.
       base.Dispose();

@@ -47,7 +47,7 @@ public class StepToGeom_MakeAxisPlacement : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -1,7 +1,7 @@
 namespace StlMesh {
 using System;
 
-public class StlMesh_Mesh : MMgt.MMgt_TShared {
+public class StlMesh_Mesh : Standard.Standard_Transient {
   /// <summary>
   /// The flag cMemoryOwn decides whether this wrapper releases the native object when it is
   /// disposed.

@@ -5,7 +5,7 @@ using System;
 /// Managed handle to one native mesh triangle; the three vertex indices and the normal components
 /// live in native memory and are reached through swigCPtr.
 /// </summary>
-public class StlMesh_MeshTriangle : MMgt.MMgt_TShared {
+public class StlMesh_MeshTriangle : Standard.Standard_Transient {
   internal StlMesh_MeshTriangle(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   protected override void disposeUnused() {}
   private void ensureTransientInheritance() {checkTransientInheritance();}

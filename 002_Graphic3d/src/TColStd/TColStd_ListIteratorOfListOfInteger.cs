@@ -43,7 +43,7 @@ public class TColStd_ListIteratorOfListOfInteger : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -83,7 +83,7 @@ namespace TDF {
         public TDF_AttributeMap(int theNbBuckets) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeMap__SWIG_2(theNbBuckets), true) {
         }
         
-        public TDF_AttributeMap(TDF.TDF_AttributeMap theOther) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeMap__SWIG_3(TDF.TDF_AttributeMap.getCPtr(theOther)), true) {
+        public TDF_AttributeMap(global::TDF.TDF_AttributeMap theOther) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeMap__SWIG_3(global::TDF.TDF_AttributeMap.getCPtr(theOther)), true) {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -91,8 +91,8 @@ namespace TDF {
         /// The ref keyword does not change the managed reference; the swap of contents happens
         /// between the two native maps.
         /// </summary>
-        public void Exchange(ref TDF.TDF_AttributeMap theOther) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Exchange(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public void Exchange(ref global::TDF.TDF_AttributeMap theOther) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Exchange(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -100,8 +100,8 @@ namespace TDF {
         /// The returned wrapper does not own its pointer and keeps this map alive as its parent,
         /// since the native call returns the assigned-to map itself.
         /// </summary>
-        public TDF.TDF_AttributeMap Assign(TDF.TDF_AttributeMap theOther) {
-            TDF.TDF_AttributeMap ret = new TDF.TDF_AttributeMap(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Assign(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther)), false, this);
+        public global::TDF.TDF_AttributeMap Assign(global::TDF.TDF_AttributeMap theOther) {
+            global::TDF.TDF_AttributeMap ret = new global::TDF.TDF_AttributeMap(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Assign(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther)), false, this);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -110,27 +110,27 @@ namespace TDF {
             SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_ReSize(swigCPtr, N);
         }
         
-        public bool Add(TDF.TDF_Attribute K) {
+        public bool Add(global::TDF.TDF_Attribute K) {
             bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Add(swigCPtr, Standard.Standard_Transient.getCPtr(K));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public TDF.TDF_Attribute Added(TDF.TDF_Attribute K) {
+        public global::TDF.TDF_Attribute Added(global::TDF.TDF_Attribute K) {
             // Returned as an owning wrapper, so disposing it releases only this handle on the
             // attribute.
-            TDF.TDF_Attribute ret = new TDF.TDF_Attribute(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Added(swigCPtr, Standard.Standard_Transient.getCPtr(K)), true);
+            global::TDF.TDF_Attribute ret = new global::TDF.TDF_Attribute(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Added(swigCPtr, Standard.Standard_Transient.getCPtr(K)), true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public bool Contains(TDF.TDF_Attribute K) {
+        public bool Contains(global::TDF.TDF_Attribute K) {
             bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Contains__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(K));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public bool Remove(TDF.TDF_Attribute K) {
+        public bool Remove(global::TDF.TDF_Attribute K) {
             bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Remove(swigCPtr, Standard.Standard_Transient.getCPtr(K));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
@@ -153,8 +153,8 @@ namespace TDF {
             return SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Size(swigCPtr);
         }
         
-        public bool IsEqual(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_IsEqual(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public bool IsEqual(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_IsEqual(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -163,8 +163,8 @@ namespace TDF {
         /// Set containment overload: true when every element of theOther is also in this map, in
         /// contrast to the single-attribute Contains.
         /// </summary>
-        public bool Contains(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Contains__SWIG_1(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public bool Contains(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Contains__SWIG_1(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -174,52 +174,52 @@ namespace TDF {
         /// combining theLeft and theRight; the verb-form methods below change this map in place and
         /// return a flag.
         /// </summary>
-        public void Union(TDF.TDF_AttributeMap theLeft, TDF.TDF_AttributeMap theRight) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Union(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theLeft), TDF.TDF_AttributeMap.getCPtr(theRight));
+        public void Union(global::TDF.TDF_AttributeMap theLeft, global::TDF.TDF_AttributeMap theRight) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Union(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theLeft), global::TDF.TDF_AttributeMap.getCPtr(theRight));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public bool Unite(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Unite(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
-            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-        
-        public bool HasIntersection(TDF.TDF_AttributeMap theMap) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_HasIntersection(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theMap));
+        public bool Unite(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Unite(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public void Intersection(TDF.TDF_AttributeMap theLeft, TDF.TDF_AttributeMap theRight) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Intersection(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theLeft), TDF.TDF_AttributeMap.getCPtr(theRight));
-            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
-        }
-        
-        public bool Intersect(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Intersect(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public bool HasIntersection(global::TDF.TDF_AttributeMap theMap) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_HasIntersection(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theMap));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public void Subtraction(TDF.TDF_AttributeMap theLeft, TDF.TDF_AttributeMap theRight) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Subtraction(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theLeft), TDF.TDF_AttributeMap.getCPtr(theRight));
+        public void Intersection(global::TDF.TDF_AttributeMap theLeft, global::TDF.TDF_AttributeMap theRight) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Intersection(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theLeft), global::TDF.TDF_AttributeMap.getCPtr(theRight));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public bool Subtract(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Subtract(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public bool Intersect(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Intersect(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public void Difference(TDF.TDF_AttributeMap theLeft, TDF.TDF_AttributeMap theRight) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Difference(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theLeft), TDF.TDF_AttributeMap.getCPtr(theRight));
+        public void Subtraction(global::TDF.TDF_AttributeMap theLeft, global::TDF.TDF_AttributeMap theRight) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Subtraction(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theLeft), global::TDF.TDF_AttributeMap.getCPtr(theRight));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public bool Differ(TDF.TDF_AttributeMap theOther) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Differ(swigCPtr, TDF.TDF_AttributeMap.getCPtr(theOther));
+        public bool Subtract(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Subtract(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
+            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+        
+        public void Difference(global::TDF.TDF_AttributeMap theLeft, global::TDF.TDF_AttributeMap theRight) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Difference(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theLeft), global::TDF.TDF_AttributeMap.getCPtr(theRight));
+            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+        }
+        
+        public bool Differ(global::TDF.TDF_AttributeMap theOther) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Differ(swigCPtr, global::TDF.TDF_AttributeMap.getCPtr(theOther));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -48,7 +48,7 @@ namespace TDF {
         /// The iterator refers to the map's native storage without holding the managed map, so keep
         /// arg0 alive and unchanged while iterating.
         /// </summary>
-        public TDF_AttributeMap_Iterator(TDF.TDF_AttributeMap arg0) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeMap_Iterator(TDF.TDF_AttributeMap.getCPtr(arg0)), true) {
+        public TDF_AttributeMap_Iterator(global::TDF.TDF_AttributeMap arg0) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeMap_Iterator(global::TDF.TDF_AttributeMap.getCPtr(arg0)), true) {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -64,8 +64,8 @@ namespace TDF {
         /// Each call wraps a new owning handle to the current attribute; calling it once More
         /// returns false is not guarded here.
         /// </summary>
-        public TDF.TDF_Attribute Value() {
-            return new TDF.TDF_Attribute(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Iterator_Value(swigCPtr), true);
+        public global::TDF.TDF_Attribute Value() {
+            return new global::TDF.TDF_Attribute(SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeMap_Iterator_Value(swigCPtr), true);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace TDF {
     /// Adapts the native cursor to IEnumerator so a foreach over child labels works; the enumerator
     /// members are marked obsolete with errors so they are not called directly.
     /// </summary>
-    public class TDF_ChildIterator : IEnumerator<TDF.TDF_Label>, IDisposable, IEnumerator {
+    public class TDF_ChildIterator : IEnumerator<global::TDF.TDF_Label>, IDisposable, IEnumerator {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
         protected object swigParent;
@@ -82,7 +82,7 @@ namespace TDF {
         }
         
         [Obsolete("Internal method for IEnumerator interface.", true)]
-        public TDF.TDF_Label Current { 
+        public global::TDF.TDF_Label Current { 
             get { 
                 if (myIsPreFirst) {
                     throw new InvalidOperationException(@"Enumerator at invalid position");
@@ -95,7 +95,7 @@ namespace TDF {
         /// Lowercase property gives plain access to the current label without the position check of
         /// Current.
         /// </summary>
-        public TDF.TDF_Label value {
+        public global::TDF.TDF_Label value {
             get {
                 return Value();
             } 
@@ -108,11 +108,11 @@ namespace TDF {
         /// allLevels set to true walks the whole subtree under aLabel rather than only its direct
         /// children.
         /// </summary>
-        public TDF_ChildIterator(TDF.TDF_Label aLabel, bool allLevels) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_ChildIterator__SWIG_1(TDF.TDF_Label.getCPtr(aLabel), allLevels), true) {
+        public TDF_ChildIterator(global::TDF.TDF_Label aLabel, bool allLevels) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_ChildIterator__SWIG_1(global::TDF.TDF_Label.getCPtr(aLabel), allLevels), true) {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public TDF_ChildIterator(TDF.TDF_Label aLabel) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_ChildIterator__SWIG_2(TDF.TDF_Label.getCPtr(aLabel)), true) {
+        public TDF_ChildIterator(global::TDF.TDF_Label aLabel) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_ChildIterator__SWIG_2(global::TDF.TDF_Label.getCPtr(aLabel)), true) {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -120,13 +120,13 @@ namespace TDF {
         /// Initialize restarts the native cursor but does not reset myIsPreFirst, so it does not
         /// make foreach usable a second time.
         /// </summary>
-        public void Initialize(TDF.TDF_Label aLabel, bool allLevels) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Initialize__SWIG_0(swigCPtr, TDF.TDF_Label.getCPtr(aLabel), allLevels);
+        public void Initialize(global::TDF.TDF_Label aLabel, bool allLevels) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Initialize__SWIG_0(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel), allLevels);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public void Initialize(TDF.TDF_Label aLabel) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Initialize__SWIG_1(swigCPtr, TDF.TDF_Label.getCPtr(aLabel));
+        public void Initialize(global::TDF.TDF_Label aLabel) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Initialize__SWIG_1(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -146,8 +146,8 @@ namespace TDF {
             SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_NextBrother(swigCPtr);
         }
         
-        public TDF.TDF_Label Value() {
-            return new TDF.TDF_Label(SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Value(swigCPtr), true);
+        public global::TDF.TDF_Label Value() {
+            return new global::TDF.TDF_Label(SWIG.OCCwrapCSharpPINVOKE.TDF_ChildIterator_Value(swigCPtr), true);
         }
     }
 }

@@ -21,8 +21,8 @@ namespace TDF {
         public TDF_Data() : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_Data(), true) {
         }
         
-        public TDF.TDF_Label Root() {
-            return new TDF.TDF_Label(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Root(swigCPtr), true);
+        public global::TDF.TDF_Label Root() {
+            return new global::TDF.TDF_Label(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Root(swigCPtr), true);
         }
         
         /// <summary>
@@ -40,7 +40,7 @@ namespace TDF {
         /// Check this before Undo; a delta that does not apply to the current state should not be
         /// undone.
         /// </summary>
-        public bool IsApplicable(TDF.TDF_Delta aDelta) {
+        public bool IsApplicable(global::TDF.TDF_Delta aDelta) {
             bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_Data_IsApplicable(swigCPtr, Standard.Standard_Transient.getCPtr(aDelta));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
@@ -50,14 +50,14 @@ namespace TDF {
         /// withDelta asks the native side to build and return the reverse delta; the result is
         /// wrapped as an owning handle either way.
         /// </summary>
-        public TDF.TDF_Delta Undo(TDF.TDF_Delta aDelta, bool withDelta) {
-            TDF.TDF_Delta ret = new TDF.TDF_Delta(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Undo__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(aDelta), withDelta), true);
+        public global::TDF.TDF_Delta Undo(global::TDF.TDF_Delta aDelta, bool withDelta) {
+            global::TDF.TDF_Delta ret = new global::TDF.TDF_Delta(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Undo__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(aDelta), withDelta), true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public TDF.TDF_Delta Undo(TDF.TDF_Delta aDelta) {
-            TDF.TDF_Delta ret = new TDF.TDF_Delta(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Undo__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(aDelta)), true);
+        public global::TDF.TDF_Delta Undo(global::TDF.TDF_Delta aDelta) {
+            global::TDF.TDF_Delta ret = new global::TDF.TDF_Delta(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Undo__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(aDelta)), true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -104,14 +104,14 @@ namespace TDF {
         /// aLabel is filled in through its native handle on success, so pass an existing label
         /// object and check the return value before using it.
         /// </summary>
-        public bool GetLabel(TCollection.TCollection_AsciiString anEntry, TDF.TDF_Label aLabel) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_Data_GetLabel(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(anEntry), TDF.TDF_Label.getCPtr(aLabel));
+        public bool GetLabel(TCollection.TCollection_AsciiString anEntry, global::TDF.TDF_Label aLabel) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_Data_GetLabel(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(anEntry), global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public void RegisterLabel(TDF.TDF_Label aLabel) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_Data_RegisterLabel(swigCPtr, TDF.TDF_Label.getCPtr(aLabel));
+        public void RegisterLabel(global::TDF.TDF_Label aLabel) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_Data_RegisterLabel(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -133,8 +133,8 @@ namespace TDF {
         /// Owning wrapper over the cast result; if T is not a TDF_Data the handle is expected to be
         /// null.
         /// </summary>
-        public static TDF.TDF_Data DownCast(Standard.Standard_Transient T) {
-            TDF.TDF_Data ret = new TDF.TDF_Data(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        public static global::TDF.TDF_Data DownCast(Standard.Standard_Transient T) {
+            global::TDF.TDF_Data ret = new global::TDF.TDF_Data(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -26,13 +26,13 @@ namespace TDF {
             return SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_IsEmpty(swigCPtr);
         }
         
-        public void AddLabel(TDF.TDF_Label aLabel) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_AddLabel(swigCPtr, TDF.TDF_Label.getCPtr(aLabel));
+        public void AddLabel(global::TDF.TDF_Label aLabel) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_AddLabel(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public bool ContainsLabel(TDF.TDF_Label aLabel) {
-            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_ContainsLabel(swigCPtr, TDF.TDF_Label.getCPtr(aLabel));
+        public bool ContainsLabel(global::TDF.TDF_Label aLabel) {
+            bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_ContainsLabel(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -41,38 +41,38 @@ namespace TDF {
         /// Non-owning view of the set's internal map with no parent kept; do not use it after this
         /// data set is released.
         /// </summary>
-        public TDF.TDF_LabelMap Labels() {
-            return new TDF.TDF_LabelMap(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Labels(swigCPtr), false);
+        public global::TDF.TDF_LabelMap Labels() {
+            return new global::TDF.TDF_LabelMap(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Labels(swigCPtr), false);
         }
         
-        public void AddAttribute(TDF.TDF_Attribute anAttribute) {
+        public void AddAttribute(global::TDF.TDF_Attribute anAttribute) {
             SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_AddAttribute(swigCPtr, Standard.Standard_Transient.getCPtr(anAttribute));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public bool ContainsAttribute(TDF.TDF_Attribute anAttribute) {
+        public bool ContainsAttribute(global::TDF.TDF_Attribute anAttribute) {
             bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_ContainsAttribute(swigCPtr, Standard.Standard_Transient.getCPtr(anAttribute));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
-        public TDF.TDF_AttributeMap Attributes() {
+        public global::TDF.TDF_AttributeMap Attributes() {
             // Non-owning view of the set's internal attribute map, valid only while this data set
             // lives.
-            return new TDF.TDF_AttributeMap(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Attributes(swigCPtr), false);
+            return new global::TDF.TDF_AttributeMap(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Attributes(swigCPtr), false);
         }
         
         /// <summary>
         /// Roots are kept in a separate list apart from the label map filled by AddLabel.
         /// </summary>
-        public void AddRoot(TDF.TDF_Label aLabel) {
-            SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_AddRoot(swigCPtr, TDF.TDF_Label.getCPtr(aLabel));
+        public void AddRoot(global::TDF.TDF_Label aLabel) {
+            SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_AddRoot(swigCPtr, global::TDF.TDF_Label.getCPtr(aLabel));
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         
-        public TDF.TDF_LabelList Roots() {
+        public global::TDF.TDF_LabelList Roots() {
             // Non-owning list view; it shares the lifetime of this data set.
-            return new TDF.TDF_LabelList(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Roots(swigCPtr), false);
+            return new global::TDF.TDF_LabelList(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_Roots(swigCPtr), false);
         }
         
         public SWIG.SWIGTYPE_p_Standard_OStream Dump(SWIG.SWIGTYPE_p_Standard_OStream anOS) {
@@ -89,8 +89,8 @@ namespace TDF {
         /// Owning wrapper over the cast result; if T is not a TDF_DataSet the handle is expected to
         /// be null.
         /// </summary>
-        public static TDF.TDF_DataSet DownCast(Standard.Standard_Transient T) {
-            TDF.TDF_DataSet ret = new TDF.TDF_DataSet(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        public static global::TDF.TDF_DataSet DownCast(Standard.Standard_Transient T) {
+            global::TDF.TDF_DataSet ret = new global::TDF.TDF_DataSet(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

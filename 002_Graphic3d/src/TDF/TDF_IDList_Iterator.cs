@@ -49,7 +49,7 @@ public class TDF_IDList_Iterator : IEnumerator<Standard.Standard_GUID>, IDisposa
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

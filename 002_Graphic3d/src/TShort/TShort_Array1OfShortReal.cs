@@ -55,7 +55,7 @@ public class TShort_Array1OfShortReal : global::System.Collections.IEnumerable, 
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Called even when already disposed, so the finalizer never runs after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -67,7 +67,7 @@ public class TopExp : IDisposable
       }
       // Called even when the handle was already zero, so a disposed object is never finalized
       // again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

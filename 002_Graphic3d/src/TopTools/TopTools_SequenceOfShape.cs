@@ -64,7 +64,7 @@ namespace TopTools {
           // null pointer instead of one that may dangle.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -6,7 +6,7 @@ using SWIG;
 /// Manages a view's overlay layer and colour scale; the native object is shared and handle-counted
 /// through the base class.
 /// </summary>
-public class V3d_LayerMgr : MMgt.MMgt_TShared {
+public class V3d_LayerMgr : Standard.Standard_Transient {
   internal V3d_LayerMgr(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 

@@ -320,6 +320,10 @@ public class V3d_View : Standard.Standard_Transient {
     SWIG.OCCwrapCSharpPINVOKE.V3d_View_SetLightOff__SWIG_1(swigCPtr);
   }
 
+  public void EnableGLLight(bool enable) {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_EnableGLLight(swigCPtr, enable);
+  }
+
   /// <summary>
   /// The pending-exception check comes before the return, so a native error is thrown instead of
   /// returning an unreliable bool.
@@ -1140,6 +1144,12 @@ public class V3d_View : Standard.Standard_Transient {
     return ret;
   }
 
+  public bool Print(IntPtr hPrnDC, bool showDialog, bool showBackground) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.V3d_View_Print(swigCPtr, hPrnDC, showDialog, showBackground);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   /// <summary>
   /// Passes the stereo options as int. theBufferType is passed by ref, the same as in Dump.
   /// </summary>
@@ -1257,6 +1267,19 @@ public class V3d_View : Standard.Standard_Transient {
     Graphic3d.Graphic3d_RenderingParams.CRef ret = new Graphic3d.Graphic3d_RenderingParams.CRef(new Graphic3d.Graphic3d_RenderingParams(SWIG.OCCwrapCSharpPINVOKE.V3d_View_ChangeRenderingParams(swigCPtr), false
 , this));
     return ret;
+  }
+
+  public bool Antialiasing() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.V3d_View_Antialiasing(swigCPtr);
+    return ret;
+  }
+
+  public void SetAntialiasingOn() {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_SetAntialiasingOn(swigCPtr);
+  }
+
+  public void SetAntialiasingOff() {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_SetAntialiasingOff(swigCPtr);
   }
 
   public bool IsCullingEnabled() {

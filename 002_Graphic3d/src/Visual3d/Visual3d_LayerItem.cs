@@ -1,16 +1,15 @@
 using SWIG;
 using static SWIG.OCCwrapCSharpPINVOKE;
 using Standard;
-using MMgt;
 
 namespace Visual3d {
 
 /// <summary>
 /// The box representing the layer of presentations to display.
 /// </summary>
-    public class Visual3d_LayerItem : MMgt_TShared {
+    public class Visual3d_LayerItem : Standard_Transient {
       /// <summary>
-      /// Ownership and the pointer are managed by the MMgt_TShared base.
+      /// Ownership and the pointer are managed by the Standard_Transient base.
       /// </summary>
       internal Visual3d_LayerItem(System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
       }

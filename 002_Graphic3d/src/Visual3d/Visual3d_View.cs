@@ -36,7 +36,7 @@ public class Visual3d_View : Graphic3d.Graphic3d_DataStructureManager {
     SWIG.OCCwrapCSharpPINVOKE.Visual3d_View_Deactivate(swigCPtr);
   }
 
-  public override void Destroy() {
+  public void Destroy() {
     SWIG.OCCwrapCSharpPINVOKE.Visual3d_View_Destroy(swigCPtr);
   }
 

@@ -4,23 +4,17 @@ using SWIG;
 using Standard;
 using XCAFDoc;
 using TopTools;
-using XCAFNoteObjects;
 using TCollection;
 using TDF;
 using Message;
-using BVH;
-using TPrsStd;
 using Select3D;
-using XCAFView;
 using Poly;
 using TDocStd;
 using BRep;
 using Graphic3d;
-using Html;
 using XCAFApp;
 using Handle_Standard_Type = Standard.Standard_Type;
 using Bnd;
-using Poly2d;
 using Quantity;
 using TColStd;
 using Image;
@@ -30,7 +24,7 @@ using Image;
 /// reference, either an attribute GUID or a sub-shape index. Memory is managed by the TDF_Attribute
 /// base.
 /// </summary>
-public class XCAFDoc_AssemblyItemRef : TDF.TDF_Attribute {
+public class XCAFDoc_AssemblyItemRef : global::TDF.TDF_Attribute {
   public XCAFDoc_AssemblyItemRef(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
@@ -59,14 +53,14 @@ public class XCAFDoc_AssemblyItemRef : TDF.TDF_Attribute {
   /// The wrapper always takes ownership of the returned handle. If the label has no such attribute,
   /// the wrapper may hold a null pointer, so callers check before use.
   /// </summary>
-  public static XCAFDoc_AssemblyItemRef Get(TDF.TDF_Label theLabel) {
-    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Get(TDF.TDF_Label.getCPtr(theLabel)), true);
+  public static XCAFDoc_AssemblyItemRef Get(global::TDF.TDF_Label theLabel) {
+    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Get(global::TDF.TDF_Label.getCPtr(theLabel)), true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public static XCAFDoc_AssemblyItemRef Set(TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId) {
-    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_0(TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId)), true);
+  public static XCAFDoc_AssemblyItemRef Set(global::TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId) {
+    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_0(global::TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId)), true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -74,8 +68,8 @@ public class XCAFDoc_AssemblyItemRef : TDF.TDF_Attribute {
   /// <summary>
   /// This overload attaches a GUID as the extra reference, which IsGUID then reports.
   /// </summary>
-  public static XCAFDoc_AssemblyItemRef Set(TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId, Standard_GUID theGUID) {
-    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_1(TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId), Standard_GUID.getCPtr(theGUID)), true);
+  public static XCAFDoc_AssemblyItemRef Set(global::TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId, Standard_GUID theGUID) {
+    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_1(global::TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId), Standard_GUID.getCPtr(theGUID)), true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -84,8 +78,8 @@ public class XCAFDoc_AssemblyItemRef : TDF.TDF_Attribute {
   /// This overload attaches a sub-shape index as the extra reference, which IsSubshapeIndex then
   /// reports.
   /// </summary>
-  public static XCAFDoc_AssemblyItemRef Set(TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId, int theShapeIndex) {
-    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_2(TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId), theShapeIndex), true);
+  public static XCAFDoc_AssemblyItemRef Set(global::TDF.TDF_Label theLabel, XCAFDoc_AssemblyItemId theItemId, int theShapeIndex) {
+    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_Set__SWIG_2(global::TDF.TDF_Label.getCPtr(theLabel), XCAFDoc_AssemblyItemId.getCPtr(theItemId), theShapeIndex), true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -32,10 +32,10 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   public XCAFDoc_DimTolTool() : this(SWIG.OCCwrapCSharpPINVOKE.new_XCAFDoc_DimTolTool(), true) {
   }
 
-  public static XCAFDoc_DimTolTool Set(TDF.TDF_Label L) {
+  public static XCAFDoc_DimTolTool Set(global::TDF.TDF_Label L) {
     // The wrapper is created with memory ownership set to true, so disposing it releases the
     // native handle it received from Set.
-    XCAFDoc_DimTolTool ret = new XCAFDoc_DimTolTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Set(TDF.TDF_Label.getCPtr(L)), true);
+    XCAFDoc_DimTolTool ret = new XCAFDoc_DimTolTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Set(global::TDF.TDF_Label.getCPtr(L)), true);
     // The native call reports C++ exceptions by leaving a pending exception rather than unwinding;
     // checking it right after the call turns that into a managed throw before the half-built
     // wrapper is returned. The same check follows every native call below that takes labels,
@@ -60,7 +60,7 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
     return new XCAFDoc_ShapeTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_ShapeTool(swigCPtr), true);
   }
 
-  public bool IsDimension(TDF.TDF_Label theLab) {
+  public bool IsDimension(global::TDF.TDF_Label theLab) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_IsDimension(swigCPtr, TDF_Label.getCPtr(theLab));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -71,8 +71,8 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// reassigned. The caller must therefore pass an already constructed sequence, which the native
   /// side fills.
   /// </summary>
-  public void GetDimensionLabels(ref TDF.TDF_LabelSequence theLabels) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDimensionLabels(swigCPtr, TDF.TDF_LabelSequence.getCPtr(theLabels));
+  public void GetDimensionLabels(ref global::TDF.TDF_LabelSequence theLabels) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDimensionLabels(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(theLabels));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -81,23 +81,23 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// first and second shape labels, the next links one shape label on each side, and the last links
   /// a single shape label.
   /// </summary>
-  public void SetDimension(TDF.TDF_LabelSequence theFirstLS, TDF.TDF_LabelSequence theSecondLS, TDF.TDF_Label theDimL) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimension__SWIG_0(swigCPtr, TDF.TDF_LabelSequence.getCPtr(theFirstLS), TDF.TDF_LabelSequence.getCPtr(theSecondLS), TDF_Label.getCPtr(theDimL));
+  public void SetDimension(global::TDF.TDF_LabelSequence theFirstLS, global::TDF.TDF_LabelSequence theSecondLS, global::TDF.TDF_Label theDimL) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimension__SWIG_0(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(theFirstLS), global::TDF.TDF_LabelSequence.getCPtr(theSecondLS), TDF_Label.getCPtr(theDimL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetDimension(TDF.TDF_Label theFirstL, TDF.TDF_Label theSecondL, TDF.TDF_Label theDimL) {
+  public void SetDimension(global::TDF.TDF_Label theFirstL, global::TDF.TDF_Label theSecondL, global::TDF.TDF_Label theDimL) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimension__SWIG_1(swigCPtr, TDF_Label.getCPtr(theFirstL), TDF_Label.getCPtr(theSecondL), TDF_Label.getCPtr(theDimL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetDimension(TDF.TDF_Label theL, TDF.TDF_Label theDimL) {
+  public void SetDimension(global::TDF.TDF_Label theL, global::TDF.TDF_Label theDimL) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimension__SWIG_2(swigCPtr, TDF_Label.getCPtr(theL), TDF_Label.getCPtr(theDimL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public bool GetRefDimensionLabels(TDF.TDF_Label theShapeL, ref TDF.TDF_LabelSequence theDimensions) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefDimensionLabels(swigCPtr, TDF_Label.getCPtr(theShapeL), TDF.TDF_LabelSequence.getCPtr(theDimensions));
+  public bool GetRefDimensionLabels(global::TDF.TDF_Label theShapeL, ref global::TDF.TDF_LabelSequence theDimensions) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefDimensionLabels(swigCPtr, TDF_Label.getCPtr(theShapeL), global::TDF.TDF_LabelSequence.getCPtr(theDimensions));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -106,22 +106,22 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// No pending-exception check follows this call, unlike the label-taking methods; the returned
   /// label is wrapped with ownership.
   /// </summary>
-  public TDF.TDF_Label AddDimension() {
+  public global::TDF.TDF_Label AddDimension() {
     return new TDF_Label(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_AddDimension(swigCPtr), true);
   }
 
-  public bool IsGeomTolerance(TDF.TDF_Label theLab) {
+  public bool IsGeomTolerance(global::TDF.TDF_Label theLab) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_IsGeomTolerance(swigCPtr, TDF_Label.getCPtr(theLab));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void GetGeomToleranceLabels(ref TDF.TDF_LabelSequence theLabels) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetGeomToleranceLabels(swigCPtr, TDF.TDF_LabelSequence.getCPtr(theLabels));
+  public void GetGeomToleranceLabels(ref global::TDF.TDF_LabelSequence theLabels) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetGeomToleranceLabels(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(theLabels));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetGeomTolerance(TDF.TDF_Label theL, TDF.TDF_Label theGeomTolL) {
+  public void SetGeomTolerance(global::TDF.TDF_Label theL, global::TDF.TDF_Label theGeomTolL) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetGeomTolerance__SWIG_0(swigCPtr, TDF_Label.getCPtr(theL), TDF_Label.getCPtr(theGeomTolL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -130,29 +130,29 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// This sequence overload links several shape labels to one tolerance in a single native call,
   /// instead of calling the single-label overload in a loop.
   /// </summary>
-  public void SetGeomTolerance(TDF.TDF_LabelSequence theL, TDF.TDF_Label theGeomTolL) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetGeomTolerance__SWIG_1(swigCPtr, TDF.TDF_LabelSequence.getCPtr(theL), TDF_Label.getCPtr(theGeomTolL));
+  public void SetGeomTolerance(global::TDF.TDF_LabelSequence theL, global::TDF.TDF_Label theGeomTolL) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetGeomTolerance__SWIG_1(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(theL), TDF_Label.getCPtr(theGeomTolL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public bool GetRefGeomToleranceLabels(TDF.TDF_Label theShapeL, ref TDF.TDF_LabelSequence theDimTols) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefGeomToleranceLabels(swigCPtr, TDF_Label.getCPtr(theShapeL), TDF.TDF_LabelSequence.getCPtr(theDimTols));
+  public bool GetRefGeomToleranceLabels(global::TDF.TDF_Label theShapeL, ref global::TDF.TDF_LabelSequence theDimTols) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefGeomToleranceLabels(swigCPtr, TDF_Label.getCPtr(theShapeL), global::TDF.TDF_LabelSequence.getCPtr(theDimTols));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public TDF.TDF_Label AddGeomTolerance() {
+  public global::TDF.TDF_Label AddGeomTolerance() {
     return new TDF_Label(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_AddGeomTolerance(swigCPtr), true);
   }
 
-  public bool IsDimTol(TDF.TDF_Label theLab) {
+  public bool IsDimTol(global::TDF.TDF_Label theLab) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_IsDimTol(swigCPtr, TDF_Label.getCPtr(theLab));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void GetDimTolLabels(ref TDF.TDF_LabelSequence Labels) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDimTolLabels(swigCPtr, TDF.TDF_LabelSequence.getCPtr(Labels));
+  public void GetDimTolLabels(ref global::TDF.TDF_LabelSequence Labels) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDimTolLabels(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(Labels));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -181,12 +181,12 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
     return ret;
   }
 
-  public void SetDimTol(TDF.TDF_Label theL, TDF.TDF_Label theDimTolL) {
+  public void SetDimTol(global::TDF.TDF_Label theL, global::TDF.TDF_Label theDimTolL) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimTol__SWIG_0(swigCPtr, TDF_Label.getCPtr(theL), TDF_Label.getCPtr(theDimTolL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public TDF_Label SetDimTol(TDF.TDF_Label theL, int theKind, TColStd_HArray1OfReal theVal, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription) {
+  public TDF_Label SetDimTol(global::TDF.TDF_Label theL, int theKind, TColStd_HArray1OfReal theVal, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription) {
     TDF_Label ret = new TDF_Label(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDimTol__SWIG_1(swigCPtr, TDF_Label.getCPtr(theL), theKind, TColStd_HArray1OfReal.getCPtr(theVal), TCollection_HAsciiString.getCPtr(theName), TCollection_HAsciiString.getCPtr(theDescription)), true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -196,8 +196,8 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// Both shape sequences must be existing instances; the two lists are filled on the native side.
   /// The bool tells whether a reference was found.
   /// </summary>
-  public bool GetRefShapeLabel(TDF.TDF_Label theL, ref TDF.TDF_LabelSequence theShapeLFirst, ref TDF.TDF_LabelSequence theShapeLSecond) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefShapeLabel(swigCPtr, TDF_Label.getCPtr(theL), TDF.TDF_LabelSequence.getCPtr(theShapeLFirst), TDF.TDF_LabelSequence.getCPtr(theShapeLSecond));
+  public bool GetRefShapeLabel(global::TDF.TDF_Label theL, ref global::TDF.TDF_LabelSequence theShapeLFirst, ref global::TDF.TDF_LabelSequence theShapeLSecond) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefShapeLabel(swigCPtr, TDF_Label.getCPtr(theL), global::TDF.TDF_LabelSequence.getCPtr(theShapeLFirst), global::TDF.TDF_LabelSequence.getCPtr(theShapeLSecond));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -206,7 +206,7 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// Returns false when the native side reports no dimension-tolerance data on theDimTolL; the
   /// output arguments should not be relied on in that case.
   /// </summary>
-  public bool GetDimTol(TDF.TDF_Label theDimTolL, ref int theKind, TColStd_HArray1OfReal theVal, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription) {
+  public bool GetDimTol(global::TDF.TDF_Label theDimTolL, ref int theKind, TColStd_HArray1OfReal theVal, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription) {
     // theKind is passed by ref so the native side can write the stored kind back. theVal, theName
     // and theDescription are passed as handles, so any result written into them goes into native
     // objects the caller already holds, not into new managed instances.
@@ -215,14 +215,14 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
     return ret;
   }
 
-  public bool IsDatum(TDF.TDF_Label lab) {
+  public bool IsDatum(global::TDF.TDF_Label lab) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_IsDatum(swigCPtr, TDF_Label.getCPtr(lab));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void GetDatumLabels(ref TDF.TDF_LabelSequence Labels) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumLabels(swigCPtr, TDF.TDF_LabelSequence.getCPtr(Labels));
+  public void GetDatumLabels(ref global::TDF.TDF_LabelSequence Labels) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumLabels(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(Labels));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -244,12 +244,12 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// The overload with no arguments passes no name, description or identification to the native
   /// side.
   /// </summary>
-  public TDF.TDF_Label AddDatum() {
+  public global::TDF.TDF_Label AddDatum() {
     return new TDF_Label(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_AddDatum__SWIG_1(swigCPtr), true);
   }
 
-  public void SetDatum(TDF.TDF_LabelSequence theShapeLabels, TDF.TDF_Label theDatumL) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDatum__SWIG_0(swigCPtr, TDF.TDF_LabelSequence.getCPtr(theShapeLabels), TDF_Label.getCPtr(theDatumL));
+  public void SetDatum(global::TDF.TDF_LabelSequence theShapeLabels, global::TDF.TDF_Label theDatumL) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDatum__SWIG_0(swigCPtr, global::TDF.TDF_LabelSequence.getCPtr(theShapeLabels), TDF_Label.getCPtr(theDatumL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -257,42 +257,42 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// Unlike the sequence overload above, this one also receives a tolerance label and name,
   /// description and identification strings in the same native call.
   /// </summary>
-  public void SetDatum(TDF.TDF_Label theL, TDF.TDF_Label theTolerL, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription, TCollection_HAsciiString theIdentification) {
+  public void SetDatum(global::TDF.TDF_Label theL, global::TDF.TDF_Label theTolerL, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription, TCollection_HAsciiString theIdentification) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDatum__SWIG_1(swigCPtr, TDF_Label.getCPtr(theL), TDF_Label.getCPtr(theTolerL), TCollection_HAsciiString.getCPtr(theName), TCollection_HAsciiString.getCPtr(theDescription), TCollection_HAsciiString.getCPtr(theIdentification));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetDatumToGeomTol(TDF.TDF_Label theDatumL, TDF.TDF_Label theTolerL) {
+  public void SetDatumToGeomTol(global::TDF.TDF_Label theDatumL, global::TDF.TDF_Label theTolerL) {
     SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_SetDatumToGeomTol(swigCPtr, TDF_Label.getCPtr(theDatumL), TDF_Label.getCPtr(theTolerL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public bool GetDatum(TDF.TDF_Label theDatumL, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription, TCollection_HAsciiString theIdentification) {
+  public bool GetDatum(global::TDF.TDF_Label theDatumL, TCollection_HAsciiString theName, TCollection_HAsciiString theDescription, TCollection_HAsciiString theIdentification) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatum(swigCPtr, TDF_Label.getCPtr(theDatumL), TCollection_HAsciiString.getCPtr(theName), TCollection_HAsciiString.getCPtr(theDescription), TCollection_HAsciiString.getCPtr(theIdentification));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public bool GetDatumOfTolerLabels(TDF.TDF_Label theDimTolL, ref TDF.TDF_LabelSequence theDatums) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumOfTolerLabels(swigCPtr, TDF_Label.getCPtr(theDimTolL), TDF.TDF_LabelSequence.getCPtr(theDatums));
+  public bool GetDatumOfTolerLabels(global::TDF.TDF_Label theDimTolL, ref global::TDF.TDF_LabelSequence theDatums) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumOfTolerLabels(swigCPtr, TDF_Label.getCPtr(theDimTolL), global::TDF.TDF_LabelSequence.getCPtr(theDatums));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public bool GetDatumWithObjectOfTolerLabels(TDF.TDF_Label theDimTolL, ref TDF.TDF_LabelSequence theDatums) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumWithObjectOfTolerLabels(swigCPtr, TDF_Label.getCPtr(theDimTolL), TDF.TDF_LabelSequence.getCPtr(theDatums));
+  public bool GetDatumWithObjectOfTolerLabels(global::TDF.TDF_Label theDimTolL, ref global::TDF.TDF_LabelSequence theDatums) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetDatumWithObjectOfTolerLabels(swigCPtr, TDF_Label.getCPtr(theDimTolL), global::TDF.TDF_LabelSequence.getCPtr(theDatums));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public bool GetTolerOfDatumLabels(TDF.TDF_Label theDatumL, ref TDF.TDF_LabelSequence theTols) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetTolerOfDatumLabels(swigCPtr, TDF_Label.getCPtr(theDatumL), TDF.TDF_LabelSequence.getCPtr(theTols));
+  public bool GetTolerOfDatumLabels(global::TDF.TDF_Label theDatumL, ref global::TDF.TDF_LabelSequence theTols) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetTolerOfDatumLabels(swigCPtr, TDF_Label.getCPtr(theDatumL), global::TDF.TDF_LabelSequence.getCPtr(theTols));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public bool GetRefDatumLabel(TDF.TDF_Label theShapeL, ref TDF.TDF_LabelSequence theDatum) {
-    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefDatumLabel(swigCPtr, TDF_Label.getCPtr(theShapeL), TDF.TDF_LabelSequence.getCPtr(theDatum));
+  public bool GetRefDatumLabel(global::TDF.TDF_Label theShapeL, ref global::TDF.TDF_LabelSequence theDatum) {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_GetRefDatumLabel(swigCPtr, TDF_Label.getCPtr(theShapeL), global::TDF.TDF_LabelSequence.getCPtr(theDatum));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -301,14 +301,14 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   /// Lock, Unlock and IsLocked all act on a single view label; locking one view leaves the others
   /// unchanged.
   /// </summary>
-  public bool IsLocked(TDF.TDF_Label theViewL) {
+  public bool IsLocked(global::TDF.TDF_Label theViewL) {
     bool ret = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_IsLocked(swigCPtr, TDF_Label.getCPtr(theViewL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void Lock(TDF.TDF_Label theViewL) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Lock(swigCPtr, TDF.TDF_Label.getCPtr(theViewL));
+  public void Lock(global::TDF.TDF_Label theViewL) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Lock(swigCPtr, global::TDF.TDF_Label.getCPtr(theViewL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -330,8 +330,8 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Unlock(TDF.TDF_Label theViewL) {
-    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Unlock(swigCPtr, TDF.TDF_Label.getCPtr(theViewL));
+  public void Unlock(global::TDF.TDF_Label theViewL) {
+    SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_Unlock(swigCPtr, global::TDF.TDF_Label.getCPtr(theViewL));
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 

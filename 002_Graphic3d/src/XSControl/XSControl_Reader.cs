@@ -59,7 +59,7 @@ public class XSControl_Reader : IDisposable {
       }
       // Suppressing finalization here also covers the explicit Dispose path, so the finalizer does
       // not run again on an object already released.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -58,7 +58,7 @@ public class gce_MakeCirc2d : gce_Root {
         // released object through it.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs after the derived handle is cleared; base.Dispose sees its ownership flag already
       // false and skips a second native delete.
       base.Dispose();

@@ -41,7 +41,7 @@ public class gce_MakeDir2d : gce_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -46,7 +46,7 @@ namespace gp {
                 }
                 // Once the native side is released, the finalizer has nothing left to do, so it is
                 // suppressed.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

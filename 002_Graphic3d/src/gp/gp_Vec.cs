@@ -94,7 +94,7 @@ public class gp_Vec : IDisposable {
         OCCwrapCSharpPINVOKE.delete_gp_Vec(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -1,0 +1,11 @@
+namespace AIS {
+
+/// <summary>
+/// OCCT 7.6 has no AIS_TypeOfAngleArrowVisibility (it became PrsDim_TypeOfAngleArrowVisibility).
+/// The code names none of its members, so none is declared; values returned by native code pass
+/// through the int casts unchanged.
+/// </summary>
+public enum AIS_TypeOfAngleArrowVisibility {
+}
+
+}

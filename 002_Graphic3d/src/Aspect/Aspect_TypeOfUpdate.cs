@@ -1,0 +1,11 @@
+namespace Aspect {
+
+/// <summary>
+/// OCCT 7.6 has no Aspect_TypeOfUpdate (it was dropped from older OCCT). The code names none of its
+/// members, so none is declared; values returned by native code pass through the int casts
+/// unchanged.
+/// </summary>
+public enum Aspect_TypeOfUpdate {
+}
+
+}

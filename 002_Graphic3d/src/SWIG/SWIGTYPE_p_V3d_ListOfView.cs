@@ -1,0 +1,27 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque holder for a native pointer; it never frees the pointer, so the native side keeps
+/// ownership.
+/// </summary>
+public class SWIGTYPE_p_V3d_ListOfView {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_V3d_ListOfView(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_V3d_ListOfView() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_V3d_ListOfView obj) {
+    // Null becomes a zero handle.
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
