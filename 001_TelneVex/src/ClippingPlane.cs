@@ -1,10 +1,10 @@
-using gp = OCC.gp;
-using AIS = OCC.AIS;
-using Graphic3d = OCC.Graphic3d;
-using Geom = OCC.Geom;
-using BRepBuilderAPI = OCC.BRepBuilderAPI;
-using BRepPrimAPI = OCC.BRepPrimAPI;
-using TopoDS = OCC.TopoDS;
+using gp;
+using AIS;
+using Graphic3d;
+using Geom;
+using BRepBuilderAPI;
+using BRepPrimAPI;
+using TopoDS;
 
 namespace TelneVex
 {
@@ -146,7 +146,7 @@ namespace TelneVex
 
                     BRepBuilderAPI.BRepBuilderAPI_MakeFace mf = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(pg.Wire());
                     AisObject = new AIS.AIS_Shape(mf.Face());
-                    AisObject.SetMaterial(Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_TRANSPARENT);
+                    AisObject.SetMaterial(new Graphic3d.Graphic3d_MaterialAspect(Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_TRANSPARENT));
                     AisObject.SetTransparency(0.3);
                     AisObject.SetDisplayMode(1);
                     occViewer.ObjectManager.AisContext.Display(AisObject, false);
@@ -185,7 +185,7 @@ namespace TelneVex
             BRepBuilderAPI.BRepBuilderAPI_MakeFace mf = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(polyline.TopoDS_Wire);
             BRepPrimAPI.BRepPrimAPI_MakePrism mp = new BRepPrimAPI.BRepPrimAPI_MakePrism(mf.Face(), new gp.gp_Vec(0, 0, 1));
             AisObject = new AIS.AIS_Shape(mp.Shape());
-            AisObject.SetMaterial(Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_TRANSPARENT);
+            AisObject.SetMaterial(new Graphic3d.Graphic3d_MaterialAspect(Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_TRANSPARENT));
             AisObject.SetTransparency(0.3);
             AisObject.SetDisplayMode(1);
             occViewer.ObjectManager.AisContext.Display(AisObject, false);

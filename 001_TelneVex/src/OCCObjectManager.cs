@@ -94,8 +94,8 @@ namespace TelneVex
             get
             {
                 AIS_ListOfInteractive list = new AIS_ListOfInteractive();
-                aisContext.ObjectsByDisplayStatus(AIS_DisplayStatus.AIS_DS_Displayed, list);
-                return list.Extent();
+                aisContext.ObjectsByDisplayStatus(PrsMgr.PrsMgr_DisplayStatus.PrsMgr_DisplayStatus_Displayed, list);
+                return list.Size();
             }
         }
 
@@ -211,23 +211,23 @@ namespace TelneVex
             // Clears the context before the components are disposed, so it holds no presentation
             // of a disposed object. With no components the method returns first and the context is
             // left as it is.
-            aisContext.RemoveAll();
+            aisContext.RemoveAll(true);
             foreach (Obj3D o in Components)
                 o.Dispose();
 
             Components.Clear();
-            GC.Collect();
+            global::System.GC.Collect();
             // Blocks the calling thread for 100 ms.
             System.Threading.Thread.Sleep(100);
         }
 
         public void GarbageCollection()
         {
-            GC.Collect();
+            global::System.GC.Collect();
         }
         public void GarbageCollectionAndSleep()
         {
-            GC.Collect();
+            global::System.GC.Collect();
             System.Threading.Thread.Sleep(100);
         }
 
@@ -260,7 +260,7 @@ namespace TelneVex
                 aisContext.NextCurrent();
             }
             UpdateCurrentViewer(false);
-            aisContext.ClearCurrents();
+            aisContext.ClearCurrents(true);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace TelneVex
             if(aisContext.NbCurrents() == 0 || aisContext.NbSelected() == 0)
             {
                 // no objects are selected --> set display mode for all (this sets the default display mode)
-                aisContext.SetDisplayMode(dMode);
+                aisContext.SetDisplayMode((int)dMode, true);
             }
             else
             {
@@ -356,7 +356,7 @@ namespace TelneVex
             while (aisContext.MoreCurrent())
             {
                 // Name() maps to the nearest named colour, so the exact RGB may not be kept.
-                aisContext.SetColor(aisContext.Current(), c.Name());
+                aisContext.SetColor(aisContext.Current(), new Quantity_Color(c.Name()), true);
                 aisContext.NextCurrent();
             }
         }
@@ -374,7 +374,8 @@ namespace TelneVex
             AIS_InteractiveObject obj = aisContext.Current();
             if (obj.HasColor())
             {
-                Quantity_Color c = new Quantity_Color(aisContext.Color(aisContext.Current()));
+                Quantity_Color c = new Quantity_Color();
+                aisContext.Color(aisContext.Current(), ref c);
                 double rd = 0, gd = 0, bd = 0;
                 c.Values(ref rd, ref gd, ref bd, Quantity_TypeOfColor.Quantity_TOC_RGB);
                 // Truncates rather than rounds, e.g. 0.999 * 255 = 254.7 gives 254.
@@ -391,7 +392,7 @@ namespace TelneVex
             // ones.
             AisContext.DefaultDrawer().UIsoAspect().SetNumber(uCt);
             AisContext.DefaultDrawer().VIsoAspect().SetNumber(vCt);
-            this.AisContext.Redisplay(AIS_KindOfInteractive.AIS_KOI_Shape);
+            this.AisContext.Redisplay(AIS_KindOfInteractive.AIS_KOI_Shape, -1, true);
             UpdateCurrentViewer(false);
         }
 

@@ -1,12 +1,12 @@
-using Geom = OCC.Geom;
-using gp = OCC.gp;
-using BRep = OCC.BRep;
-using BRepBuilderAPI = OCC.BRepBuilderAPI;
-using TopoDS = OCC.TopoDS;
-using BRepPrimAPI = OCC.BRepPrimAPI;
-using Quantity = OCC.Quantity;
-using AIS = OCC.AIS;
-using GeomAPI = OCC.GeomAPI; 
+using Geom;
+using gp;
+using BRep;
+using BRepBuilderAPI;
+using TopoDS;
+using BRepPrimAPI;
+using Quantity;
+using AIS;
+using GeomAPI; 
 
 
 namespace TelneVex
@@ -57,11 +57,11 @@ namespace TelneVex
             AIS.AIS_Point a4 = new AIS.AIS_Point(g4);
 
 
-            a1.SetColor(Quantity.Quantity_NameOfColor.Quantity_NOC_AQUAMARINE1);
-            a2.SetColor(Quantity.Quantity_NameOfColor.Quantity_NOC_BISQUE);
-            a3.SetColor(Quantity.Quantity_NameOfColor.Quantity_NOC_CORAL);
-            a2n.SetColor(Quantity.Quantity_NameOfColor.Quantity_NOC_GRAY2);
-            a3n.SetColor(Quantity.Quantity_NameOfColor.Quantity_NOC_RED);
+            a1.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_AQUAMARINE1));
+            a2.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_BISQUE));
+            a3.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_CORAL));
+            a2n.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_GRAY2));
+            a3n.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_RED));
 
             ObjectManager.Display(a1, true);
             ObjectManager.Display(a2, true);
@@ -191,7 +191,7 @@ namespace TelneVex
 
             // The face covers the whole sphere.
             BRepBuilderAPI.BRepBuilderAPI_MakeFace aaaa = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(sphere);
-            OCC.TopoDS.TopoDS_Shape shape = aaaa.Shape();
+            TopoDS.TopoDS_Shape shape = aaaa.Shape();
 
             mBuilder.Add(ref shapeToAdd, shape);
             

@@ -19,7 +19,6 @@ using Geom;
 using GeomAPI;
 using GC;
 using WNT;
-using StdPrs;
 using Precision;
 using Standard;
 using LogThis;
@@ -44,12 +43,13 @@ namespace TelneVex
             // The graphic driver has to exist before the viewer, and the viewer before its first
             // view.
             graphicDriver = new OpenGl_GraphicDriver(new Aspect_DisplayConnection());
-            TCollection_ExtendedString a3DName = new TCollection_ExtendedString("Visu3D");
-            viewer = new V3d_Viewer(graphicDriver, a3DName.ToExtString(), "", 1000.0, V3d_TypeOfOrientation.V3d_Zpos,
-                Quantity_NameOfColor.Quantity_NOC_WHITE,
-                V3d_TypeOfVisualization.V3d_ZBUFFER,
-                V3d_TypeOfShadingModel.V3d_GOURAUD,
-                V3d_TypeOfUpdate.V3d_WAIT, true, false);
+            viewer = new V3d_Viewer(graphicDriver);
+            viewer.SetDefaultViewProj(V3d_TypeOfOrientation.V3d_Zpos);
+            viewer.SetDefaultBackgroundColor(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_WHITE));
+            viewer.SetDefaultVisualization(V3d_TypeOfVisualization.V3d_ZBUFFER);
+            viewer.SetDefaultShadingModel(Graphic3d_TypeOfShadingModel.Graphic3d_TOSM_VERTEX);
+            viewer.SetComputedMode(true);
+            viewer.SetDefaultComputedMode(false);
             
             viewer.SetDefaultViewSize(10000.0);
             viewer.SetDefaultLights();
@@ -94,7 +94,7 @@ namespace TelneVex
                     }
                     oldView = view;
                     view = new V3d_View(viewer, oldView);
-                    view.View().DefaultCamera().Copy(oldView.View().DefaultCamera());
+                    view.DefaultCamera().Copy(oldView.DefaultCamera());
                     viewer.SetViewOff(oldView);
                     oldView.Remove();
                     oldView.Dispose();
@@ -507,13 +507,13 @@ namespace TelneVex
         /// <param name="y2">maximal y bounding</param>
         public void Select(int x1, int y1, int x2, int y2)
         {
-            objectManager.AisContext.Select(x1, y1, x2, y2, view);
+            objectManager.AisContext.Select(x1, y1, x2, y2, view, true);
         }
 
         /// Selects the object under the cursor
         public void Select()
         {
-            objectManager.AisContext.Select();
+            objectManager.AisContext.Select(true);
         }
 
         /// "Highlights" the object under the cursor
@@ -524,7 +524,7 @@ namespace TelneVex
             // Mouse moves can arrive before InitViewer has run, and they are ignored until it has.
             if (initialized)
             {
-                objectManager.AisContext.MoveTo(x, y, view);
+                objectManager.AisContext.MoveTo(x, y, view, true);
             }
         }
 
@@ -535,13 +535,13 @@ namespace TelneVex
         /// <param name="y2">maximal y bounding</param>
         public void ShiftSelect(int x1, int y1, int x2, int y2)
         {
-            objectManager.AisContext.ShiftSelect(x1, y1, x2, y2, view);
+            objectManager.AisContext.ShiftSelect(x1, y1, x2, y2, view, true);
         }
 
         /// Adds the object under the cursor to the current selection
         public void ShiftSelect()
         {
-            objectManager.AisContext.ShiftSelect();
+            objectManager.AisContext.ShiftSelect(true);
         }
 
         /// Changes the view in given viewpoint direction front view
@@ -774,7 +774,7 @@ namespace TelneVex
             objectManager.AisContext.InitCurrent();            
             while (objectManager.AisContext.MoreCurrent())
             {
-                objectManager.AisContext.SetMaterial(objectManager.AisContext.Current(), (Graphic3d_NameOfMaterial)theMaterial);
+                objectManager.AisContext.SetMaterial(objectManager.AisContext.Current(), new Graphic3d_MaterialAspect((Graphic3d_NameOfMaterial)theMaterial), true);
                 objectManager.AisContext.NextCurrent();
             }            
             objectManager.AisContext.UpdateCurrentViewer();
@@ -791,7 +791,7 @@ namespace TelneVex
             {
                 // The 0..10 scale is mapped to 0.0..1.0, so 4 becomes 0.4. Unlike SetMaterial, no
                 // viewer update is requested here.
-                objectManager.AisContext.SetTransparency(objectManager.AisContext.Current(), theTrans / 10.0);
+                objectManager.AisContext.SetTransparency(objectManager.AisContext.Current(), theTrans / 10.0, true);
                 objectManager.AisContext.NextCurrent();
             }
         }
@@ -808,25 +808,22 @@ namespace TelneVex
         {
             // All open local contexts are closed first, so selection modes do not stack across
             // calls.
-            objectManager.AisContext.CloseAllContexts();
-            objectManager.AisContext.OpenLocalContext();
-            objectManager.AisContext.ActivateStandardMode(TopAbs_ShapeEnum.TopAbs_FACE);
+            objectManager.AisContext.Deactivate();
+            objectManager.AisContext.Activate(AIS_Shape.SelectionMode(TopAbs_ShapeEnum.TopAbs_FACE));
         }
 
         /// declares the selection mode
         public void OnEdges()
         {
-            objectManager.AisContext.CloseAllContexts();
-            objectManager.AisContext.OpenLocalContext();
-            objectManager.AisContext.ActivateStandardMode(TopAbs_ShapeEnum.TopAbs_EDGE);
+            objectManager.AisContext.Deactivate();
+            objectManager.AisContext.Activate(AIS_Shape.SelectionMode(TopAbs_ShapeEnum.TopAbs_EDGE));
         }
 
         /// declares the selection mode
         public void OnVertices()
         {
-            objectManager.AisContext.CloseAllContexts();
-            objectManager.AisContext.OpenLocalContext();
-            objectManager.AisContext.ActivateStandardMode(TopAbs_ShapeEnum.TopAbs_VERTEX);
+            objectManager.AisContext.Deactivate();
+            objectManager.AisContext.Activate(AIS_Shape.SelectionMode(TopAbs_ShapeEnum.TopAbs_VERTEX));
         }
 
 
@@ -895,9 +892,9 @@ namespace TelneVex
 
             if (show)
             {
-                view.ZBufferTriedronSetup(Quantity_NameOfColor.Quantity_NOC_RED,
-                                            Quantity_NameOfColor.Quantity_NOC_GREEN,
-                                            Quantity_NameOfColor.Quantity_NOC_BLUE,
+                view.ZBufferTriedronSetup(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_RED),
+                                            new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_GREEN),
+                                            new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_BLUE),
                                             1,
                                              0.05,
                                             10);
@@ -906,7 +903,7 @@ namespace TelneVex
 
                 // The corner triedron uses the size parameter. The origin trihedron below uses
                 // coordinateSystemOriginSize instead.
-                view.TriedronDisplay(Aspect_TypeOfTriedronPosition.Aspect_TOTP_LEFT_LOWER, color.Name(), size, V3d_TypeOfVisualization.V3d_ZBUFFER);
+                view.TriedronDisplay(Aspect_TypeOfTriedronPosition.Aspect_TOTP_LEFT_LOWER, new Quantity_Color(color.Name()), size, V3d_TypeOfVisualization.V3d_ZBUFFER);
 
                 try
                 {
@@ -920,9 +917,9 @@ namespace TelneVex
                 }
                 try
                 {
-                    Trihedron.SetColor((Quantity_NameOfColor)93);
-                    Trihedron.SetArrowColor((Quantity_NameOfColor)99);
-                    Trihedron.SetTextColor(color.Name());
+                    Trihedron.SetColor(new Quantity_Color((Quantity_NameOfColor)93));
+                    Trihedron.SetArrowColor(new Quantity_Color((Quantity_NameOfColor)99));
+                    Trihedron.SetTextColor(new Quantity_Color(color.Name()));
                 }
                 catch (Exception e)
                 {
@@ -1070,7 +1067,7 @@ namespace TelneVex
             AIS_ListOfInteractive displayedObjs = new AIS_ListOfInteractive();
             // The -1 passes no filter on signature, so every displayed shape object is listed.
             objectManager.AisContext.DisplayedObjects(AIS_KindOfInteractive.AIS_KOI_Shape, -1, displayedObjs);
-            AIS_ListIteratorOfListOfInteractive aListOfShape = new AIS_ListIteratorOfListOfInteractive(displayedObjs);
+            AIS_ListOfInteractive_Iterator aListOfShape = new AIS_ListOfInteractive_Iterator(displayedObjs);
 
 
                 while (aListOfShape.More())
@@ -1161,7 +1158,7 @@ namespace TelneVex
         public void ToggleViewType()
         {
             // Any view type other than orthogonal is switched to orthographic.
-            if (view.Type() == V3d_TypeOfView.V3d_ORTHOGONAL)
+            if (view.Type() == V3d_TypeOfView.V3d_ORTHOGRAPHIC)
             {
                 view.Camera().SetProjectionType(Graphic3d_Camera.Projection.Projection_Perspective);
             }
@@ -1201,8 +1198,11 @@ namespace TelneVex
         {
             // The model is set on both the current view and the viewer default, so views created
             // later share it.
-            view.SetShadingModel(shadingModel);
-            viewer.SetDefaultShadingModel(shadingModel);
+            Graphic3d_TypeOfShadingModel model = shadingModel == ShadingModel.FLAT ? Graphic3d_TypeOfShadingModel.Graphic3d_TOSM_FACET
+                : shadingModel == ShadingModel.GOURAUD ? Graphic3d_TypeOfShadingModel.Graphic3d_TOSM_VERTEX
+                : Graphic3d_TypeOfShadingModel.Graphic3d_TOSM_UNLIT;
+            view.SetShadingModel(model);
+            viewer.SetDefaultShadingModel(model);
         }
 
         /// Saves the current view into an image

@@ -198,7 +198,8 @@ namespace TelneVex
             if (Geom2d_Curve != null)
             {
                 Geom2dAdaptor.Geom2dAdaptor_Curve cu = new Geom2dAdaptor.Geom2dAdaptor_Curve(Geom2d_Curve);
-                c1= cu.GetCurveType();
+                GeomAbs.GeomAbs_CurveType t = cu.GetCurveType();
+                c1 = t <= GeomAbs.GeomAbs_CurveType.GeomAbs_BSplineCurve ? (CurveType)t : CurveType.OtherCurve;
 
 
             }

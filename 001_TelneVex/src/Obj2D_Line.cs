@@ -5,7 +5,6 @@ using Geom2dAPI;
 using Standard;
 using gp;
 using GCE2d;
-using AppStd;
 
 namespace TelneVex
 {
@@ -41,7 +40,7 @@ namespace TelneVex
         {
             // Points closer than gp resolution leave the curve unset instead of building a
             // degenerate segment.
-            if (p1.DistanceSqr(p2) > gp.gp.Resolution() * gp.gp.Resolution())
+            if (p1.DistanceSqr(p2) > global::gp.gp.Resolution() * global::gp.gp.Resolution())
             {
                 Geom2d_Curve = new GCE2d_MakeSegment(p1.Gp_Pnt2d, p2.Gp_Pnt2d).Value();
             }

@@ -4,7 +4,6 @@ using System.Linq;
 using Standard;
 using gp;
 using Geom2d;
-using CommonTypes;
 
 namespace TelneVex
 {
@@ -213,7 +212,7 @@ namespace TelneVex
         public bool IsValid()
         {
             // Both coordinates have to pass; an unset point reads as (0, 0) here.
-            return X.IsValidDouble() && Y.IsValidDouble();
+            return MathFunctions.IsValidDouble(X) && MathFunctions.IsValidDouble(Y);
         }
         #endregion
 

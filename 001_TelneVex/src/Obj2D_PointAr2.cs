@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Precision = OCC.Precision;
+using Precision;
 
 namespace TelneVex
 {

@@ -256,7 +256,7 @@ namespace TelneVex
 
                 spline = new Obj2D_Spline();
                 spline.Geom2d_BSplineCurve = Geom2dConvert.Geom2dConvert.SplitBSplineCurve(this.Geom2d_BSplineCurve,
-                    u1, u2, gp.gp.Resolution());
+                    u1, u2, global::gp.gp.Resolution());
             }
 
             // Returns null when no curve is set.

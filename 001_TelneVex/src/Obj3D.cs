@@ -329,14 +329,14 @@ namespace TelneVex {
                 Orientation orientation = Orientation.EXTERNAL;
                 TopoDS.TopoDS_Shape s = Shape;
                 if (TelneVex.Operations.Topology.NotNull(s)) {
-                    orientation = s.Orientation();
+                    orientation = (Orientation)s.Orientation();
                 }
                 return orientation;
             }
             set {
                 TopoDS.TopoDS_Shape s = Shape;
                 if (TelneVex.Operations.Topology.NotNull(s) && value != Orientation.UNDEFINED) {
-                    s.Orientation(value);
+                    s.Orientation((TopAbs.TopAbs_Orientation)value);
                 }
             }
         }
@@ -763,10 +763,11 @@ namespace TelneVex {
         /// </summary>
         protected virtual void DoSetMaterialOfThis(NameOfMaterial material) {
             if (aisObject != null) {
+                Graphic3d.Graphic3d_MaterialAspect aspect = new Graphic3d.Graphic3d_MaterialAspect(material < NameOfMaterial.DEFAULT ? (Graphic3d.Graphic3d_NameOfMaterial)material : Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_DEFAULT);
                 if (objectManager != null) {
-                    objectManager.AisContext.SetMaterial(aisObject, material, false);
+                    objectManager.AisContext.SetMaterial(aisObject, aspect, false);
                 } else {
-                    aisObject.SetMaterial(material);
+                    aisObject.SetMaterial(aspect);
                 }
                 SetColor(Color, false, false, false);
                 SetTransparency2(Transparency, false, false, false);
@@ -885,7 +886,9 @@ namespace TelneVex {
                     if (objectManager != null) {
                         objectManager.AisContext.SetDisplayMode(aisObject, aisMode, false);
                         if (displayMode == TelneVex.DisplayMode.ShadedAndWireframe) {
-                            objectManager.AisContext.HilightWithColor(AisObject, ObjectManager.Viewer.ContrastColorToBackground, false);
+                            Prs3d.Prs3d_Drawer style = new Prs3d.Prs3d_Drawer();
+                            style.SetColor(new Quantity.Quantity_Color(ObjectManager.Viewer.ContrastColorToBackground));
+                            objectManager.AisContext.HilightWithColor(AisObject, style, false);
                             return;
                         }
                     } else {
@@ -1042,7 +1045,9 @@ namespace TelneVex {
                 try {
                     if (highlight) {
                         objectManager.AisContext.SetWidth(AisObject, CurveWidth + 1.6, false);
-                        objectManager.AisContext.HilightWithColor(AisObject, HighlightColor, false);
+                        Prs3d.Prs3d_Drawer style = new Prs3d.Prs3d_Drawer();
+                        style.SetColor(new Quantity.Quantity_Color(HighlightColor));
+                        objectManager.AisContext.HilightWithColor(AisObject, style, false);
                     } else if (Highlighted) {
                         objectManager.AisContext.SetWidth(AisObject, CurveWidth, false);
                         if (displayMode == TelneVex.DisplayMode.ShadedAndWireframe) {
@@ -1344,12 +1349,12 @@ namespace TelneVex {
                 BRepTools.BRepTools.Clean(s);
                 BRepMesh.BRepMesh_IncrementalMesh mesh = new BRepMesh.BRepMesh_IncrementalMesh();
                 mesh.SetShape(s);
-                mesh.SetDeflection(TriangulationParameters.Resolution);
-                mesh.SetAngle(TriangulationParameters.ResolutionAngle);
+                mesh.ChangeParameters().AsReference().Deflection = TriangulationParameters.Resolution;
+                mesh.ChangeParameters().AsReference().Angle = TriangulationParameters.ResolutionAngle;
                 if (s.ShapeType() != TopAbs.TopAbs_ShapeEnum.TopAbs_EDGE && s.ShapeType() != TopAbs.TopAbs_ShapeEnum.TopAbs_WIRE) {
-                    mesh.SetMinSize(TriangulationParameters.MinSize);
+                    mesh.ChangeParameters().AsReference().MinSize = TriangulationParameters.MinSize;
                 }
-                mesh.SetParallel(true);
+                mesh.ChangeParameters().AsReference().InParallel = true;
                 mesh.Perform();
                 return true;
             } catch (Exception) {
@@ -1709,7 +1714,7 @@ namespace TelneVex {
         public ShapeType GetShapeType() {
             TopoDS.TopoDS_Shape s = Shape;
             if (TelneVex.Operations.Topology.NotNull(s)) {
-                return s.ShapeType();
+                return (ShapeType)s.ShapeType();
             }
             return ShapeType.SHAPE;
         }

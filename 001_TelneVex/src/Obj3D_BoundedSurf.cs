@@ -277,7 +277,7 @@ namespace TelneVex
             // trimmed part of the curve.
             var crv = BRep_Tool.Curve(e.TopoDS_Edge, ref first, ref last);
 
-            var h = new GeomAdaptor_HCurve(crv, first, last);
+            var h = new GeomAdaptor_Curve(crv, first, last);
 
             return new GeomFill_SimpleBound(h, Precision.Precision.Approximation(), Precision.Precision.Angular());
         }
@@ -288,8 +288,8 @@ namespace TelneVex
 
             var edge = e.TopoDS_Edge;
 
-            var h1 = new BRepAdaptor_HSurface(new BRepAdaptor_Surface(face));
-            var h2 = new BRepAdaptor_HCurve2d(new BRepAdaptor_Curve2d(edge, face));
+            var h1 = new BRepAdaptor_Surface(face);
+            var h2 = new BRepAdaptor_Curve2d(edge, face);
 
             var bws = new Adaptor3d_CurveOnSurface(h2, h1);
            return new GeomFill_BoundWithSurf(bws, Precision.Precision.Approximation(), Precision.Precision.Angular());
@@ -310,13 +310,13 @@ namespace TelneVex
                 case 2:
                     // Two to four non-null edges are accepted, converted to B-splines and kept in
                     // argument order.
-                    flf.Init(edges[0], edges[1],fillingStyle);
+                    flf.Init(edges[0], edges[1],(GeomFill_FillingStyle)fillingStyle);
                     break;
                 case 3:
-                    flf.Init(edges[0], edges[1], edges[2], fillingStyle);
+                    flf.Init(edges[0], edges[1], edges[2], (GeomFill_FillingStyle)fillingStyle);
                     break;
                 case 4:
-                    flf.Init(edges[0], edges[1], edges[2], edges[3], fillingStyle);
+                    flf.Init(edges[0], edges[1], edges[2], edges[3], (GeomFill_FillingStyle)fillingStyle);
                     break;
 
                 default:
@@ -438,11 +438,11 @@ namespace TelneVex
 
                     if (constraint.Face != null)
                     {
-                        MkFilling.Add(edge, constraint.Face.TopoDS_Face, constraint.Continuity, constraint.IsBound);
+                        MkFilling.Add(edge, constraint.Face.TopoDS_Face, (GeomAbs.GeomAbs_Shape)constraint.Continuity, constraint.IsBound);
                     }
                     else
                     {
-                        MkFilling.Add(edge, constraint.Continuity, constraint.IsBound);
+                        MkFilling.Add(edge, (GeomAbs.GeomAbs_Shape)constraint.Continuity, constraint.IsBound);
                     }
                 }
 

@@ -10,11 +10,9 @@ using Quantity;
 using TopoDS;
 using BRepAlgoAPI;
 using BRepFilletAPI;
-using ChFi3d;
 using GeomAPI;
 using Geom;
 using TelneVex.Operations;
-using Xde;
 using TCollection;
 
 namespace TelneVex

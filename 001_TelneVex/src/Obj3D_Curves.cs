@@ -29,7 +29,7 @@ namespace TelneVex
 
         public void SetDefaultName()
         {
-            this.SetName(Obj3D_Curves.DefaultName, Obj3D_Curves.DefaultShortName);
+            this.SetName(Obj3D_Curves.DefaultName, Obj3D_Curves.DefaultShortName, null);
         }
     }
 }

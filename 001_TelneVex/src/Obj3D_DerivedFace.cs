@@ -1,17 +1,17 @@
-using gp = OCC.gp;
-using TopAbs = OCC.TopAbs;
-using TopoDS = OCC.TopoDS;
-using BRepBuilderAPI = OCC.BRepBuilderAPI;
-using BRepClass3d = OCC.BRepClass3d;
-using BRepTools = OCC.BRepTools;
-using GeomAPI = OCC.GeomAPI;
-using Geom = OCC.Geom;
-using Geom2dAPI = OCC.Geom2dAPI;
-using Adaptor3d = OCC.Adaptor3d;
-using Standard = OCC.Standard;
-using StlAPI = OCC.StlAPI;
-using Geom2d = OCC.Geom2d;
-using Adaptor2d = OCC.Adaptor2d;
+using gp;
+using TopAbs;
+using TopoDS;
+using BRepBuilderAPI;
+using BRepClass3d;
+using BRepTools;
+using GeomAPI;
+using Geom;
+using Geom2dAPI;
+using Adaptor3d;
+using Standard;
+using StlAPI;
+using Geom2d;
+using Adaptor2d;
 
 namespace TelneVex
 {

@@ -1,43 +1,40 @@
-using gp = OCC.gp;
-using GProp = OCC.GProp;
-using TopExp = OCC.TopExp;
-using TopoDS = OCC.TopoDS;
-using TopAbs = OCC.TopAbs;
-using TopLoc = OCC.TopLoc;
-using TopTools = OCC.TopTools;
-using BRep = OCC.BRep;
-using BRepAdaptor = OCC.BRepAdaptor;
-using BRepBuilderAPI = OCC.BRepBuilderAPI;
-using BRepClass3d = OCC.BRepClass3d;
-using BRepLib = OCC.BRepLib;
-using BRepOffsetAPI = OCC.BRepOffsetAPI;
-using BRepExtrema = OCC.BRepExtrema;
-using GEOMAlgo = OCC.GEOMAlgo;
-using GeomAPI = OCC.GeomAPI;
-using GeomConvert = OCC.GeomConvert;
-using Geom2dAPI = OCC.Geom2dAPI;
-using GCE2d = OCC.GCE2d;
-using Adaptor3d = OCC.Adaptor3d;
-using Geom = OCC.Geom;
-using GeomAbs = OCC.GeomAbs;
-using GeomLib = OCC.GeomLib;
-using Geom2d = OCC.Geom2d;
-using Adaptor2d = OCC.Adaptor2d;
-using Standard = OCC.Standard;
-using IntCurvesFace = OCC.IntCurvesFace;
-using IntTools = OCC.IntTools;
-using Bnd = OCC.Bnd;
-using Poly = OCC.Poly;
-using GC = OCC.GC;
-using Extrema = OCC.Extrema;
-using QADataPresentation = OCC.QADataPresentation;
-using QADraw = OCC.QADraw;
-using ShapeFix = OCC.ShapeFix;
-using StlAPI = OCC.StlAPI;
-using TColgp = OCC.TColgp;
-using TColStd = OCC.TColStd;
-using TCollection = OCC.TCollection;
-using Precision = OCC.Precision;
+using gp;
+using GProp;
+using TopExp;
+using TopoDS;
+using TopAbs;
+using TopLoc;
+using TopTools;
+using BRep;
+using BRepAdaptor;
+using BRepBuilderAPI;
+using BRepClass3d;
+using BRepLib;
+using BRepOffsetAPI;
+using BRepExtrema;
+using GeomAPI;
+using GeomConvert;
+using Geom2dAPI;
+using GCE2d;
+using Adaptor3d;
+using Geom;
+using GeomAbs;
+using GeomLib;
+using Geom2d;
+using Adaptor2d;
+using Standard;
+using IntCurvesFace;
+using IntTools;
+using Bnd;
+using Poly;
+using GC;
+using Extrema;
+using ShapeFix;
+using StlAPI;
+using TColgp;
+using TColStd;
+using TCollection;
+using Precision;
 using System;
 using System.Collections.Generic;
 
@@ -183,7 +180,7 @@ namespace TelneVex
             {
                 s.Transform(loc.Transformation());
             }
-            GeomAPI.GeomAPI_ProjectPointOnSurf ps = new GeomAPI.GeomAPI_ProjectPointOnSurf(p.Gp_Pnt, s, algo);
+            GeomAPI.GeomAPI_ProjectPointOnSurf ps = new GeomAPI.GeomAPI_ProjectPointOnSurf(p.Gp_Pnt, s, (Extrema.Extrema_ExtAlgo)algo);
             if (ps.IsDone())
             {
                 ps.LowerDistanceParameters(ref u, ref v);
@@ -330,7 +327,7 @@ namespace TelneVex
             TopTools.TopTools_IndexedMapOfShape m = new TopTools.TopTools_IndexedMapOfShape();
             TopExp.TopExp.MapShapes(TopoDS_Face, TopAbs.TopAbs_ShapeEnum.TopAbs_VERTEX, ref m);
             // IndexedMapOfShape is 1-based and contains each vertex once.
-            for (int i = 1; i <= m.Extent(); i++)
+            for (int i = 1; i <= m.Size(); i++)
             {
                 Obj3D_Point p = new Obj3D_Point(TopoDS.TopoDS.ToVertex(m.FindKey(i)));
                 ar.AddPoint(p);
@@ -498,7 +495,7 @@ namespace TelneVex
         {     
             IntCurvesFace.IntCurvesFace_Intersector I = new IntCurvesFace.IntCurvesFace_Intersector(TopoDS_Face, tolerance);
             // The edge curve is intersected over its whole parameter range, with no limit.
-            I.Perform(new BRepAdaptor.BRepAdaptor_HCurve(new BRepAdaptor.BRepAdaptor_Curve(edge.TopoDS_Edge)), Double.NegativeInfinity, Double.PositiveInfinity);
+            I.Perform(new BRepAdaptor.BRepAdaptor_Curve(edge.TopoDS_Edge), Double.NegativeInfinity, Double.PositiveInfinity);
             return I.IsDone() && I.NbPnt() > 0;
         }
 
@@ -509,7 +506,7 @@ namespace TelneVex
             if (Operations.Topology.NotNull(f))
             {
                 BRepAdaptor.BRepAdaptor_Surface bas = new BRepAdaptor.BRepAdaptor_Surface(TopoDS_Face);
-                s = bas.GetSurfaceType();
+                s = (SurfaceType)bas.GetSurfaceType();
             }
             return s;
         }

@@ -513,7 +513,7 @@ namespace TelneVex
             curve.SetData(ar1);
             curves.AddComponent(curve);
 
-            GeomAdaptor.GeomAdaptor_HCurve HgeomCurve = new GeomAdaptor.GeomAdaptor_HCurve(curve.Geom_Curve);
+            GeomAdaptor.GeomAdaptor_Curve HgeomCurve = new GeomAdaptor.GeomAdaptor_Curve(curve.Geom_Curve);
             GeomPlate.GeomPlate_CurveConstraint geomCurve = new GeomPlate.GeomPlate_CurveConstraint(HgeomCurve, 0);
             surfaceBuilder.Add(geomCurve);
         }
@@ -774,7 +774,7 @@ namespace TelneVex
             using (TColgp.TColgp_Array2OfPnt points = pointAr2.TColgp_Array2OfPnt)
             {
                 GeomAPI.GeomAPI_PointsToBSplineSurface pointsToSurface = new GeomAPI.GeomAPI_PointsToBSplineSurface();
-                pointsToSurface.Interpolate(points, this.ParametrizationType);
+                pointsToSurface.Interpolate(points, (Approx.Approx_ParametrizationType)this.ParametrizationType);
                 return pointsToSurface.Surface();
             }
         }

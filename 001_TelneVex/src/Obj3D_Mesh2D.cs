@@ -125,12 +125,12 @@ namespace TelneVex
         {
             if (this.mesh != null)
             {
-                Graphic3d_MaterialAspect mat = new Graphic3d_MaterialAspect(material);
+                Graphic3d_MaterialAspect mat = new Graphic3d_MaterialAspect(material < NameOfMaterial.DEFAULT ? (Graphic3d_NameOfMaterial)material : Graphic3d_NameOfMaterial.Graphic3d_NOM_DEFAULT);
                 if (this.Color != null)
                     mat.SetColor(this.Color);
                 // Transparency lives in the material, so color and transparency changes both
                 // rebuild it.
-                mat.SetTransparency(this.Transparency);
+                mat.SetTransparency((float)this.Transparency);
                 this.mesh.GetDrawer().SetMaterial((int)MeshVS_DrawerAttribute.MeshVS_DA_FrontMaterial, mat);
                 this.RedrawThis(false);
             }

@@ -7,7 +7,6 @@ using BRepAlgoAPI;
 using BRepFilletAPI;
 using GeomFill;
 using Standard;
-using AppStd;
 using ShapeFix;
 using TopoDS;
 using BRepOffsetAPI;
@@ -192,8 +191,8 @@ namespace TelneVex
             side.AddComponent(surface);
             // Empty short names keep the per-side points and curves from carrying their default
             // short prefixes.
-            points.SetName(Obj3D_PointArray.DefaultName, "");
-            curves.SetName(Obj3D_Curves.DefaultName, "");
+            points.SetName(Obj3D_PointArray.DefaultName, "", null);
+            curves.SetName(Obj3D_Curves.DefaultName, "", null);
         }
 
         private void RenameSides(Obj3D composite)

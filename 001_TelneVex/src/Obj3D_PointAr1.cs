@@ -8,11 +8,8 @@ using Prs3d;
 using Quantity;
 using TopoDS;
 using BRep;
-using MathUtils;
 using TNaming;
 using GeomAPI;
-using PLib;
-using Plugin;
 using TCollection;
 using TColgp;
 using SelectMgr;
@@ -156,7 +153,7 @@ namespace TelneVex
 					AisObject.UnsetColor();
 					// Without a color, markers fall back to yellow, the same default
 					// CreateAISObject uses.
-					AisObject.Attributes().PointAspect().SetColor(Quantity_NameOfColor.Quantity_NOC_YELLOW1);
+					AisObject.Attributes().PointAspect().SetColor(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_YELLOW1));
 				}
 				RedrawThis(false);
 			}
@@ -193,7 +190,7 @@ namespace TelneVex
             {
                 Prs3d_PointAspect pntAspect = new Prs3d_PointAspect(
                     Aspect_TypeOfMarker.Aspect_TOM_POINT,
-                    Quantity_NameOfColor.Quantity_NOC_YELLOW1,
+                    new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_YELLOW1),
                     PointWidth);
 
                 aisObject.Attributes().SetPointAspect(pntAspect);
@@ -290,7 +287,9 @@ namespace TelneVex
                 // Highlighted markers are drawn 1.6 wider than PointWidth; unhighlighting restores
                 // the plain width.
                 DoSetPointWidthOfAisObject(this.PointWidth + 1.6, false);
-                objectManager.AisContext.HilightWithColor(AisObject, Quantity_NameOfColor.Quantity_NOC_GREEN, false);
+                Prs3d_Drawer style = new Prs3d_Drawer();
+                style.SetColor(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_GREEN));
+                objectManager.AisContext.HilightWithColor(AisObject, style, false);
             }
             else
             {

@@ -1,17 +1,16 @@
-using gp = OCC.gp;
-using TopAbs = OCC.TopAbs;
-using TopoDS = OCC.TopoDS;
-using BRepBuilderAPI = OCC.BRepBuilderAPI;
-using ChFi3d = OCC.ChFi3d;
-using GeomConvert = OCC.GeomConvert;
-using Geom = OCC.Geom;
-using TColgp = OCC.TColgp;
-using Precision = OCC.Precision;
-using BRepLib = OCC.BRepLib;
-using GC = OCC.GC;
-using GProp = OCC.GProp;
-using BRepGProp = OCC.BRepGProp;
-using Standard = OCC.Standard;
+using gp;
+using TopAbs;
+using TopoDS;
+using BRepBuilderAPI;
+using GeomConvert;
+using Geom;
+using TColgp;
+using Precision;
+using BRepLib;
+using GC;
+using GProp;
+using BRepGProp;
+using Standard;
 
 using System;
 

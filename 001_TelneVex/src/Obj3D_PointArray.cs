@@ -15,7 +15,6 @@ using TopExp;
 using TopAbs;
 using BRepAlgoAPI;
 using TelneVex.Filter;
-using TelneVex.Viewer;
 
 namespace TelneVex
 {
@@ -35,7 +34,7 @@ namespace TelneVex
 
         public void SetDefaultName()
         {
-            SetName(DefaultName, DefaultShortName);
+            SetName(DefaultName, DefaultShortName, null);
         }
 
         /// <summary>

@@ -8,7 +8,6 @@ using TopoDS;
 using TNaming;
 using TopAbs;
 using BRepBuilderAPI;
-using CommonTypes;
 
 namespace TelneVex
 {
@@ -67,7 +66,7 @@ namespace TelneVex
 
                 if(OCCObjectManager.DEBUG)
                 {
-                    LogThis.Log.LogThis(message, eloglevel.error);
+                    global::LogThis.Log.LogThis(message, eloglevel.error);
                 }
                 throw new ArgumentException(message);
             }

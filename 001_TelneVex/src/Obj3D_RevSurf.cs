@@ -8,7 +8,6 @@ using BRepTools;
 using TopoDS;
 using TopAbs;
 using BRepBuilderAPI;
-using StdFail;
 
 using TelneVex.Operations;
 

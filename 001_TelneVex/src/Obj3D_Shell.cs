@@ -9,7 +9,6 @@ using TopoDS;
 using TNaming;
 using BRepBuilderAPI;
 using ShapeUpgrade;
-using StdFail;
 using ShapeAnalysis;
 using Geom;
 using TopAbs;
@@ -17,7 +16,6 @@ using TopExp;
 using STEPControl;
 using IGESControl;
 using TelneVex.Operations;
-using ChFi3d;
 using LogThis;
 
 namespace TelneVex
@@ -273,7 +271,7 @@ namespace TelneVex
                     {
                         if(OCCObjectManager.DEBUG)
                         {
-                            LogThis.Log.LogThis("Wireframe gaps fixed on shape " + ToString(), eloglevel.info);
+                            global::LogThis.Log.LogThis("Wireframe gaps fixed on shape " + ToString(), eloglevel.info);
                         }
                         s = sfw.Shape();
                     }

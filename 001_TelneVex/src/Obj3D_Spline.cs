@@ -214,7 +214,7 @@ namespace TelneVex
 					}
 					
 					retVal = new Obj3D_Spline();
-					retVal.Geom_BSplineCurve = GeomConvert.GeomConvert.SplitBSplineCurve(Geom_BSplineCurve, u1, u2, gp.gp.Resolution());
+					retVal.Geom_BSplineCurve = GeomConvert.GeomConvert.SplitBSplineCurve(Geom_BSplineCurve, u1, u2, global::gp.gp.Resolution());
 					return retVal;
 				}
 			}

@@ -21,7 +21,7 @@ namespace TelneVex
         private void Init()
         {
             this.ThruSections = new BRepOffsetAPI.BRepOffsetAPI_ThruSections(this.IsSolid, this.Ruled);
-            this.ThruSections.SetParType(this.ParametrizationType);
+            this.ThruSections.SetParType((Approx.Approx_ParametrizationType)this.ParametrizationType);
             this.ThruSections.CheckCompatibility(this.IsFixCompatibilityOfWires);
 
             // The wires are not really necessary but it is possible to look at them for DEBUG as a Obj3D
@@ -181,7 +181,7 @@ namespace TelneVex
                             }
                             else
                             {
-                                TopoDS.TopoDS_Shell old = Topology.PruneShell(topo);
+                                TopoDS.TopoDS_Shape old = Topology.PruneShell(topo);
                                 AddSurface((Obj3D_Surface)Topology.CreateObj3D(old));
                             }
                         }

@@ -6,7 +6,6 @@ using TopoDS;
 using GeomFill;
 using HLRAlgo;
 using TopTools;
-using BOPTools;
 using TNaming;
 using gp;
 
@@ -22,10 +21,8 @@ using Prs3d;
 using TopLoc;
 using TopAbs;
 using TopExp;
-using StdPrs;
 using Quantity;
 using BRepBuilderAPI;
-using ChFi3d;
 using BRepFill;
 using GProp;
 using TelneVex.Operations;

@@ -18,7 +18,7 @@ namespace TelneVex
             var messenger = Message.Message.DefaultMessenger();
             // Removes every printer, including one added by RedirectErrorStream, so call Init
             // before redirecting.
-            messenger.Printers().Clear();
+            messenger.ChangePrinters().Clear();
         }
 
         public string OCCVersionNeeded

@@ -86,7 +86,7 @@ namespace TelneVex.Operations {
 			this.boolOp.Build();
 			
 			// Have errors occurred?
-			int retCode = boolOp.ErrorStatus();
+			int retCode = boolOp.HasErrors() ? -1 : 0;
 			if(retCode != 0) throw new Exception(boolOp.Operation() + " returned error status: " + TranslateErrorCode(retCode));
 			
 			return boolOp.Shape();

@@ -29,14 +29,14 @@ namespace TelneVex.Operations
         internal static BOPAlgo.BOPAlgo_PaveFiller CreateDSFiller(TopoDS.TopoDS_Shape s1, TopoDS.TopoDS_Shape s2)
         {
             BOPAlgo.BOPAlgo_PaveFiller filler = new BOPAlgo.BOPAlgo_PaveFiller();
-            BOPCol.BOPCol_ListOfShape args = new BOPCol.BOPCol_ListOfShape();
+            TopTools.TopTools_ListOfShape args = new TopTools.TopTools_ListOfShape();
             args.Append(s1);
             args.Append(s2);
             filler.SetArguments(args);
             try
             {
                 filler.Perform();
-                if (filler.ErrorStatus() > 0)
+                if (filler.HasErrors())
                 {
                     throw new Exception();
                 }

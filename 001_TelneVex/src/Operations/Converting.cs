@@ -1,6 +1,5 @@
 using BRep;
 using BRepBuilderAPI;
-using OCC.TopoDSFacilities;
 using TopoDS;
 
 namespace TelneVex.Operations

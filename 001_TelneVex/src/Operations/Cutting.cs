@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using OCC;
 using TelneVex.Filter;
 
 namespace TelneVex.Operations
@@ -543,27 +542,27 @@ namespace TelneVex.Operations
 			    // DirectLeft keeps only the faces on the left of the wire, as seen from the edge
 			    // direction. Reversing the wire therefore gives the other part of the surface.
 			    TopTools.TopTools_ListOfShape aShapes = splitter.DirectLeft();
-			    TopTools.TopTools_ListIteratorOfListOfShape aShapeIterator = new TopTools.TopTools_ListIteratorOfListOfShape();
+			    TopTools.TopTools_ListOfShape_Iterator aShapeIterator;
 			    // The extra shapes are only collected when OCCObjectManager.DEBUG is set. Copies
 			    // keep them apart from the splitter's result.
 			    if (OCCObjectManager.DEBUG)
 			    {
-				    aShapeIterator.Initialize(aShapes);
+				    aShapeIterator = new TopTools.TopTools_ListOfShape_Iterator(aShapes);
 				    while (aShapeIterator.More())
 				    {
 					    Obj3D debugShape = new Obj3D("Splitter.DirectLeft", "");
-					    debugShape.Shape = aShapeIterator.Value().AsCopy();
+					    debugShape.Shape = aShapeIterator.Value().MakeCopy();
 					    if (debugObj != null)
 					    {
 						    debugObj.AddComponent(debugShape);
 					    }
 					    aShapeIterator.Next();
 				    }
-				    aShapeIterator.Initialize(splitter.Modified(originalShape));
+				    aShapeIterator = new TopTools.TopTools_ListOfShape_Iterator(splitter.Modified(originalShape));
 				    while (aShapeIterator.More())
 				    {
 					    Obj3D debugShape = new Obj3D("Splitter.Modified", "");
-					    debugShape.Shape = aShapeIterator.Value().AsCopy();
+					    debugShape.Shape = aShapeIterator.Value().MakeCopy();
 					    if (debugObj != null)
 					    {
 						    debugObj.AddComponent(debugShape);
@@ -575,12 +574,12 @@ namespace TelneVex.Operations
 			    // With one piece the shape is used as is. With several pieces they are sewn back
 			    // together. With zero pieces fullShape stays null and is still passed to
 			    // CreateObj3D.
-			    if (aShapes.Extent() == 1)
+			    if (aShapes.Size() == 1)
 			    {
 				    TopoDS.TopoDS_Shape.CRef V = aShapes.First();
 				    fullShape = V.AsCopy();
 			    }
-			    else if (aShapes.Extent() > 1)
+			    else if (aShapes.Size() > 1)
 			    {
 				    double aMaxTol;
 				    originalSurface.GetToleranceMax(out aMaxTol);
@@ -588,12 +587,12 @@ namespace TelneVex.Operations
 				    // surface, so that pieces split from the same surface can rejoin along their
 				    // shared edges.
 				    BRepBuilderAPI.BRepBuilderAPI_Sewing aSewing = new BRepBuilderAPI.BRepBuilderAPI_Sewing(aMaxTol, true, true, true, false);
-				    aShapeIterator.Initialize(aShapes);
+				    aShapeIterator = new TopTools.TopTools_ListOfShape_Iterator(aShapes);
 				    while (aShapeIterator.More())
 				    {
 					    // Copies are sewn so that sewing does not touch the sub-shapes still held
 					    // by the splitter.
-					    TopoDS.TopoDS_Shape copyShape = aShapeIterator.Value().AsCopy();
+					    TopoDS.TopoDS_Shape copyShape = aShapeIterator.Value().MakeCopy();
 					    aSewing.Add(copyShape);
 					    aShapeIterator.Next();
 				    }

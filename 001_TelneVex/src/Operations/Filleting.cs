@@ -313,7 +313,7 @@ namespace TelneVex.Operations
         {
             Obj3D obj = Topology.CreateObj3D(Topology.MakeCompound(this.filletEdges));
             obj.Name = "Fillet edges";
-            obj.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_GREEN));
+            obj.SetColor(new Quantity.Quantity_Color(Quantity.Quantity_NameOfColor.Quantity_NOC_GREEN), false, false);
             return obj;
         }
 

@@ -55,7 +55,7 @@ namespace TelneVex.Operations
                 TopoDS.TopoDS_Face face = TopoDS.TopoDS.ToFace(explorer.Current());
                 BRepOffsetAPI.BRepOffsetAPI_NormalProjection projection = new BRepOffsetAPI.BRepOffsetAPI_NormalProjection(face);
                 projection.SetMaxDistance(this.MaxDist);
-                projection.SetParams(this.Tol3D, this.Tol2D, this.InternalContinuity, this.MaxDegree, this.MaxSeg);
+                projection.SetParams(this.Tol3D, this.Tol2D, (GeomAbs.GeomAbs_Shape)this.InternalContinuity, this.MaxDegree, this.MaxSeg);
                 projection.Add(curveShape);
                 projection.Build();
                 if (projection.IsDone())

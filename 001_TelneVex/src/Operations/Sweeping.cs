@@ -38,7 +38,7 @@ namespace TelneVex.Operations
             {
                 throw new Exception("Seting auxiliary spine of Sweeping failed. Auxiliary spine was null.");
             }
-            this.sweep.SetMode(auxiliarySpine.TopoDS_Wire, curvilinearEquivalence, keepContact);
+            this.sweep.SetMode(auxiliarySpine.TopoDS_Wire, curvilinearEquivalence, (BRepFill.BRepFill_TypeOfContact)keepContact);
         }
 
         /// <summary>

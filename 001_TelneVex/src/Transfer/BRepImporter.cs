@@ -22,7 +22,7 @@ namespace TelneVex.Transfer
             }
 
             this.importedObjects.Shape = shp;
-            this.importedObjects.SetMaterial(NameOfMaterial.JADE);
+            this.importedObjects.SetMaterial(NameOfMaterial.JADE, true, false);
 
             // The base importer runs only after the shape has been read successfully; a failed
             // read returns false before it.

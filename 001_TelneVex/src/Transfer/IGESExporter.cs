@@ -87,7 +87,7 @@ namespace TelneVex.Transfer
                     for (int i = start; i < 8; i++)
                     {
                         // SetValue is 1-based, hence i + 1.
-                        Label.SetValue(i + 1, Convert.ToChar(ascii_ShortName[n]));
+                        Label.SetValue(i + 1, global::System.Convert.ToChar(ascii_ShortName[n]));
                         n++;
                     }
                     igesEnt.SetLabel(Label, obj.ID);

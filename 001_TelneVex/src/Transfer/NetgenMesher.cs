@@ -35,7 +35,7 @@ namespace TelneVex.Transfer
         public void Dispose()
         {
             Dispose(true);
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
         }
 
         #endregion
@@ -145,7 +145,8 @@ namespace TelneVex.Transfer
 
                 TopoDS_Shape shape = Topology.MakeCompound(objectsToMesh);
 
-                mesher.Mesh(ref shape, granularity, minSize, maxSize, isVolumeMesh);
+                TopTools.TopTools_ListOfShape invalidFaces = new TopTools.TopTools_ListOfShape();
+                mesher.Mesh(ref shape, new OCCExt_NetgenParameters(minSize, maxSize, (OCCExt_Grading)granularity, (OCCExt_Granularity)granularity, default(OCCExt_Optimization), isVolumeMesh), ref invalidFaces);
 
                 foreach (Obj3D o in objectsToMesh)
                 {

@@ -3,7 +3,6 @@ using STEPControl;
 using IFSelect;
 using Transfer;
 using LogThis;
-using Progress;
 
 namespace TelneVex.Transfer
 {

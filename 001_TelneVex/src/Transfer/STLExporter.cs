@@ -17,8 +17,8 @@ namespace TelneVex.Transfer
             {
                 TopoDS_Shape comp = Topology.MakeCompound(objects);
                 // The last argument false selects binary rather than ASCII output.
-                StlAPI.StlAPI_ErrorStatus status = StlAPI.StlAPI.Write(comp, filename, false);
-                if (status != StlAPI.StlAPI_ErrorStatus.StlAPI_StatusOK) { return false; }
+                bool status = StlAPI.StlAPI.Write(comp, filename, false);
+                if (!status) { return false; }
             }
             catch (Exception)
             {

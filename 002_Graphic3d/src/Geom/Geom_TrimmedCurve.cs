@@ -11,6 +11,10 @@ public class Geom_TrimmedCurve : Geom_BoundedCurve {
   protected override void disposeUnused() {
   }
 
+  public Geom_TrimmedCurve(Geom_Curve C, double U1, double U2) : this(SWIG.OCCwrapCSharpPINVOKE.new_Geom_TrimmedCurve__SWIG_2(Standard.Standard_Transient.getCPtr(C), U1, U2), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   private void ensureTransientInheritance() {
     checkTransientInheritance();
   }
