@@ -233,8 +233,8 @@ namespace TelneVex
                             // only faces of the same topology are updated.
                             if (curFace.Shape.IsEqual(curShape))
                             {
-                                curFace.Shape = curShape;
                                 curFace.TriangulationParameters = this.TriangulationParameters;
+                                curFace.Shape = curShape;
                                 break;
                             }
                         }

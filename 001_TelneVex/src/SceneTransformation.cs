@@ -8,8 +8,7 @@ namespace TelneVex
     {
         Geom_Transformation t = new Geom_Transformation();
         /// <summary>
-        /// Setting this replaces the whole transformation object and leaves any cached location
-        /// untouched.
+        /// Setting this replaces the whole transformation object.
         /// </summary>
         internal gp_Trsf Gp_Trsf { get { return t.Trsf(); } set { t = new Geom_Transformation(value); } }
         private TopLoc.TopLoc_Location location;
@@ -17,11 +16,9 @@ namespace TelneVex
         {
             get
             {
-                // The location is built lazily from the current transformation and then kept.
-                if (location == null)
-                {
-                    location = new TopLoc.TopLoc_Location(t.Trsf());
-                }
+                // The location is built from the current transformation on every read, so the
+                // setters below are seen.
+                location = new TopLoc.TopLoc_Location(t.Trsf());
                 return location;
             }
             set
