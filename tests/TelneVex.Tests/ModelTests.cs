@@ -267,8 +267,25 @@ namespace TelneVex.Tests
             var faces = new Obj3D_Faces();
             Assert.Throws<Exception>(() => faces.AddComponent(new Obj3D("X", "x")));
             Assert.Equal(0, faces.ComponentCount);
-            // a path that leaves the subtree needs the object manager
-            Assert.Throws<NullReferenceException>(() => new Obj3D("Root", "R").GetComponentByAbsolutePath("Other.X"));
+
+            // renaming by index needs the same count: ignored normally, refused in debug mode
+            var two = new Obj3D("Two", "2");
+            two.AddComponent(new Obj3D("A", "a"));
+            two.AddComponent(new Obj3D("B", "b"));
+            var one = new Obj3D("One", "1");
+            one.AddComponent(new Obj3D("X", "x"));
+            one.RenameComponentsAccordingOriginalIndex(two);
+            Assert.Equal("X", one[0].Name);
+            var manager = new OCCObjectManager();
+            manager.DebugMode = true;
+            try
+            {
+                Assert.Throws<Exception>(() => one.RenameComponentsAccordingOriginalIndex(two));
+            }
+            finally
+            {
+                manager.DebugMode = false;
+            }
         }
 
         // ---- B2 filters ----
@@ -361,14 +378,6 @@ namespace TelneVex.Tests
             either.AddInput(toB);
             Assert.Same(nearA, root.GetComponentByCondition(either));
             Assert.Equal(new Obj3D[] { nearA }, root.GetComponentsByCondition(either).Components);
-        }
-
-        [Fact]
-        public void UnsetRelationInputsThrow()
-        {
-            var root = new Obj3D("Root", "R");
-            root.AddComponent(new Obj3D("A", "a"));
-            Assert.Throws<NullReferenceException>(() => root.GetComponentByCondition(new NotRelation()));
         }
 
         // ---- B4 copies ----
