@@ -39,3 +39,12 @@ SWIGEXPORT int CSharp_Standard_Version_Maintenance()
 {
   return OCC_VERSION_MAINTENANCE;
 }
+
+// ---- Standard_Transient::IsNull ----
+// The wrapper's IsNull() on a transient proxy: whether it holds no object (a null Handle returned
+// by OCCT comes out as a proxy with a null pointer).
+
+SWIGEXPORT unsigned int CSharp_Standard_Transient_IsNull(void* jarg1)
+{
+  return jarg1 == nullptr ? 1u : 0u;
+}
