@@ -41,10 +41,9 @@ SWIGEXPORT int CSharp_Standard_Version_Maintenance()
 }
 
 // ---- Standard_Transient::IsNull ----
-// The wrapper's IsNull() on a transient proxy: whether it holds no object (a null Handle returned
-// by OCCT comes out as a proxy with a null pointer).
+// The binding's null test of a transient proxy: a proxy of a null handle holds a null pointer.
 
 SWIGEXPORT unsigned int CSharp_Standard_Transient_IsNull(void* jarg1)
 {
-  return jarg1 == nullptr ? 1u : 0u;
+  return jarg1 == nullptr;
 }

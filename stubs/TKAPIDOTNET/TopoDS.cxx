@@ -1,8 +1,5 @@
 // TKAPIDOTNET stand-in: this library stands in for the binding's native half (which isn't
 // available) and hands every call on to OCCT. Package TopoDS.
-//
-// The wrapper's TopoDS::ToVertex/ToEdge/... are OCCT 7.6's TopoDS::Vertex/Edge/... (which raise
-// Standard_TypeMismatch for a shape of another type); its MakeCopy is the copy constructor.
 
 #include "swig_glue.hxx"
 
@@ -10,13 +7,14 @@
 #include <TopoDS_Compound.hxx>
 #include <TopoDS_Edge.hxx>
 #include <TopoDS_Face.hxx>
-#include <TopoDS_Shape.hxx>
 #include <TopoDS_Shell.hxx>
 #include <TopoDS_Solid.hxx>
 #include <TopoDS_Vertex.hxx>
 #include <TopoDS_Wire.hxx>
 
 // ---- TopoDS ----
+// The binding's To<Type> casts are OCCT's TopoDS::<Type>: a shape of another type raises
+// Standard_TypeMismatch, which surfaces as the pending .NET exception.
 
 SWIGEXPORT void* CSharp_TopoDS_ToVertex(void* jarg1)
 {
@@ -53,7 +51,8 @@ SWIGEXPORT void* CSharp_TopoDS_ToCompound(void* jarg1)
   return swig_glue::Call([&] { return (void*)new TopoDS_Compound(TopoDS::Compound(*swig_glue::ValueIn<TopoDS_Shape>(jarg1))); });
 }
 
-// ---- MakeCopy: a copy of the shape (same TShape, location and orientation) ----
+// ---- MakeCopy ----
+// A separately owned copy of the shape value: the same TShape, location and orientation.
 
 SWIGEXPORT void* CSharp_TopoDS_Shape_MakeCopy(void* jarg1)
 {

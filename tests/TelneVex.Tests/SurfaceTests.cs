@@ -123,8 +123,13 @@ namespace TelneVex.Tests
 
             var p = face.GetPointIso(1, 0.5);
             Assert.Equal(new[] { 1.0, 0.5, 0.0 }, new[] { p.X, p.Y, p.Z });
-            var c = face.GetPointIsoCenter();
-            Assert.True(c.IsEqual(P(0, 0, 0)));  // the basis plane's range is unbounded: its centre is the origin
+            var segment = new Obj2D_Line();
+            segment.SetData(new Obj2D_Point(0, 0), new Obj2D_Point(3, 4));
+            Assert.Equal(5.0, face.GetEdgeOnSurface(segment).CalcLength(), 6);
+            // the centre comes from the untrimmed surface: the B-spline over [0,2]x[0,2] in z = 0
+            var quarter = BSplinePlane().GetTrimmedCopy(0, 0.5, 0, 0.5, true);
+            Assert.Equal(1.0, quarter.CalcArea(), 6);
+            Assert.True(quarter.GetPointIsoCenter().IsEqual(P(1, 1, 0), 1e-9));
         }
 
         [Fact]
@@ -299,7 +304,7 @@ namespace TelneVex.Tests
             surf.AddPointConstraint(P(1, 1, 0));
             surf.Build();
             Assert.True(surf.G0Error <= surf.G0Tolerance);
-            Assert.Equal(4.0, Math.Abs(surf.Surface.CalcArea()), 3);
+            Assert.Equal(4.0, surf.Surface.CalcArea(), 6);
         }
 
         [Fact]
@@ -449,8 +454,7 @@ namespace TelneVex.Tests
             var w4 = new Obj3D_Wire { Periodic = true };
             w4.SetData(SquareSides(1), false);
             solid.SetData(w3, w4);
-            var body = solid.GetComponents("Solid");
-            Assert.NotNull(body);
+            Assert.Equal(4.0, ((Obj3D_Solid)solid.GetComponent("Solid")).CalcVolume(), 6);
 
             // through the rows of a grid: one smooth face through three straight sections
             var grid = new Obj3D_ThruSections { Smoothing = true };
