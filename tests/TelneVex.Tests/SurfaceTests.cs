@@ -423,6 +423,12 @@ namespace TelneVex.Tests
         [Fact]
         public void LoftedSurfaceThroughA3DGridGivesOneFacePerPatch()
         {
+            var swapped = new Obj3D_PointAr3();
+            swapped.AddPointAr2(Grid(3, 3, 2, (x, y) => 0));
+            swapped.AddPointAr2(Grid(3, 3, 0, (x, y) => 0));
+            new Obj3D_LoftSurf().CheckAdjacency(swapped);
+            Assert.Equal(0.0, swapped.GetPoint(0, 0, 0).X);
+
             foreach (bool separately in new[] { true, false })
             {
                 var loft = new Obj3D_LoftSurf { IsAddFacesSeparately = separately };
@@ -456,6 +462,12 @@ namespace TelneVex.Tests
             solid.SetData(w3, w4);
             Assert.Equal(4.0, ((Obj3D_Solid)solid.GetComponent("Solid")).CalcVolume(), 6);
 
+            var curves = new Obj3D_ThruSections();
+            curves.AddCurve(Line(P(0, 0, 0), P(2, 0, 0)));
+            curves.AddCurve(Line(P(0, 0, 1), P(2, 0, 1)));
+            curves.Build();
+            Assert.Equal(2.0, curves.Surfaces[0].CalcArea(), 6);
+
             // through the rows of a grid: one smooth face through three straight sections
             var grid = new Obj3D_ThruSections { Smoothing = true };
             Assert.True(grid.SetData(Grid(3, 2, 0, (x, y) => 0)));
@@ -470,6 +482,9 @@ namespace TelneVex.Tests
             patch.SetData(TwoPatches());
             Assert.Equal(2, patch.Surfaces.ComponentCount);
             Assert.Equal(8.0, patch.Surface.CalcArea(), 6);
+            Assert.Equal(2, patch.GetUIso(0).ComponentCount);
+            Assert.Equal(2.0, patch.GetVIso(1.0).CalcLength(), 6);
+            Assert.Null(patch.GetVIso(0.5));
 
             var single = new Obj3D_PatchSurf();
             var one = new Obj3D_PointAr3();
