@@ -141,7 +141,7 @@ namespace TelneVex.Tests
             Assert.Null(face.GetEdge(4));
             var points = face.GetBoundaryPoints();
             Assert.Equal(4, points.PointCount);
-            Assert.Equal(8.0, face.GetEdges().ComponentCount * 2.0, 6);
+            Assert.Equal(4, face.GetEdges().ComponentCount);
         }
 
         [Fact]
@@ -410,6 +410,10 @@ namespace TelneVex.Tests
             var loft = new Obj3D_LoftSurf();
             Assert.False(loft.SetData(new Obj3D_PointAr2()));
             Assert.False(loft.SetData(new Obj3D_PointAr3()));
+            var patch = new Obj3D_PatchSurf();
+            patch.SetData(new Obj3D_PointAr3());
+            Assert.Null(patch.Surface);
+            Assert.False(patch.Surfaces.HasComponents());
         }
 
         static Obj3D_PointAr3 TwoPatches()
@@ -556,7 +560,7 @@ namespace TelneVex.Tests
             var faces = CubeFaces();
             faces.Components.RemoveAt(5);
             var solid = new Obj3D_Solid();
-            Assert.ThrowsAny<Exception>(() => solid.SetData(faces, 1e-3));
+            Assert.Throws<InvalidSolidException>(() => solid.SetData(faces, 1e-3));
             Assert.True(solid.Error);
         }
 
