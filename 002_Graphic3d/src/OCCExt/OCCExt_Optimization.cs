@@ -1,10 +1,11 @@
 namespace OCCExt {
 
 /// <summary>
-/// Belongs to the native OCCExt extension, not to OCCT. The code names none of its members, so none
-/// is declared; values pass to and from native code through int casts unchanged.
+/// Belongs to the native OCCExt extension, not to OCCT. The callers pass the default value only:
+/// Netgen's default mesh optimization.
 /// </summary>
 public enum OCCExt_Optimization {
+  Default = 0
 }
 
 }

@@ -8,12 +8,6 @@
 #include <IGESData_IGESEntity.hxx>
 #include <TCollection_HAsciiString.hxx>
 
-// IGESData_IGESEntity_DownCast  <- IGESData.IGESData_IGESEntity.DownCast(Standard.Standard_Transient)
-SWIGEXPORT void* CSharp_IGESData_IGESEntity_DownCast(void* jarg1)
-{
-  return ::swig_glue::Call([&]() -> void* { return ::swig_glue::TransientDownCast<IGESData_IGESEntity>(jarg1); });
-}
-
 // IGESData_IGESEntity_Level  <- IGESData.IGESData_IGESEntity.Level()
 SWIGEXPORT int CSharp_IGESData_IGESEntity_Level(void* jarg1)
 {
