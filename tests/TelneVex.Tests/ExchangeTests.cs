@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -100,13 +99,13 @@ namespace TelneVex.Tests
             Assert.True(second > 0);
             Assert.Equal("       7", lines[second].Substring(64, 8));
 
-            // level 35 on the entity of a face (OCCT's writer clears it on the group entity of a solid)
+            // level 35 on the entity of a face (OCCT's writer puts level 0 on the group entity of a solid)
             Obj3D face = box.Faces[0];
             face.ShortName = "F";
             string facePath = TempPath(".igs");
             Assert.True(face.ExportIges(facePath, false));
             string[] faceLines = File.ReadAllLines(facePath);
-            int faceSecond = Array.FindIndex(faceLines, l => l.Length >= 73 && l[72] == 'D' && l.Substring(56, 8).EndsWith("F"));
+            int faceSecond = Array.FindIndex(faceLines, l => l.Length >= 73 && l[72] == 'D' && l.Substring(56, 8) == "       F");
             Assert.True(faceSecond > 0);
             Assert.Equal("      35", faceLines[faceSecond - 1].Substring(32, 8));
 
