@@ -64,23 +64,34 @@ namespace TelneVex.Tests
         }
 
         [Fact]
-        public void StepRoundTripSplitsTheClosedFaceAndNamesProductAndFaces()
+        public void StepRoundTripOfTwoObjectsSplitsTheClosedFaceAndNamesProductsAndFaces()
         {
             var sphere = new Obj3D_Sphere();
             sphere.SetData(new Obj3D_Point(0, 0, 0), 5);
+            Obj3D_Solid box = Box(10, 20, 30);
+            sphere.Caption = "Ball";
+            box.Caption = "Brick";
+            var objects = new Obj3DContainer();
+            objects.AddComponent2(sphere, false);
+            objects.AddComponent2(box, false);
             string path = TempPath(".stp");
-            Assert.True(sphere.ExportStep(path, false));
+            Assert.True(objects.ExportStep(path, false));
 
             string text = File.ReadAllText(path);
-            Assert.Contains("PRODUCT('" + sphere.CaptionPath + "','" + sphere.CaptionPath + "'", text);
-            Assert.Contains("ADVANCED_FACE('" + sphere.Faces[0].CaptionPath + "'", text);
+            foreach (Obj3D_Solid solid in new Obj3D_Solid[] { sphere, box })
+            {
+                Assert.Contains("PRODUCT('" + solid.CaptionPath + "','" + solid.CaptionPath + "'", text);
+                foreach (Obj3D face in solid.Faces)
+                    Assert.Contains("ADVANCED_FACE('" + face.CaptionPath + "'", text);
+            }
 
+            // both roots are read into one object
             var container = new Obj3DContainer();
             Obj3D imported = Import(new STEPImporter(), path, container);
             Assert.Same(imported, container[0]);
             // the sphere's one closed face is split in two on export
-            Assert.Equal(2, Topology.DeriveFaces(imported).Count);
-            Assert.Equal(4 * Math.PI * 25, Area(imported), 3);
+            Assert.Equal(2 + 6, Topology.DeriveFaces(imported).Count);
+            Assert.Equal(4 * Math.PI * 25 + 2 * (200 + 600 + 300), Area(imported), 3);
         }
 
         [Fact]
