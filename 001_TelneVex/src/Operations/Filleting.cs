@@ -408,7 +408,7 @@ namespace TelneVex.Operations
 
             foreach (Obj3D surface in surfaces)
             {
-                flt.AddComponent(this.CreateFillet(surf1, (Obj3D_Surface)surface));
+                flt.AddComponent(this.CreateFillet((Obj3D_Face)surf1, (Obj3D_Face)surface));
             }
 
             return flt;
