@@ -367,6 +367,21 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void FilletOnAddedCurvesKeepsThoseTheConditionAccepts()
+        {
+            var box = Box(0, 0, 0, 2, 2, 2);
+            var filleting = new Filleting { Radius = 0.5 };
+            foreach (Obj3D_Face face in Topology.DeriveFaces(box))
+                filleting.AddFilletCurves(face.GetWires());
+            var near = new TelneVex.Relations.NearEdgeByBoundaryPointsRelation();
+            near.Init(Quad(P(0, 0, 2), P(2, 0, 2), P(2, 2, 2), P(0, 2, 2)), 1e-3);
+            Assert.True(filleting.FilletDefinedEdgesWithCondition(box, near));
+            Assert.Equal(8 - EdgeLoss(4, 2, 0.5) + 4 * EdgeLossCorner(0.5), box.CalcVolume(), 6);
+            // the four side faces and the top are trimmed by the fillets, the bottom is not
+            Assert.Equal(5, filleting.GetModifiedFaces().ComponentCount);
+        }
+
+        [Fact]
         public void FilletOnAChosenEdgeWithARadiusLaw()
         {
             var box = Box(0, 0, 0, 2, 2, 2);
