@@ -61,6 +61,8 @@ namespace Example
             base.OnShown(e);
             viewer.InitViewer(panel.Handle);
             BuildObjects();
+            // faces can be picked
+            viewer.OnFaces();
             viewer.ViewAxo();
             viewer.FitAll(true);
         }
@@ -77,7 +79,7 @@ namespace Example
             var points = new Obj3D_PointAr1("Points", "P");
             for (int i = 0; i <= 5; i++)
             {
-                points.AddPoint(new Obj3D_Point(i * 20.0, 0.0, 10.0 * Math.Sin(i)));
+                points.AddPoint(new Obj3D_Point(i * 20.0, -20.0, 10.0 * Math.Sin(i)));
             }
             objectManager.AddComponent(points);
 

@@ -251,13 +251,13 @@ namespace TelneVex
 
         public void EraseAllSeleceted()
         {
-            // Each erase skips the viewer update so the view redraws once after the loop. Currents
-            // are cleared only afterwards because the loop walks that list.
+            // Each erase skips the viewer update so the view redraws once after the loop. An erase
+            // also takes the object out of the currents, so the walk restarts on those left.
             aisContext.InitCurrent();
             while (aisContext.MoreCurrent())
             {
                 aisContext.Erase(aisContext.Current(), false);
-                aisContext.NextCurrent();
+                aisContext.InitCurrent();
             }
             UpdateCurrentViewer(false);
             aisContext.ClearCurrents(true);

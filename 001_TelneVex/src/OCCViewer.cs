@@ -82,8 +82,9 @@ namespace TelneVex
             V3d_View oldView = null;
             // A handle that differs from the one the current window wraps means the view must
             // move. The new view is built from the old one and takes a copy of its default camera,
-            // so orientation and zoom carry over. The old view is switched off and removed from
-            // the viewer before it and its window are disposed.
+            // so orientation and zoom carry over. The old view is switched off here; it is removed
+            // and disposed only once the new view has its window, whose GL context then shares
+            // the scene's GL resources before the old view's context goes.
             if ((window != null) && window.HWindow() != wnd)
             {
                 if (view != null)
@@ -96,8 +97,6 @@ namespace TelneVex
                     view = new V3d_View(viewer, oldView);
                     view.DefaultCamera().Copy(oldView.DefaultCamera());
                     viewer.SetViewOff(oldView);
-                    oldView.Remove();
-                    oldView.Dispose();
                     window.Unmap();
                     window.Dispose();
                 }
@@ -131,6 +130,11 @@ namespace TelneVex
                 view.EnableGLLight(false);
                 view.Redraw();
                 view.MustBeResized();
+            }
+            if (oldView != null)
+            {
+                oldView.Remove();
+                oldView.Dispose();
             }
             initialized = true;
             return initialized; 

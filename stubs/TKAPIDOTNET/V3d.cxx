@@ -84,10 +84,9 @@ namespace
       return aDir + "TKAPIDOTNET-printer-page.png";
     }
 
-    static bool PrintPage(const Image_PixMap& thePage)
+    static bool PrintPage(Image_AlienPixMap& thePage)
     {
-      Image_AlienPixMap aFile;
-      return aFile.InitCopy(thePage) && aFile.Save(PagePath());
+      return thePage.Save(PagePath());
     }
   };
 }
@@ -106,7 +105,7 @@ SWIGEXPORT unsigned int CSharp_V3d_View_Print(void* jarg1, void* jarg2, unsigned
     {
       aView->SetBackgroundColor(Quantity_NOC_WHITE);
     }
-    Image_PixMap aPage;
+    Image_AlienPixMap aPage;
     bool isDone = aView->ToPixMap(aPage, aWidth, aHeight);
     if (jarg4 == 0)
     {

@@ -17,12 +17,13 @@ namespace TelneVex.Tests
         sealed class Host : IDisposable
         {
             public readonly Form Form = new Form { ClientSize = new Size(400, 300), StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) };
-            public readonly Panel Panel = new Panel { Dock = DockStyle.Fill };
+            public readonly Panel Panel = new Panel { Location = new Point(0, 0), Size = new Size(400, 300) };
             public readonly OCCViewer Viewer;
             public readonly OCCObjectManager Manager;
 
             public Host()
             {
+                Form.ClientSize = new Size(700, 300);
                 Form.Controls.Add(Panel);
                 Form.Show();
                 Application.DoEvents();
@@ -41,6 +42,30 @@ namespace TelneVex.Tests
                 obj.Draw(false);
                 Viewer.FitAll(true);
                 return obj;
+            }
+
+            /// <summary>A red sphere at the origin, drawn and fitted into the view.</summary>
+            public Obj3D_Sphere RedSphere()
+            {
+                var sphere = Show(Sphere(0, 0, 0, 10));
+                sphere.SetRGBColor(255, 0, 0, false, false, true);
+                return sphere;
+            }
+
+            /// <summary>Picks the object under the centre of the view, as a click there does.</summary>
+            public void ClickCentre()
+            {
+                Viewer.MoveTo(Panel.Width / 2, Panel.Height / 2);
+                Viewer.Select();
+            }
+
+            /// <summary>A second panel of 300 x 200 beside the first, mapped.</summary>
+            public Panel SecondPanel()
+            {
+                var panel = new Panel { Location = new Point(400, 0), Size = new Size(300, 200) };
+                Form.Controls.Add(panel);
+                Application.DoEvents();
+                return panel;
             }
 
             /// <summary>The view as the library saves it (SavePic to a PNG), read back.</summary>
@@ -76,6 +101,29 @@ namespace TelneVex.Tests
             return sphere;
         }
 
+        static Bitmap Load(string path)
+        {
+            using (var fromFile = new Bitmap(path))
+            {
+                return new Bitmap(fromFile);
+            }
+        }
+
+        static bool IsRed(Color c)
+        {
+            return c.R > 100 && c.G < 60 && c.B < 60;
+        }
+
+        static int CountRed(Bitmap picture)
+        {
+            int count = 0;
+            for (int y = 0; y < picture.Height; y++)
+                for (int x = 0; x < picture.Width; x++)
+                    if (IsRed(picture.GetPixel(x, y)))
+                        count++;
+            return count;
+        }
+
         /// <summary>Number of pixels of the picture within 60 (per channel) of the colour.</summary>
         static int CountNear(Bitmap picture, Color colour)
         {
@@ -97,27 +145,359 @@ namespace TelneVex.Tests
             {
                 Assert.True(host.Viewer.Initialized);
                 Assert.True(host.Viewer.IfWindow());
-                // the view takes the panel's size
+                // the view takes the panel's size and shows the white default background
                 Bitmap empty = host.Picture();
-                Assert.Equal(host.Panel.ClientSize.Width, empty.Width);
-                Assert.Equal(host.Panel.ClientSize.Height, empty.Height);
+                Assert.Equal(400, empty.Width);
+                Assert.Equal(300, empty.Height);
                 Assert.Equal(empty.Width * empty.Height, CountNear(empty, Color.White));
             }
         }
 
         [Fact]
-        public void ObjectColourShowsWhereItIsDrawnAndNowhereElse()
+        public void AttachingToAnotherWindowKeepsTheCamera()
         {
             using (var host = new Host())
             {
-                var sphere = host.Show(Sphere(0, 0, 0, 10));
-                sphere.SetRGBColor(255, 0, 0, false, false, true);
+                host.RedSphere();
+                host.Viewer.SetViewOrientation(50, -40, 30, 0, 0, 0, 0, 0, 1);
+                double ex = 0, ey = 0, ez = 0, ax = 0, ay = 0, az = 0, ux = 0, uy = 0, uz = 0;
+                Panel second = host.SecondPanel();
+
+                Assert.True(host.Viewer.InitViewer(second.Handle));
+
+                host.Viewer.GetViewOrientation(ref ex, ref ey, ref ez, ref ax, ref ay, ref az, ref ux, ref uy, ref uz);
+                // the new view looks from the same eye at the same point
+                var eye = new[] { ex - ax, ey - ay, ez - az };
+                double len = Math.Sqrt(eye[0] * eye[0] + eye[1] * eye[1] + eye[2] * eye[2]);
+                double len0 = Math.Sqrt(50 * 50 + 40 * 40 + 30 * 30);
+                Assert.Equal(50 / len0, eye[0] / len, 6);
+                Assert.Equal(-40 / len0, eye[1] / len, 6);
+                Assert.Equal(30 / len0, eye[2] / len, 6);
                 Bitmap picture = host.Picture();
-                int w = picture.Width, h = picture.Height;
-                Color centre = picture.GetPixel(w / 2, h / 2);
-                Assert.True(centre.R > 100 && centre.G < 60 && centre.B < 60, "centre " + centre);
-                Assert.Equal(Color.White.ToArgb(), picture.GetPixel(2, 2).ToArgb());
-                Assert.Equal(Color.White.ToArgb(), picture.GetPixel(w - 3, h - 3).ToArgb());
+                Assert.Equal(300, picture.Width);
+                Assert.Equal(200, picture.Height);
+                Assert.True(CountRed(picture) > 0);
+            }
+        }
+
+        [Fact]
+        public void ExtraViewDrawsTheSceneInItsOwnWindow()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                Panel second = host.SecondPanel();
+
+                host.Viewer.CreateNewView(second.Handle);
+                host.Viewer.MustBeResized();
+                host.Viewer.FitAll(true);
+
+                Assert.True(host.Viewer.IfWindow());
+                Bitmap picture = host.Picture();
+                Assert.Equal(300, picture.Width);
+                Assert.Equal(200, picture.Height);
+                Assert.True(IsRed(picture.GetPixel(150, 100)));
+            }
+        }
+
+        [Fact]
+        public void ObjectManagerFillsItsGroupsAndCountsDisplayedAndSelectedObjects()
+        {
+            using (var host = new Host())
+            {
+                var points = new Obj3D_PointAr1();
+                points.AddPoint(new Obj3D_Point(-30, 0, 0));
+                points.AddPoint(new Obj3D_Point(-20, 10, 0));
+                points.AddPoint(new Obj3D_Point(-10, 0, 5));
+                var spline = new Obj3D_Spline();
+                spline.SetData(points);
+                var point = new Obj3D_Point(30, 30, 30);
+                var sphere = Sphere(0, 0, 0, 10);
+                host.Manager.AddComponent(point);
+                host.Manager.AddComponent(spline);
+                host.Manager.AddComponent(sphere);
+
+                Assert.Contains(point, host.Manager.Points.Components);
+                Assert.Contains(spline, host.Manager.Curves.Components);
+                Assert.Contains(sphere, host.Manager.Solids.Components);
+                Assert.DoesNotContain(sphere, host.Manager.Points.Components);
+
+                host.Manager.DrawComponents(true);
+                host.Viewer.FitAll(true);
+                int displayed = host.Manager.DisplayedAISObjectsCt;
+                Assert.True(sphere.IsDisplayed());
+                Assert.True(displayed >= 3);
+                Assert.Equal(0, host.Manager.SelectedObjectCount);
+
+                host.Viewer.OnFaces();
+                host.Viewer.MoveTo(200, 150);
+                host.Viewer.Select();
+                Assert.Equal(1, host.Manager.SelectedObjectCount);
+
+                host.Manager.EraseAllSeleceted();
+                Assert.Equal(0, host.Manager.SelectedObjectCount);
+                Assert.Equal(displayed - 1, host.Manager.DisplayedAISObjectsCt);
+                Assert.False(sphere.IsDisplayed());
+
+                // a queued removal leaves the context only when the queue is worked off
+                point.Remove(false, true);
+                Assert.Equal(displayed - 1, host.Manager.DisplayedAISObjectsCt);
+                host.Manager.RemoveQueuedObj3Ds();
+                Assert.Equal(displayed - 2, host.Manager.DisplayedAISObjectsCt);
+            }
+        }
+
+        [Fact]
+        public void CameraMovesChangeTheView()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                double x = 0, y = 0, z = 0;
+
+                host.Viewer.ViewTop();
+                host.Viewer.Proj(ref x, ref y, ref z);
+                Assert.Equal(0, x, 6); Assert.Equal(0, y, 6); Assert.Equal(1, z, 6);
+
+                host.Viewer.ViewFront();
+                host.Viewer.Proj(ref x, ref y, ref z);
+                Assert.Equal(1, x, 6); Assert.Equal(0, y, 6); Assert.Equal(0, z, 6);
+
+                host.Viewer.SetViewOrientation(10, 20, 30, 1, 2, 3, 0, 0, 1);
+                double ax = 0, ay = 0, az = 0;
+                host.Viewer.At(ref ax, ref ay, ref az);
+                Assert.Equal(1, ax, 6); Assert.Equal(2, ay, 6); Assert.Equal(3, az, 6);
+
+                double scale = host.Viewer.Scale;
+                host.Viewer.Zoom(2.0);
+                Assert.Equal(2 * scale, host.Viewer.Scale, 6);
+                // below the minimum scale the scale is clamped to it
+                host.Viewer.Scale = host.Viewer.MinScale / 2;
+                Assert.Equal(host.Viewer.MinScale, host.Viewer.Scale, 6);
+
+                host.Viewer.FitAll(true);
+                double bx = 0, by = 0, bz = 0;
+                host.Viewer.At(ref ax, ref ay, ref az);
+                host.Viewer.Pan(40, 0);
+                host.Viewer.At(ref bx, ref by, ref bz);
+                Assert.NotEqual(0.0, Math.Abs(bx - ax) + Math.Abs(by - ay) + Math.Abs(bz - az), 6);
+            }
+        }
+
+        [Fact]
+        public void PickingSelectsByModeAndShiftSelectAdds()
+        {
+            using (var host = new Host())
+            {
+                var left = host.Show(Sphere(-20, 0, 0, 10));
+                var right = host.Show(Sphere(20, 0, 0, 10));
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+
+                // nothing is selectable before a selection mode is chosen
+                host.Viewer.Select(0, 0, 400, 300);
+                Assert.Equal(0, host.Manager.SelectedObjectCount);
+                Assert.False(host.Viewer.IsObjectSelected());
+
+                host.Viewer.OnFaces();
+                host.Viewer.Select(0, 0, 200, 300);
+                Assert.Equal(1, host.Manager.SelectedObjectCount);
+                host.Viewer.ShiftSelect(200, 0, 400, 300);
+                Assert.Equal(2, host.Manager.SelectedObjectCount);
+                Assert.True(host.Viewer.IsObjectSelected());
+
+                // in vertex mode the middle of a sphere picks nothing
+                host.Viewer.OnVertices();
+                host.Viewer.MoveTo(100, 150);
+                host.Viewer.Select();
+                Assert.Equal(0, host.Manager.SelectedObjectCount);
+            }
+        }
+
+        [Fact]
+        public void ColourOfTheSelectionIsSetAndReadBack()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                host.Viewer.OnFaces();
+                host.ClickCentre();
+
+                host.Manager.SetColorOfSelectedObjects(0, 0, 255);
+
+                int r = 0, g = 0, b = 0;
+                host.Manager.GetColorOfSelectedObject(ref r, ref g, ref b);
+                Assert.Equal(new[] { 0, 0, 255 }, new[] { r, g, b });
+            }
+        }
+
+        [Fact]
+        public void TransparencyAndBackgroundShowInThePicture()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.RedSphere();
+                host.Viewer.SetBackgroundColor(0, 0, 255);
+                int r = 0, g = 0, b = 0;
+                host.Viewer.BackgroundColor(ref r, ref g, ref b);
+                Assert.Equal(new[] { 0, 0, 255 }, new[] { r, g, b });
+
+                Color opaque = host.Picture().GetPixel(200, 150);
+                sphere.SetTransparency(0.7, false, true);
+                Bitmap picture = host.Picture();
+                Color seeThrough = picture.GetPixel(200, 150);
+
+                Assert.True(IsRed(opaque), "opaque " + opaque);
+                // the blue background shows through the sphere
+                Assert.True(seeThrough.B > opaque.B + 80, "transparent " + seeThrough);
+                Assert.Equal(Color.Blue.ToArgb(), picture.GetPixel(2, 2).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void CoordinateSystemIsShownAndHidden()
+        {
+            using (var host = new Host())
+            {
+                host.Viewer.ShowCoordinateSystem(true, 0, 0, 0, 0.1, true);
+                Assert.True(host.Viewer.CoordinateSystemVisible);
+                // the trihedron alone counts as an empty viewer
+                Assert.True(host.Viewer.IsEmpty);
+                Assert.Equal(1, host.Manager.DisplayedAISObjectsCt);
+
+                host.Viewer.ShowCoordinateSystem(false, 0, 0, 0, 0.1, true);
+                Assert.False(host.Viewer.CoordinateSystemVisible);
+                Assert.Equal(0, host.Manager.DisplayedAISObjectsCt);
+            }
+        }
+
+        [Fact]
+        public void DefaultAntialiasingIsOffWithShadedFacesAndOnWithout()
+        {
+            using (var host = new Host())
+            {
+                host.Viewer.Update(true);
+                Assert.True(host.Viewer.Antialiasing);
+
+                // a shaded face: a lofted surface through a 3 x 3 grid
+                var grid = new Obj3D_PointAr2();
+                for (int i = 0; i < 3; i++)
+                {
+                    var row = new Obj3D_PointAr1();
+                    for (int j = 0; j < 3; j++)
+                        row.AddPoint(new Obj3D_Point(10.0 * j, 10.0 * i, (i + j) % 2));
+                    grid.AddPointAr1(row);
+                }
+                var loft = new Obj3D_LoftSurf();
+                loft.SetData(grid);
+                host.Show(loft);
+                host.Viewer.Update(true);
+                Assert.False(host.Viewer.Antialiasing);
+
+                host.Viewer.Antialiasing = true;
+                Assert.True(host.Viewer.Antialiasing);
+            }
+        }
+
+        [Fact]
+        public void ClippingPlaneCutsAwayPartOfThePicture()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+                int whole = CountRed(host.Picture());
+
+                var plane = new ClippingPlane();
+                plane.SetData(1, 0, 0, 0, false);
+                host.Viewer.SetClippingPlaneOn(plane, true);
+                Bitmap clipped = host.Picture();
+                int half = CountRed(clipped);
+
+                Assert.InRange(half, whole * 0.4, whole * 0.6);
+                // the plane x = 0 keeps one side of the sphere only
+                Assert.NotEqual(IsRed(clipped.GetPixel(150, 150)), IsRed(clipped.GetPixel(250, 150)));
+
+                host.Viewer.SetAllClippingPlanesOff(true);
+                Assert.Equal(whole, CountRed(host.Picture()));
+            }
+        }
+
+        [Fact]
+        public void SavePicWritesEachFormatOfTheView()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                string png = TempFile(".png"), bmp = TempFile(".bmp"), jpg = TempFile(".jpg"), pdf = TempFile(".pdf");
+                try
+                {
+                    Assert.True(host.Viewer.SavePic(png));
+                    Assert.True(host.Viewer.SavePic(bmp));
+                    Assert.True(host.Viewer.SavePic(jpg));
+                    Assert.True(host.Viewer.SavePic(pdf));
+
+                    Assert.True(IsRed(Load(png).GetPixel(200, 150)));
+                    Assert.Equal((byte)'B', File.ReadAllBytes(bmp)[0]);
+                    Assert.True(IsRed(Load(bmp).GetPixel(200, 150)));
+                    Assert.Equal(0xFF, File.ReadAllBytes(jpg)[0]);
+                    Assert.Equal(0xD8, File.ReadAllBytes(jpg)[1]);
+                    // a one-page PDF holding the view's 400 x 300 picture
+                    string text = System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf));
+                    Assert.StartsWith("%PDF-", text);
+                    Assert.Matches(@"/Width 400\s*/Height 300", text);
+                    Assert.Matches(@"/Count 1\b", text);
+                }
+                finally
+                {
+                    foreach (string f in new[] { png, bmp, jpg, pdf }) File.Delete(f);
+                }
+            }
+        }
+
+        [Fact]
+        public void PrintHandsTheViewToTheStandInPrinter()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                host.Viewer.SetBackgroundColor(0, 0, 255);
+                string page = Path.Combine(Path.GetTempPath(), "TKAPIDOTNET-printer-page.png");
+                File.Delete(page);
+
+                host.Viewer.Print(false);
+
+                Bitmap printed = Load(page);
+                Assert.Equal(400, printed.Width);
+                Assert.Equal(300, printed.Height);
+                Assert.True(IsRed(printed.GetPixel(200, 150)));
+                // printed without the background: on white
+                Assert.Equal(Color.White.ToArgb(), printed.GetPixel(2, 2).ToArgb());
+                // the view keeps its background
+                Assert.Equal(Color.Blue.ToArgb(), host.Picture().GetPixel(2, 2).ToArgb());
+                File.Delete(page);
+            }
+        }
+
+        [Fact]
+        public void DrawTestDisplaysTheTestScene()
+        {
+            using (var host = new Host())
+            {
+                host.Viewer.DrawTest();
+                // 6 points, 5 axes, the circle, the wire, the prism and the revolved shape
+                Assert.Equal(15, host.Manager.DisplayedAISObjectsCt);
+                Assert.False(host.Viewer.IsEmpty);
+            }
+        }
+
+        [Fact]
+        public void VersionIsTheLoadedOcctVersion()
+        {
+            using (var host = new Host())
+            {
+                Assert.Equal(7.6, host.Viewer.GetVersion(), 6);
             }
         }
     }
