@@ -124,6 +124,21 @@ namespace TelneVex.Tests
             return count;
         }
 
+        /// <summary>
+        /// A sphere drawn in wireframe: lines (its outline and seam) and no faces, so the middle of
+        /// the view shows the white background and few pixels are drawn at all.
+        /// </summary>
+        static void AssertWireframe(Bitmap picture)
+        {
+            Assert.Equal(Color.White.ToArgb(), picture.GetPixel(200, 110).ToArgb());
+            int drawn = 0;
+            for (int y = 0; y < picture.Height; y++)
+                for (int x = 0; x < picture.Width; x++)
+                    if (picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb())
+                        drawn++;
+            Assert.InRange(drawn, 100, picture.Width * picture.Height / 20);
+        }
+
         /// <summary>Number of pixels of the picture within 60 (per channel) of the colour.</summary>
         static int CountNear(Bitmap picture, Color colour)
         {
@@ -275,6 +290,18 @@ namespace TelneVex.Tests
                 host.Viewer.Scale = host.Viewer.MinScale / 2;
                 Assert.Equal(host.Viewer.MinScale, host.Viewer.Scale, 6);
 
+                // a drag of the mouse turns the view away from the top view
+                host.Viewer.ViewTop();
+                host.Viewer.StartRotation(200, 150);
+                host.Viewer.Rotation(300, 150);
+                host.Viewer.Proj(ref x, ref y, ref z);
+                Assert.True(z < 0.99, "proj z " + z);
+                // a quarter turn about the y axis takes the top view to a front or back view
+                host.Viewer.ViewTop();
+                host.Viewer.RotateAroundAxis(0, 1, 0, Math.PI / 2);
+                host.Viewer.Proj(ref x, ref y, ref z);
+                Assert.Equal(1, Math.Abs(x), 6); Assert.Equal(0, y, 6); Assert.Equal(0, z, 6);
+
                 host.Viewer.FitAll(true);
                 double bx = 0, by = 0, bz = 0;
                 host.Viewer.At(ref ax, ref ay, ref az);
@@ -351,6 +378,50 @@ namespace TelneVex.Tests
                 // the blue background shows through the sphere
                 Assert.True(seeThrough.B > opaque.B + 80, "transparent " + seeThrough);
                 Assert.Equal(Color.Blue.ToArgb(), picture.GetPixel(2, 2).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void DisplayModeAndTransparencyOfTheSelectionShowInThePicture()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                host.Viewer.OnFaces();
+                host.ClickCentre();
+                Assert.Equal(1, host.Manager.DisplayMode());
+
+                host.Manager.SetDisplayMode(0);
+                Assert.Equal(0, host.Manager.DisplayMode());
+                AssertWireframe(host.Picture());
+
+                host.Manager.SetDisplayMode(1);
+                Assert.Equal(1, host.Manager.DisplayMode());
+                host.Viewer.SetTransparency(7);
+                Color seeThrough = host.Picture().GetPixel(200, 150);
+                // the white background shows through the red
+                Assert.True(seeThrough.R > 150 && seeThrough.G > 100 && seeThrough.B > 100, "transparent " + seeThrough);
+            }
+        }
+
+        [Fact]
+        public void ObjectVisibilityAndDisplayModeShowInThePicture()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.RedSphere();
+                int shown = CountRed(host.Picture());
+
+                sphere.SetVisible(false, false, true);
+                Assert.False(sphere.IsDisplayed());
+                Assert.Equal(0, CountRed(host.Picture()));
+
+                sphere.SetVisible(true, false, true);
+                Assert.True(sphere.IsDisplayed());
+                Assert.InRange(CountRed(host.Picture()), shown * 0.98, shown * 1.02);
+
+                sphere.SetDisplayMode(DisplayMode.Wireframe, false, true);
+                AssertWireframe(host.Picture());
             }
         }
 
