@@ -131,12 +131,18 @@ namespace TelneVex.Tests
         static void AssertWireframe(Bitmap picture)
         {
             Assert.Equal(Color.White.ToArgb(), picture.GetPixel(200, 110).ToArgb());
+            Assert.InRange(DrawnIn(picture, 0, 0, picture.Width, picture.Height), 100, picture.Width * picture.Height / 20);
+        }
+
+        /// <summary>Number of pixels other than the white background in the rectangle.</summary>
+        static int DrawnIn(Bitmap picture, int x0, int y0, int width, int height)
+        {
             int drawn = 0;
-            for (int y = 0; y < picture.Height; y++)
-                for (int x = 0; x < picture.Width; x++)
+            for (int y = y0; y < y0 + height; y++)
+                for (int x = x0; x < x0 + width; x++)
                     if (picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb())
                         drawn++;
-            Assert.InRange(drawn, 100, picture.Width * picture.Height / 20);
+            return drawn;
         }
 
         /// <summary>Number of pixels of the picture within 60 (per channel) of the colour.</summary>
@@ -165,6 +171,27 @@ namespace TelneVex.Tests
                 Assert.Equal(400, empty.Width);
                 Assert.Equal(300, empty.Height);
                 Assert.Equal(empty.Width * empty.Height, CountNear(empty, Color.White));
+            }
+        }
+
+        [Fact]
+        public void BeforeAWindowIsAttachedMouseMovesAndConversionsAreIgnored()
+        {
+            new TelneVex_Starter().Init();
+            using (var viewer = new OCCViewer())
+            {
+                var manager = new OCCObjectManager();
+                manager.Init(viewer);
+                double x = 1, y = 2, z = 3;
+
+                viewer.MoveTo(10, 10);
+                viewer.Convert(10, 10, ref x, ref y, ref z);
+
+                Assert.False(viewer.Initialized);
+                Assert.False(viewer.IfWindow());
+                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, new[] { x, y, z });
+                Assert.Equal(0, viewer.ConvertProjectionToPixel(5.0));
+                Assert.Equal(0.0, viewer.ConvertPixelToProjection(5));
             }
         }
 
@@ -259,6 +286,11 @@ namespace TelneVex.Tests
                 Assert.Equal(displayed - 1, host.Manager.DisplayedAISObjectsCt);
                 host.Manager.RemoveQueuedObj3Ds();
                 Assert.Equal(displayed - 2, host.Manager.DisplayedAISObjectsCt);
+
+                host.Manager.RemoveAndDisposeAll();
+                Assert.Equal(0, host.Manager.ComponentCount);
+                Assert.Equal(0, host.Manager.DisplayedAISObjectsCt);
+                Assert.Empty(host.Manager.Solids.Components);
             }
         }
 
@@ -426,6 +458,27 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void MaterialOfAnObjectAndOfTheSelectionShowsInThePicture()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.Show(Sphere(0, 0, 0, 10));
+
+                sphere.SetMaterial(NameOfMaterial.GOLD, false, true);
+                Color gold = host.Picture().GetPixel(200, 150);
+                Assert.True(gold.R > gold.B + 40 && gold.G > gold.B + 20, "gold " + gold);
+
+                host.Viewer.OnFaces();
+                host.ClickCentre();
+                host.Viewer.SetMaterial((int)Graphic3d.Graphic3d_NameOfMaterial.Graphic3d_NOM_JADE);
+                // a pick in an empty corner clears the selection and its highlight
+                host.Viewer.Select(0, 0, 5, 5);
+                Color jade = host.Picture().GetPixel(200, 150);
+                Assert.True(jade.G > jade.R + 20, "jade " + jade);
+            }
+        }
+
+        [Fact]
         public void CoordinateSystemIsShownAndHidden()
         {
             using (var host = new Host())
@@ -435,10 +488,13 @@ namespace TelneVex.Tests
                 // the trihedron alone counts as an empty viewer
                 Assert.True(host.Viewer.IsEmpty);
                 Assert.Equal(1, host.Manager.DisplayedAISObjectsCt);
+                // the corner triedron in the lower left of the view
+                Assert.True(DrawnIn(host.Picture(), 0, 200, 100, 100) > 0);
 
                 host.Viewer.ShowCoordinateSystem(false, 0, 0, 0, 0.1, true);
                 Assert.False(host.Viewer.CoordinateSystemVisible);
                 Assert.Equal(0, host.Manager.DisplayedAISObjectsCt);
+                Assert.Equal(0, DrawnIn(host.Picture(), 0, 200, 100, 100));
             }
         }
 
