@@ -479,6 +479,46 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void HighlightAndInactiveColourShowInThePicture()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.RedSphere();
+
+                sphere.SetHighlighted(true, false, true);
+                Assert.False(IsRed(host.Picture().GetPixel(200, 150)));
+                sphere.SetHighlighted(false, false, true);
+                Assert.True(IsRed(host.Picture().GetPixel(200, 150)));
+
+                // an inactive object shows the manager's inactive colour instead of its own
+                host.Manager.SetColorOfInactiveObjects(0, 0, 255);
+                sphere.SetActive(false, false, true);
+                Color inactive = host.Picture().GetPixel(200, 150);
+                Assert.True(inactive.B > 100 && inactive.R < 60 && inactive.G < 60, "inactive " + inactive);
+                sphere.SetActive(true, false, true);
+                Assert.True(IsRed(host.Picture().GetPixel(200, 150)));
+            }
+        }
+
+        [Fact]
+        public void TriangulationEdgesAreShownOnTriangulatedObjects()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                int plain = CountRed(host.Picture());
+
+                host.Manager.ShowTriangulations = true;
+                int withEdges = CountRed(host.Picture());
+                host.Manager.ShowTriangulations = false;
+
+                // the triangle edges cover part of the red faces
+                Assert.True(withEdges < plain * 0.95, withEdges + " of " + plain);
+                Assert.InRange(CountRed(host.Picture()), plain * 0.98, plain * 1.02);
+            }
+        }
+
+        [Fact]
         public void CoordinateSystemIsShownAndHidden()
         {
             using (var host = new Host())
