@@ -88,7 +88,7 @@ namespace TelneVex
         public void InsertPoint(int n, Obj3D_Point obj, bool setParent)
         {
             points.Insert(n, obj);
-            AisObjectValid = false;
+            ClearShape();
             if (setParent)
                 obj.Parent = this;
         }
@@ -97,7 +97,7 @@ namespace TelneVex
         public void SetPoint(int n, Obj3D_Point obj, bool setParent)
         {
             points[n] = obj;
-            AisObjectValid = false;
+            ClearShape();
             if (setParent)
                 obj.Parent = this;
         }
@@ -107,7 +107,7 @@ namespace TelneVex
         public void AddPoint(Obj3D_Point obj, bool setParent)
         {
             points.Add(obj);
-            AisObjectValid = false;
+            ClearShape();
             if (setParent)
                 obj.Parent = this;
         }

@@ -205,7 +205,7 @@ namespace TelneVex
 
             if (ComponentCount != 0)
             {
-                for (int j = 0; j < this[0].ComponentCount; j++)
+                for (int j = 0; j < this[0].PointCount; j++)
                 {
                     for (int i = 0; i < ComponentCount; i++)
                     {

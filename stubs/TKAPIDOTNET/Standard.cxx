@@ -39,3 +39,11 @@ SWIGEXPORT int CSharp_Standard_Version_Maintenance()
 {
   return OCC_VERSION_MAINTENANCE;
 }
+
+// ---- Standard_Transient::IsNull ----
+// The binding's null test of a transient proxy: a proxy of a null handle holds a null pointer.
+
+SWIGEXPORT unsigned int CSharp_Standard_Transient_IsNull(void* jarg1)
+{
+  return jarg1 == nullptr;
+}
