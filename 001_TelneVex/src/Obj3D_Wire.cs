@@ -92,9 +92,10 @@ namespace TelneVex
                 {
                     ShapeAnalysis.ShapeAnalysis_Wire aWireAnal = new ShapeAnalysis.ShapeAnalysis_Wire();
                     aWireAnal.Load(wire);
-                    // CheckClosed reports a problem when the ends are apart, so the negation means
-                    // geometrically closed.
-                    bool closedStatus = !aWireAnal.CheckClosed();
+                    // The last edge is checked against the first: a FAIL status means the ends are
+                    // apart, otherwise the wire is geometrically closed.
+                    aWireAnal.CheckConnected(1);
+                    bool closedStatus = !aWireAnal.LastCheckStatus(ShapeExtend.ShapeExtend_Status.ShapeExtend_FAIL);
                     if (wire.Closed() != closedStatus)
                     {
                         // When the geometry is closed but the flag is not, the wire is reordered

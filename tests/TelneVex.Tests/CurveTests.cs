@@ -287,6 +287,7 @@ namespace TelneVex.Tests
             Assert.Equal(ShapeType.WIRE, wire.GetShapeType());
             Assert.Equal(3, wire.Points.PointCount);
             AssertOnCurve(wire, pts[0], pts[1], pts[2]);
+            Assert.False(wire.Closed);
         }
 
         [Fact]

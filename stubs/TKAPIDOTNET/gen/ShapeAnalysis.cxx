@@ -7,6 +7,7 @@
 
 #include <ShapeAnalysis_ShapeTolerance.hxx>
 #include <ShapeAnalysis_Wire.hxx>
+#include <ShapeExtend_Status.hxx>
 #include <TopoDS_Shape.hxx>
 #include <TopoDS_Wire.hxx>
 
@@ -16,10 +17,16 @@ SWIGEXPORT double CSharp_ShapeAnalysis_ShapeTolerance_Tolerance__SWIG_1(void* ja
   return ::swig_glue::Call([&]() -> double { return (double)(::swig_glue::ValueIn<ShapeAnalysis_ShapeTolerance>(jarg1)->Tolerance(*::swig_glue::ValueIn<TopoDS_Shape>(jarg2), jarg3)); });
 }
 
-// ShapeAnalysis_Wire_CheckClosed__SWIG_1  <- ShapeAnalysis.ShapeAnalysis_Wire.CheckClosed()
-SWIGEXPORT unsigned int CSharp_ShapeAnalysis_Wire_CheckClosed__SWIG_1(void* jarg1)
+// ShapeAnalysis_Wire_CheckConnected__SWIG_3  <- ShapeAnalysis.ShapeAnalysis_Wire.CheckConnected(int)
+SWIGEXPORT unsigned int CSharp_ShapeAnalysis_Wire_CheckConnected__SWIG_3(void* jarg1, int jarg2)
 {
-  return ::swig_glue::Call([&]() -> unsigned int { return (::swig_glue::TransientIn<ShapeAnalysis_Wire>(jarg1)->CheckClosed()) ? 1u : 0u; });
+  return ::swig_glue::Call([&]() -> unsigned int { return (::swig_glue::TransientIn<ShapeAnalysis_Wire>(jarg1)->CheckConnected(jarg2)) ? 1u : 0u; });
+}
+
+// ShapeAnalysis_Wire_LastCheckStatus  <- ShapeAnalysis.ShapeAnalysis_Wire.LastCheckStatus(ShapeExtend.ShapeExtend_Status)
+SWIGEXPORT unsigned int CSharp_ShapeAnalysis_Wire_LastCheckStatus(void* jarg1, int jarg2)
+{
+  return ::swig_glue::Call([&]() -> unsigned int { return (::swig_glue::TransientIn<ShapeAnalysis_Wire>(jarg1)->LastCheckStatus((ShapeExtend_Status)jarg2)) ? 1u : 0u; });
 }
 
 // ShapeAnalysis_Wire_Load__SWIG_0  <- ShapeAnalysis.ShapeAnalysis_Wire.Load(TopoDS.TopoDS_Wire)
