@@ -502,6 +502,8 @@ namespace TelneVex.Tests
             Assert.Equal(0, grid.ConcatPoints().PointCount);
             Assert.Equal(0, grid.GetExchanged_i_n().ComponentCount);
             Assert.Equal(0, grid.CreateCurves().ComponentCount);
+            grid.AddPointAr1(Ar1(P(0, 0, 0)));
+            Assert.Throws<Exception>(() => grid.IsAdjacentBefore(new Obj3D_PointAr2()));
             Assert.Equal(0, new Obj3D_PointAr3().GetExchanged_k_i().ComponentCount);
             double dist;
             Assert.Null(new Obj3D_PointAr1().GetNearestComponent(P(0, 0, 0), out dist));
