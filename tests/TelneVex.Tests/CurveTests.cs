@@ -201,6 +201,13 @@ namespace TelneVex.Tests
             AssertOnCurve(bent, pts[0], pts[1], pts[2], pts[3]);
             Assert.True(bent.CalcLength() > 3.0 + 1e-3);
             Assert.True(bent.CalcMinDistance(P(0.5, 0, 0)) > 1e-3);
+
+            // only the start tangent given: the end tangent is taken from the free interpolation
+            var half = new Obj3D_Spline();
+            half.LoadTangents(P(0, 1, 0), null);
+            half.SetData(pts);
+            AssertOnCurve(half, pts[0], pts[1], pts[2], pts[3]);
+            Assert.True(half.CalcMinDistance(P(0.5, 0, 0)) > 1e-3);
         }
 
         [Fact]
