@@ -47,3 +47,12 @@ SWIGEXPORT unsigned int CSharp_Standard_Transient_IsNull(void* jarg1)
 {
   return jarg1 == nullptr;
 }
+
+// ---- Standard_Version ----
+
+// Number(): the OCCT version this library is built and loaded with as a number, major.minor
+// (OCC_VERSION: 7.6 here).
+SWIGEXPORT double CSharp_Standard_Version_Number()
+{
+  return OCC_VERSION;
+}
