@@ -823,7 +823,7 @@ namespace TelneVex {
             if (ais != null) {
                 ais.Attributes().PointAspect().SetScale(width);
                 if (objectManager != null) {
-                    objectManager.AisContext.SetWidth(ais, CurveWidth, updateViewer);
+                    objectManager.AisContext.Redisplay(ais, updateViewer);
                 }
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TelneVex;
 using Xunit;
@@ -145,6 +146,17 @@ namespace TelneVex.Tests
             return drawn;
         }
 
+        /// <summary>Number of pixels of the picture whose colour meets the condition.</summary>
+        static int Count(Bitmap picture, Func<Color, bool> condition)
+        {
+            int count = 0;
+            for (int y = 0; y < picture.Height; y++)
+                for (int x = 0; x < picture.Width; x++)
+                    if (condition(picture.GetPixel(x, y)))
+                        count++;
+            return count;
+        }
+
         /// <summary>Number of pixels of the picture within 60 (per channel) of the colour.</summary>
         static int CountNear(Bitmap picture, Color colour)
         {
@@ -157,6 +169,26 @@ namespace TelneVex.Tests
                         count++;
                 }
             return count;
+        }
+
+        /// <summary>A weak reference to a point that nothing else refers to.</summary>
+        static WeakReference Unreferenced()
+        {
+            // made on a thread that has ended, so no stack still holds the point
+            WeakReference weak = null;
+            var thread = new System.Threading.Thread(() => weak = new WeakReference(new Obj3D_Point(1, 2, 3)));
+            thread.Start();
+            thread.Join();
+            return weak;
+        }
+
+        /// <summary>The pixel at which a top view shows the point (x, y), from the view's own conversions.</summary>
+        static Point PixelOf(OCCViewer viewer, double x, double y)
+        {
+            double x0 = 0, y0 = 0, z0 = 0;
+            viewer.Convert(0, 150, ref x0, ref y0, ref z0);
+            double pixel = viewer.ConvertPixelToProjection(1000) / 1000;
+            return new Point((int)Math.Round((x - x0) / pixel), (int)Math.Round(150 - (y - y0) / pixel));
         }
 
         [Fact]
@@ -291,6 +323,14 @@ namespace TelneVex.Tests
                 Assert.Equal(0, host.Manager.ComponentCount);
                 Assert.Equal(0, host.Manager.DisplayedAISObjectsCt);
                 Assert.Empty(host.Manager.Solids.Components);
+
+                // the garbage collections free objects nothing refers to any more
+                WeakReference dropped = Unreferenced();
+                host.Manager.GarbageCollection();
+                Assert.False(dropped.IsAlive);
+                dropped = Unreferenced();
+                host.Manager.GarbageCollectionAndSleep();
+                Assert.False(dropped.IsAlive);
             }
         }
 
@@ -340,6 +380,154 @@ namespace TelneVex.Tests
                 host.Viewer.Pan(40, 0);
                 host.Viewer.At(ref bx, ref by, ref bz);
                 Assert.NotEqual(0.0, Math.Abs(bx - ax) + Math.Abs(by - ay) + Math.Abs(bz - az), 6);
+
+                // the depth of the view is fitted to the sphere's diameter
+                Assert.Equal(20, host.Viewer.ZSize, 0);
+
+                // pixel and projection lengths: 200 pixels span the distance between the points
+                // the two pixel ends convert to, and back
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+                double px1 = 0, py1 = 0, pz1 = 0, px2 = 0, py2 = 0, pz2 = 0;
+                host.Viewer.Convert(100, 150, ref px1, ref py1, ref pz1);
+                host.Viewer.Convert(300, 150, ref px2, ref py2, ref pz2);
+                double length = host.Viewer.ConvertPixelToProjection(200);
+                Assert.Equal(px2 - px1, length, 3);
+                Assert.InRange(host.Viewer.ConvertProjectionToPixel(length), 199, 201);
+
+                // a window fit of a 100 x 100 pixel square magnifies 300 / 100 times about its centre
+                scale = host.Viewer.Scale;
+                host.Viewer.Convert(250, 200, ref px1, ref py1, ref pz1);
+                host.Viewer.WindowFitAll(200, 150, 300, 250);
+                Assert.Equal(3 * scale, host.Viewer.Scale, 3);
+                host.Viewer.At(ref ax, ref ay, ref az);
+                Assert.True(Math.Abs(ax - px1) < 0.15 && Math.Abs(ay - py1) < 0.15, ax + " " + ay);
+
+                // placing moves the point under the pixel to the centre at the given scale
+                host.Viewer.FitAll(true);
+                host.Viewer.Convert(300, 150, ref px1, ref py1, ref pz1);
+                host.Viewer.Place(300, 150, 5.0f);
+                host.Viewer.At(ref ax, ref ay, ref az);
+                Assert.True(Math.Abs(ax - px1) < 0.15 && Math.Abs(ay - py1) < 0.15, ax + " " + ay);
+                Assert.Equal(5, host.Viewer.Scale, 6);
+
+                // above the maximum scale the scale is clamped to it
+                host.Viewer.MaxScale = 2;
+                Assert.Equal(2, host.Viewer.Scale, 6);
+                host.Viewer.MaxScale = 1e7;
+
+                // the orientation saved as default comes back on a reset, at the fixed starting scale
+                host.Viewer.SetViewOrientation(10, 20, 30, 1, 2, 3, 0, 0, 1);
+                host.Viewer.SetViewDefault();
+                host.Viewer.ViewTop();
+                host.Viewer.ResetView(false, true);
+                double ux = 0, uy = 0, uz = 0;
+                host.Viewer.GetViewOrientation(ref x, ref y, ref z, ref ax, ref ay, ref az, ref ux, ref uy, ref uz);
+                Assert.Equal(new[] { 10.0, 20, 30, 1, 2, 3 }, new[] { x, y, z, ax, ay, az }.Select(v => Math.Round(v, 6)));
+                Assert.Equal(305, host.Viewer.Scale, 6);
+                // the reset about an axis turns the default view by the angle: a quarter turn about z
+                host.Viewer.ResetView(0, 0, 1, Math.PI / 2, true, true);
+                host.Viewer.Proj(ref x, ref y, ref z);
+                double n = Math.Sqrt(1 + 4 + 9);
+                Assert.Equal(-2 / n, x, 6); Assert.Equal(1 / n, y, 6); Assert.Equal(3 / n, z, 6);
+
+                // in perspective the sphere, fitted again, covers less of the view than orthographic
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+                int orthographic = CountRed(host.Picture());
+                host.Viewer.ToggleViewType();
+                host.Viewer.FitAll(true);
+                int perspective = CountRed(host.Picture());
+                Assert.True(perspective < orthographic * 0.8, perspective + " of " + orthographic);
+                host.Viewer.ToggleViewType();
+                host.Viewer.FitAll(true);
+                Assert.Equal(orthographic, CountRed(host.Picture()));
+            }
+        }
+
+        [Fact]
+        public void IsoLineCountShowsInTheWireframe()
+        {
+            using (var host = new Host())
+            {
+                // an object without a colour of its own takes the manager's iso lines
+                var sphere = host.Show(Sphere(0, 0, 0, 10));
+                sphere.SetDisplayMode(DisplayMode.Wireframe, false, true);
+                int isoLines = DrawnIn(host.Picture(), 0, 0, 400, 300);
+
+                host.Manager.SetIsoLineCt(10, 10);
+                Assert.True(DrawnIn(host.Picture(), 0, 0, 400, 300) > 2 * isoLines);
+                // none leave only the seam
+                host.Manager.SetIsoLineCt(0, 0);
+                Assert.True(DrawnIn(host.Picture(), 0, 0, 400, 300) < isoLines / 2);
+            }
+        }
+
+        [Fact]
+        public void ShadingModelShowsInThePicture()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+
+                // lit per vertex the red darkens smoothly towards the rim, in many steps
+                host.Viewer.SetShadingModel(ShadingModel.GOURAUD);
+                int smooth = ShadesOfRedAcross(host.Picture());
+                // lit per facet each facet has one shade: few steps
+                host.Viewer.SetShadingModel(ShadingModel.FLAT);
+                int facets = ShadesOfRedAcross(host.Picture());
+                // unlit the sphere is the plain colour everywhere
+                host.Viewer.SetShadingModel(ShadingModel.COLOR);
+                Bitmap unlit = host.Picture();
+
+                Assert.True(smooth > 2 * facets, smooth + " against " + facets);
+                Assert.True(facets > 2);
+                Assert.Equal(1, ShadesOfRedAcross(unlit));
+                Assert.Equal(Color.Red.ToArgb(), unlit.GetPixel(200, 150).ToArgb());
+            }
+        }
+
+        /// <summary>Number of distinct colours on the middle row across the sphere.</summary>
+        static int ShadesOfRedAcross(Bitmap picture)
+        {
+            return Enumerable.Range(110, 180).Select(x => picture.GetPixel(x, 150).ToArgb()).Distinct().Count();
+        }
+
+        [Fact]
+        public void CurveWithPointsIsDrawnWithItsPointsAsMarkers()
+        {
+            using (var host = new Host())
+            {
+                var points = new Obj3D_PointAr1();
+                points.AddPoint(new Obj3D_Point(-30, 0, 0));
+                points.AddPoint(new Obj3D_Point(-10, 10, 0));
+                points.AddPoint(new Obj3D_Point(10, -10, 0));
+                points.AddPoint(new Obj3D_Point(30, 0, 0));
+                var curve = new Obj3D_CurveWithPoints();
+                curve.SetData(points);
+                host.Manager.AddComponent(curve);
+                curve.Draw(false);
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+
+                // the spline and its points: two objects
+                Assert.Equal(2, host.Manager.DisplayedAISObjectsCt);
+                Bitmap thin = host.Picture();
+                Point second = PixelOf(host.Viewer, -10, 10);
+                int drawn = DrawnIn(thin, 0, 0, 400, 300);
+                Assert.True(DrawnIn(thin, second.X - 3, second.Y - 3, 7, 7) > 0);
+
+                // wider markers on the points: more is drawn about a point, no more of the curve
+                curve.SetPointWidth(8, true, true);
+                Bitmap wide = host.Picture();
+                Assert.True(DrawnIn(wide, second.X - 8, second.Y - 8, 17, 17) > DrawnIn(thin, second.X - 8, second.Y - 8, 17, 17) + 20);
+                int mid = PixelOf(host.Viewer, 0, 0).X;
+                Assert.Equal(DrawnIn(thin, mid - 3, 0, 7, 300), DrawnIn(wide, mid - 3, 0, 7, 300));
+
+                // wider curves
+                curve.SetCurveWidth(5, true, true);
+                Assert.True(DrawnIn(host.Picture(), mid - 3, 0, 7, 300) > 3 * DrawnIn(wide, mid - 3, 0, 7, 300));
+                Assert.True(DrawnIn(host.Picture(), 0, 0, 400, 300) > 3 * drawn);
             }
         }
 
@@ -454,6 +642,18 @@ namespace TelneVex.Tests
 
                 sphere.SetDisplayMode(DisplayMode.Wireframe, false, true);
                 AssertWireframe(host.Picture());
+
+                // shaded with wireframe: the red faces with their lines (the seam across the
+                // middle) drawn in the background's contrast colour, which they follow when it changes
+                host.Viewer.SetContrastColorToBackground(0, 0, 255);
+                sphere.SetDisplayMode(DisplayMode.ShadedAndWireframe, false, true);
+                Bitmap blue = host.Picture();
+                Assert.True(CountRed(blue) > shown * 0.95);
+                Assert.InRange(Count(blue, c => c.B > 120 && c.G < 60), 200, 2000);
+                host.Viewer.SetContrastColorToBackground(0, 255, 0);
+                Bitmap green = host.Picture();
+                Assert.Equal(0, Count(green, c => c.B > 120 && c.G < 60));
+                Assert.InRange(Count(green, c => c.G > 120 && c.B < 60), 200, 2000);
             }
         }
 
