@@ -4,20 +4,12 @@ using System.Linq;
 using TelneVex;
 using TelneVex.Operations;
 using Xunit;
+using static TelneVex.Tests.Build;
 
 namespace TelneVex.Tests
 {
     public class OperationTests
     {
-        static Obj3D_Point P(double x, double y, double z) { return new Obj3D_Point(x, y, z); }
-
-        static Obj3D_PointAr1 Ar1(params Obj3D_Point[] points)
-        {
-            var ar = new Obj3D_PointAr1();
-            foreach (var p in points) ar.AddPoint(p);
-            return ar;
-        }
-
         static Obj3D_Face Quad(Obj3D_Point a, Obj3D_Point b, Obj3D_Point c, Obj3D_Point d)
         {
             var sides = new Obj3D_PointAr2();

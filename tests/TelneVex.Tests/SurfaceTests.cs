@@ -1,21 +1,13 @@
 using System;
 using TelneVex;
 using Xunit;
+using static TelneVex.Tests.Build;
 
 namespace TelneVex.Tests
 {
     public class SurfaceTests
     {
         const double Tol = 1e-6;
-
-        static Obj3D_Point P(double x, double y, double z) { return new Obj3D_Point(x, y, z); }
-
-        static Obj3D_PointAr1 Ar1(params Obj3D_Point[] points)
-        {
-            var ar = new Obj3D_PointAr1();
-            foreach (var p in points) ar.AddPoint(p);
-            return ar;
-        }
 
         static Obj3D_Edge Line(Obj3D_Point a, Obj3D_Point b)
         {
