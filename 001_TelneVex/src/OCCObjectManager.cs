@@ -346,12 +346,12 @@ namespace TelneVex
         {
             // Channels 0-255 become fractions, e.g. 128 gives about 0.502. The colour is only
             // stored and nothing is redrawn here.
-            inactiveColor = new Quantity_Color((double)r / 255, (double)g / 255, (double)b / 255, Quantity_TypeOfColor.Quantity_TOC_RGB);
+            inactiveColor = new Quantity_Color((double)r / 255, (double)g / 255, (double)b / 255, Quantity_TypeOfColor.Quantity_TOC_sRGB);
         }
 
         public void SetColorOfSelectedObjects(int r, int g, int b)
         {
-            Quantity_Color c = new Quantity_Color((double)r / 255, (double)g / 255, (double)b / 255, Quantity_TypeOfColor.Quantity_TOC_RGB);
+            Quantity_Color c = new Quantity_Color((double)r / 255, (double)g / 255, (double)b / 255, Quantity_TypeOfColor.Quantity_TOC_sRGB);
             aisContext.InitCurrent();
             while (aisContext.MoreCurrent())
             {
@@ -377,11 +377,12 @@ namespace TelneVex
                 Quantity_Color c = new Quantity_Color();
                 aisContext.Color(aisContext.Current(), ref c);
                 double rd = 0, gd = 0, bd = 0;
-                c.Values(ref rd, ref gd, ref bd, Quantity_TypeOfColor.Quantity_TOC_RGB);
-                // Truncates rather than rounds, e.g. 0.999 * 255 = 254.7 gives 254.
-                r = (int)(rd * 255);
-                g = (int)(gd * 255);
-                b = (int)(bd * 255);
+                c.Values(ref rd, ref gd, ref bd, Quantity_TypeOfColor.Quantity_TOC_sRGB);
+                // Truncates rather than rounds, e.g. 0.999 * 255 = 254.7 gives 254, after rounding
+                // to 1/1000 for the colour's single precision.
+                r = (int)Math.Round(rd * 255, 3);
+                g = (int)Math.Round(gd * 255, 3);
+                b = (int)Math.Round(bd * 255, 3);
             }
         }
 

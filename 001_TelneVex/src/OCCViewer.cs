@@ -54,7 +54,7 @@ namespace TelneVex
             viewer.SetDefaultViewSize(10000.0);
             viewer.SetDefaultLights();
 
-            ContrastColorToBackground = (Quantity_NameOfColor)509;
+            ContrastColorToBackground = Quantity_NameOfColor.Quantity_NOC_WHITESMOKE;
             view = viewer.CreateView();
 
         }
@@ -209,7 +209,7 @@ namespace TelneVex
         {
             // Channels 0..255 are scaled to 0..1, so 128 becomes about 0.502. Name() then maps the
             // colour to a named colour.
-            ContrastColorToBackground = new Quantity_Color(r / 255.0, g / 255.0, b / 255.0, Quantity_TypeOfColor.Quantity_TOC_RGB).Name();
+            ContrastColorToBackground = new Quantity_Color(r / 255.0, g / 255.0, b / 255.0, Quantity_TypeOfColor.Quantity_TOC_sRGB).Name();
 
             //Update wireframe lines of all components...
             foreach (Obj3D component in ObjectManager.ComponentsRecursive.Where(c => c.DisplayMode == DisplayMode.ShadedAndWireframe))
@@ -223,17 +223,18 @@ namespace TelneVex
         public void BackgroundColor(ref int r, ref int g, ref int b)
         {
             double red = 0, green = 0, blue = 0;
-            view.BackgroundColor(Quantity_TypeOfColor.Quantity_TOC_RGB, ref red, ref green, ref blue);
-            // The cast truncates, so a channel of 0.5 becomes 127, not 128.
-            r = (int)(red * 255);
-            g = (int)(green * 255);
-            b = (int)(blue * 255);
+            view.BackgroundColor(Quantity_TypeOfColor.Quantity_TOC_sRGB, ref red, ref green, ref blue);
+            // The cast truncates, so a channel of 0.5 becomes 127, not 128. The colour is kept in
+            // single precision, so a channel is first rounded to 1/1000 to read back as it was set.
+            r = (int)Math.Round(red * 255, 3);
+            g = (int)Math.Round(green * 255, 3);
+            b = (int)Math.Round(blue * 255, 3);
         }
 
         public void SetBackgroundColor(int r, int g, int b)
         {
             // Channels are expected in 0..255. Example: 255, 128, 0 becomes 1.0, about 0.502, 0.0.
-            view.SetBackgroundColor(Quantity_TypeOfColor.Quantity_TOC_RGB, r / 255.0, g / 255.0, b / 255.0);
+            view.SetBackgroundColor(Quantity_TypeOfColor.Quantity_TOC_sRGB, r / 255.0, g / 255.0, b / 255.0);
         }
 
         //
@@ -903,7 +904,7 @@ namespace TelneVex
                                              0.05,
                                             10);
 
-                Quantity_Color color = new Quantity_Color(textColRed / 255.0, textColGreen / 255.0, textColBlue / 255.0, Quantity_TypeOfColor.Quantity_TOC_RGB);
+                Quantity_Color color = new Quantity_Color(textColRed / 255.0, textColGreen / 255.0, textColBlue / 255.0, Quantity_TypeOfColor.Quantity_TOC_sRGB);
 
                 // The corner triedron uses the size parameter. The origin trihedron below uses
                 // coordinateSystemOriginSize instead.
@@ -921,8 +922,8 @@ namespace TelneVex
                 }
                 try
                 {
-                    Trihedron.SetColor(new Quantity_Color((Quantity_NameOfColor)93));
-                    Trihedron.SetArrowColor(new Quantity_Color((Quantity_NameOfColor)99));
+                    Trihedron.SetColor(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_DARKSEAGREEN4));
+                    Trihedron.SetArrowColor(new Quantity_Color(Quantity_NameOfColor.Quantity_NOC_DARKSLATEGRAY));
                     Trihedron.SetTextColor(new Quantity_Color(color.Name()));
                 }
                 catch (Exception e)
@@ -951,7 +952,7 @@ namespace TelneVex
                 coordinateSystemOriginSize = value;
                 // A trihedron that is already shown is resized immediately. Otherwise the value is
                 // used the next time it is created.
-                if (Trihedron != null) { Trihedron.SetSize(value); } 
+                if (Trihedron != null) { Trihedron.SetSize(value); objectManager.AisContext.Redisplay(Trihedron, false); } 
             }
         }
 

@@ -634,18 +634,21 @@ namespace TelneVex {
         /// Integer channels 0..255 are scaled to OCC's 0..1 RGB, for example 128 gives about 0.502.
         /// </summary>
         public void SetRGBColor(int r, int g, int b, bool recursive, bool onlyVisible, bool updateViewer) {
-            SetColor(new Quantity.Quantity_Color(r / 255d, g / 255d, b / 255d, Quantity.Quantity_TypeOfColor.Quantity_TOC_RGB), recursive, onlyVisible, updateViewer);
+            SetColor(new Quantity.Quantity_Color(r / 255d, g / 255d, b / 255d, Quantity.Quantity_TypeOfColor.Quantity_TOC_sRGB), recursive, onlyVisible, updateViewer);
         }
 
         /// <summary>
-        /// Channels are truncated, not rounded: 0.5 * 255 gives 127. A null colour gives white
+        /// Channels are truncated, not rounded: 0.5 * 255 gives 127 (after rounding to 1/1000, since
+        /// the colour is kept in single precision and must read back as set). A null colour gives white
         /// (255, 255, 255) and returns false, so callers can tell "no colour" from real white.
         /// </summary>
         private bool GetRGBColor(out int r, out int g, out int b, Quantity.Quantity_Color c) {
             if (c != null) {
-                r = (int)(c.Red() * 255d);
-                g = (int)(c.Green() * 255d);
-                b = (int)(c.Blue() * 255d);
+                double red = 0, green = 0, blue = 0;
+                c.Values(ref red, ref green, ref blue, Quantity.Quantity_TypeOfColor.Quantity_TOC_sRGB);
+                r = (int)Math.Round(red * 255d, 3);
+                g = (int)Math.Round(green * 255d, 3);
+                b = (int)Math.Round(blue * 255d, 3);
                 return true;
             }
             r = g = b = 255;

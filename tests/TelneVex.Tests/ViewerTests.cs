@@ -658,6 +658,56 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void DefaultContrastColourAndTrihedronColoursAreTheNamedOnes()
+        {
+            using (var host = new Host())
+            {
+                // the origin trihedron (20 long) counts as infinite: two spheres beside it frame the view
+                var sphere = host.Show(Sphere(-20, -20, 0, 8));
+                sphere.SetRGBColor(255, 0, 0, false, false, false);
+                host.Show(Sphere(25, 25, 0, 2));
+                host.Viewer.ShowCoordinateSystem(true, 0, 0, 0, 0.1, false);
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(false);
+                // no SetContrastColorToBackground first: the viewer's own contrast colour
+                sphere.SetDisplayMode(DisplayMode.ShadedAndWireframe, false, true);
+                Bitmap picture = host.Picture();
+
+                // the seam across the red sphere in white smoke, the origin trihedron's axes in
+                // dark sea green 4 and its arrows in dark slate gray
+                Assert.InRange(Count(picture, c => c.ToArgb() == Color.FromArgb(245, 245, 245).ToArgb()), 20, 2000);
+                Assert.InRange(Count(picture, c => c.ToArgb() == Color.FromArgb(105, 139, 105).ToArgb()), 20, 2000);
+                Assert.InRange(Count(picture, c => c.ToArgb() == Color.FromArgb(47, 79, 79).ToArgb()), 20, 2000);
+            }
+        }
+
+        [Fact]
+        public void ColoursGivenAs0To255ShowAsGivenAndReadBack()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.Show(Sphere(0, 0, 0, 10));
+                host.Viewer.SetShadingModel(ShadingModel.COLOR);
+                host.Viewer.SetBackgroundColor(40, 90, 160);
+                sphere.SetRGBColor(220, 30, 30, false, false, true);
+                Bitmap picture = host.Picture();
+
+                AssertNear(Color.FromArgb(40, 90, 160), picture.GetPixel(2, 2));
+                AssertNear(Color.FromArgb(220, 30, 30), picture.GetPixel(200, 150));
+                int r = 0, g = 0, b = 0;
+                host.Viewer.BackgroundColor(ref r, ref g, ref b);
+                Assert.Equal(new[] { 40, 90, 160 }, new[] { r, g, b });
+                Assert.True(sphere.GetRGBColor(out r, out g, out b));
+                Assert.Equal(new[] { 220, 30, 30 }, new[] { r, g, b });
+            }
+        }
+
+        static void AssertNear(Color expected, Color actual)
+        {
+            Assert.True(Math.Abs(expected.R - actual.R) <= 1 && Math.Abs(expected.G - actual.G) <= 1 && Math.Abs(expected.B - actual.B) <= 1, expected + " drawn as " + actual);
+        }
+
+        [Fact]
         public void MaterialOfAnObjectAndOfTheSelectionShowsInThePicture()
         {
             using (var host = new Host())
@@ -736,6 +786,36 @@ namespace TelneVex.Tests
                 Assert.Equal(0, host.Manager.DisplayedAISObjectsCt);
                 Assert.Equal(0, DrawnIn(host.Picture(), 0, 200, 100, 100));
             }
+        }
+
+        [Fact]
+        public void CoordinateSystemOriginSizeResizesAShownTrihedron()
+        {
+            using (var host = new Host())
+            {
+                // the trihedron counts as infinite: two spheres beside it frame the view
+                host.Show(Sphere(-20, -20, 0, 2));
+                host.Show(Sphere(25, 25, 0, 2));
+                host.Viewer.ShowCoordinateSystem(true, 0, 0, 0, 0.1, false);
+                host.Viewer.ViewTop();
+                host.Viewer.FitAll(true);
+                Bitmap large = host.Picture();
+
+                host.Viewer.CoordinateSystemOriginSize = 10;
+                host.Viewer.Update(false);
+                Bitmap small = host.Picture();
+
+                // the X axis along the origin's row ends (with its arrow head) at the trihedron's size
+                Point origin = PixelOf(host.Viewer, 0, 0);
+                Assert.InRange(AxisEnd(large, origin) - PixelOf(host.Viewer, 20, 0).X, 0, 15);
+                Assert.InRange(AxisEnd(small, origin) - PixelOf(host.Viewer, 10, 0).X, 0, 15);
+            }
+        }
+
+        /// <summary>The last drawn pixel right of the origin on its row.</summary>
+        static int AxisEnd(Bitmap picture, Point origin)
+        {
+            return Enumerable.Range(origin.X, picture.Width - origin.X).Last(x => picture.GetPixel(x, origin.Y).ToArgb() != Color.White.ToArgb());
         }
 
         [Fact]
