@@ -52,8 +52,8 @@ namespace TelneVex
             // Copy-Transformation:
             CopyTransformation = transformation;
 
-            // Registration lets the original track this copy; Dispose undoes it with
-            // UnregisterCopy, so every SetData needs a matching Dispose.
+            // Registration lets the original track this copy; Remove and Dispose undo it with
+            // UnregisterCopy.
             original.RegisterCopy(this);
 
             // The shape must exist before child copies are built; CreateChildCopies reads
@@ -104,6 +104,16 @@ namespace TelneVex
         public void ResetData()
         {
             CreateShape();
+        }
+
+        /// <summary>
+        /// A removed copy (and, when recursive, its child copies) leaves its original's copies.
+        /// </summary>
+        public override void Remove(bool recursive, bool queue)
+        {
+            if (original != null)
+                original.UnregisterCopy(this);
+            base.Remove(recursive, queue);
         }
 
         protected override void CreateAISObject()

@@ -409,6 +409,25 @@ namespace TelneVex.Tests
             Assert.InRange(turned.CalcMinDistance(new Obj3D_Point(0, 1, 0)), 0, Tol);
         }
 
+        [Fact]
+        public void RebuiltChildCopiesReplaceTheOldOnesAtTheirOriginal()
+        {
+            var original = new Obj3D_Point(2, 0, 0);
+            var child = new Obj3D_Point(5, 0, 0);
+            original.AddComponent(child);
+            var t = new SceneTransformation();
+            t.SetTranslation(0, 0, 7);
+            var copy = new Obj3D_Copy();
+            copy.SetData(original, t);
+            copy.CreateChildCopies();
+            Assert.Equal(1, child.CopyCount);
+
+            t.SetTranslation(0, 0, -7);
+            original.ResetCopyData(true);
+            Assert.Equal(1, child.CopyCount);
+            Assert.InRange(child.GetCopy(0).CalcMinDistance(new Obj3D_Point(5, 0, -7)), 0, Tol);
+        }
+
         // ---- B5 transformations ----
 
         [Fact]
