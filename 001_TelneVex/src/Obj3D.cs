@@ -631,7 +631,7 @@ namespace TelneVex {
         }
 
         /// <summary>
-        /// Integer channels 0..255 are scaled to OCC's 0..1 RGB, for example 128 gives about 0.502.
+        /// Integer channels 0..255 are scaled to OCC's 0..1 sRGB (the display form), for example 128 gives about 0.502.
         /// </summary>
         public void SetRGBColor(int r, int g, int b, bool recursive, bool onlyVisible, bool updateViewer) {
             SetColor(new Quantity.Quantity_Color(r / 255d, g / 255d, b / 255d, Quantity.Quantity_TypeOfColor.Quantity_TOC_sRGB), recursive, onlyVisible, updateViewer);
