@@ -10,8 +10,8 @@ namespace TelneVex {
 
         #region Variables
 
-        private const Quantity.Quantity_NameOfColor InactiveFallbackColor = (Quantity.Quantity_NameOfColor)287;
-        private const Quantity.Quantity_NameOfColor HighlightColor = (Quantity.Quantity_NameOfColor)359;
+        private const Quantity.Quantity_NameOfColor InactiveFallbackColor = Quantity.Quantity_NameOfColor.Quantity_NOC_LIGHTGRAY;
+        private const Quantity.Quantity_NameOfColor HighlightColor = Quantity.Quantity_NameOfColor.Quantity_NOC_ORANGE;
         private const Quantity.Quantity_NameOfColor TriangulationEdgeColor = (Quantity.Quantity_NameOfColor)6;
 
         private static int Obj3DCounter;

@@ -751,6 +751,19 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void AHighlightedObjectIsDrawnInOrange()
+        {
+            using (var host = new Host())
+            {
+                var sphere = host.RedSphere();
+
+                sphere.SetHighlighted(true, false, true);
+
+                Assert.True(CountNear(host.Picture(), Color.FromArgb(255, 165, 0)) > 100);
+            }
+        }
+
+        [Fact]
         public void TriangulationEdgesAreShownOnTriangulatedObjects()
         {
             using (var host = new Host())
