@@ -94,11 +94,9 @@ namespace TelneVex.Analyses
             BRepExtrema_SupportType type = extrema.SupportTypeShape1(solutionNb);
             if ((type == BRepExtrema_SupportType.BRepExtrema_IsVertex) || (type == BRepExtrema_SupportType.BRepExtrema_IsOnEdge))
             {
-                TopLoc.TopLoc_Location loc = new TopLoc.TopLoc_Location();
-                Geom.Geom_Surface surf = BRep.BRep_Tool.Surface(TopoDS.TopoDS.ToFace(shape1), ref loc);
-                // The surface is moved by the face location so the parameters match the located
-                // point.
-                if (!loc.IsIdentity()) { surf.Transform(loc.Transformation()); }
+                // This overload returns the surface already moved by the face location (a copy
+                // when the face is located), so the parameters match the located point.
+                Geom.Geom_Surface surf = BRep.BRep_Tool.Surface(TopoDS.TopoDS.ToFace(shape1));
                 // The projection tolerance is 1e-3, so points farther than that from the surface
                 // throw.
                 if (!GeomLib.GeomLib_Tool.Parameters(surf, extrema.PointOnShape1(solutionNb), 1e-3, ref u, ref v))
@@ -115,9 +113,7 @@ namespace TelneVex.Analyses
             BRepExtrema_SupportType type = extrema.SupportTypeShape2(solutionNb);
             if ((type == BRepExtrema_SupportType.BRepExtrema_IsVertex) || (type == BRepExtrema_SupportType.BRepExtrema_IsOnEdge))
             {
-                TopLoc.TopLoc_Location loc = new TopLoc.TopLoc_Location();
-                Geom.Geom_Surface surf = BRep.BRep_Tool.Surface(TopoDS.TopoDS.ToFace(shape2), ref loc);
-                if (!loc.IsIdentity()) { surf.Transform(loc.Transformation()); }
+                Geom.Geom_Surface surf = BRep.BRep_Tool.Surface(TopoDS.TopoDS.ToFace(shape2));
                 if (!GeomLib.GeomLib_Tool.Parameters(surf, extrema.PointOnShape2(solutionNb), 1e-3, ref u, ref v))
                 {
                     throw new Exception("Getting parameters of point on surface failed. Probably, distance between point on edge and surface is too big (>1e-3) " +
