@@ -1094,8 +1094,11 @@ namespace TelneVex
                                 return true;
                             }
                             }
-                        else  // compund shape types, make sure it has at least one shaded face
-                        if (aShOcc.ShapeType() == TopAbs_ShapeEnum.TopAbs_COMPOUND)
+                        else  // compound, compsolid, solid and shell shape types, make sure it has at least one shaded face
+                        if (aShOcc.ShapeType() == TopAbs_ShapeEnum.TopAbs_COMPOUND
+                            || aShOcc.ShapeType() == TopAbs_ShapeEnum.TopAbs_COMPSOLID
+                            || aShOcc.ShapeType() == TopAbs_ShapeEnum.TopAbs_SOLID
+                            || aShOcc.ShapeType() == TopAbs_ShapeEnum.TopAbs_SHELL)
                         {                            
                             TopExp_Explorer Ex = new TopExp_Explorer(aShOcc, TopAbs_ShapeEnum.TopAbs_FACE);
                             while (Ex.More())
