@@ -163,7 +163,7 @@ namespace TelneVex
             {
                 Geom2d.Geom2d_Curve CurveC1 = null;
                 Geom2d.Geom2d_Curve CurveC2 = null;
-                ic.Segment(j, CurveC1, CurveC2);
+                ic.Segment(j, ref CurveC1, ref CurveC2);
                 Obj2D_Edge obj2d_1 = new Obj2D_Edge();
                 Obj2D_Edge obj2d_2 = new Obj2D_Edge();
                 obj2d_1.Geom2d_Curve = CurveC1;

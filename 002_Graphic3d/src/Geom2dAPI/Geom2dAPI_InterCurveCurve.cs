@@ -123,12 +123,14 @@ public class Geom2dAPI_InterCurveCurve : System.IDisposable {
   }
 
   /// <summary>
-  /// Curve1 and Curve2 are passed as handles only; no new wrapper is returned, so any output can
-  /// only reach the caller through those objects.
+  /// Curve1 and Curve2 receive new owning wrappers of the two curves of the segment.
   /// </summary>
-  public void Segment(int Index, Geom2d.Geom2d_Curve Curve1, Geom2d.Geom2d_Curve Curve2) {
-    SWIG.OCCwrapCSharpPINVOKE.Geom2dAPI_InterCurveCurve_Segment(swigCPtr, Index, Standard.Standard_Transient.getCPtr(Curve1), Standard.Standard_Transient.getCPtr(Curve2));
+  public void Segment(int Index, ref Geom2d.Geom2d_Curve Curve1, ref Geom2d.Geom2d_Curve Curve2) {
+    global::System.IntPtr cPtr1, cPtr2;
+    SWIG.OCCwrapCSharpPINVOKE.Geom2dAPI_InterCurveCurve_Segment(swigCPtr, Index, out cPtr1, out cPtr2);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    Curve1 = (cPtr1 == global::System.IntPtr.Zero) ? null : new Geom2d.Geom2d_Curve(cPtr1, true);
+    Curve2 = (cPtr2 == global::System.IntPtr.Zero) ? null : new Geom2d.Geom2d_Curve(cPtr2, true);
   }
 
 }
