@@ -21,7 +21,8 @@ namespace TelneVex
             }
             set
             {
-                InsertPointAr1(i, value);
+                if (i < Components.Count) Components[i] = value;
+                else InsertPointAr1(i, value);
             }
         }
 

@@ -87,7 +87,8 @@ namespace TelneVex
             }
             set
             {
-                // The setter inserts at i rather than replacing, so later rows shift up by one.
+                // An existing row i is replaced; later rows keep their indices.
+                if (i < this.Components.Count) this.Components.RemoveAt(i);
                 InsertPointAr1(i, value, true);
             }
         }

@@ -30,9 +30,10 @@ namespace TelneVex
                 while (k > Components.Count - 1) { AddComponent(new Obj3D_PointAr2()); }
                 return (Obj3D_PointAr2)Components[k];
             }
-            // The setter inserts at k and shifts the following entries; it never replaces one.
+            // The setter replaces an existing entry k; the following entries keep their indices.
             set
             {
+                if (k < Components.Count) Components.RemoveAt(k);
                 InsertPointAr2(k, value, true);
             }
         }
