@@ -95,30 +95,31 @@ namespace TelneVex
 
             if (initialTang != null || finalTang != null)
             {
+                gp_Vec2d startTang = initialTang, endTang = finalTang;
                 // Only one tangent was given, so the curve is built once without tangents and the
                 // missing one is taken from its derivative at that end.
-                if (initialTang == null || finalTang == null)
+                if (startTang == null || endTang == null)
                 {
                     //calculate the missing tangent
                     geom2dAPI_Interpolate.Perform();
                     Geom2d_BSplineCurve curve = geom2dAPI_Interpolate.Curve();
                     gp_Pnt2d testPoint = new gp_Pnt2d();
-                    if (initialTang == null)
+                    if (startTang == null)
                     {
-                        initialTang = new gp_Vec2d();
-                        // The tangent is stored in the field, so later SetData calls reuse it as
+                        startTang = new gp_Vec2d();
+                        // The tangent is kept local, so later SetData calls do not reuse it as
                         // if the caller had loaded it.
-                        curve.D1(curve.FirstParameter(), ref testPoint, ref initialTang);
+                        curve.D1(curve.FirstParameter(), ref testPoint, ref startTang);
                     }
-                    else if (finalTang == null)
+                    else if (endTang == null)
                     {
-                        finalTang = new gp_Vec2d();
-                        curve.D1(curve.LastParameter(), ref testPoint, ref finalTang);
+                        endTang = new gp_Vec2d();
+                        curve.D1(curve.LastParameter(), ref testPoint, ref endTang);
                     }
                 }
                 // Both tangents must be loaded before the last Perform for them to constrain the
                 // result.
-                geom2dAPI_Interpolate.Load(initialTang, finalTang);
+                geom2dAPI_Interpolate.Load(startTang, endTang);
             }
 
             geom2dAPI_Interpolate.Perform();

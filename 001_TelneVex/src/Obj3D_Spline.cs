@@ -97,26 +97,27 @@ namespace TelneVex
 
 			if ((this.initialTang != null) || (this.finalTang != null))
 			{
+				gp_Vec startTang = this.initialTang, endTang = this.finalTang;
 				// With only one end tangent given, the curve is interpolated once without
 				// tangents, and its derivative at the open end supplies the other. That derived
-				// tangent stays in the field and is reused by later calls.
-				if ((this.initialTang == null) || (this.finalTang == null))
+				// tangent is kept local, so only loaded tangents constrain later calls.
+				if ((startTang == null) || (endTang == null))
 				{
 					interpolGeom.Perform();
 					Geom_BSplineCurve curve = interpolGeom.Curve();
 					gp_Pnt pnt = new gp_Pnt();
-					if (this.initialTang == null) 
+					if (startTang == null) 
 					{
-						this.initialTang = new gp_Vec(); 
-						curve.D1(curve.FirstParameter(), ref pnt, ref this.initialTang);
+						startTang = new gp_Vec(); 
+						curve.D1(curve.FirstParameter(), ref pnt, ref startTang);
 					}
-					else if (this.finalTang == null) 
+					else if (endTang == null) 
 					{
-						this.finalTang = new gp_Vec(); 
-						curve.D1(curve.LastParameter(), ref pnt, ref this.finalTang);
+						endTang = new gp_Vec(); 
+						curve.D1(curve.LastParameter(), ref pnt, ref endTang);
 					}					
 				}
-				interpolGeom.Load(this.initialTang, this.finalTang);
+				interpolGeom.Load(startTang, endTang);
 			}
 			// Performed again so that the loaded tangents take effect.
 			interpolGeom.Perform();
