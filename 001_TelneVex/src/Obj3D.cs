@@ -1480,7 +1480,7 @@ namespace TelneVex {
             }
             copies.Add(copy);
             aisObjectValid = false;
-            SetNameOfCopy(copy, copies.Count + 1);
+            SetNameOfCopy(copy, copies.Count - 1);
         }
 
         /// <summary>
