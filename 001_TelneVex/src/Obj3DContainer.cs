@@ -395,11 +395,13 @@ namespace TelneVex
             {
                 foundAndRemoved = Components.Remove(obj3D);
 
-                // Parent is cleared and Remove is called even when the object was not in this
-                // list.
-                obj3D.Parent = null;
+                // Parent is cleared and Remove is called only when the object was in this list.
+                if (foundAndRemoved)
+                {
+                    obj3D.Parent = null;
 
-                obj3D.Remove(recursive, queue);
+                    obj3D.Remove(recursive, queue);
+                }
             }
             return foundAndRemoved;
         }
