@@ -25,6 +25,7 @@ namespace TelneVex
     {
         private Obj3D original = null;
         private bool disposed = false;
+        private bool ownsTransformation = false;
 
         public SceneTransformation CopyTransformation { get; set; }
 
@@ -43,6 +44,7 @@ namespace TelneVex
             CopyTransformation.SetRotation(new Obj3D_Point(0, 0, 0), new Obj3D_Point(0.0, 0.0, 10.0), Math.PI / 2.0);
 
             SetData(original, CopyTransformation);
+            ownsTransformation = true;
         }
 
         public void SetData(Obj3D original, SceneTransformation transformation)
@@ -51,6 +53,7 @@ namespace TelneVex
 
             // Copy-Transformation:
             CopyTransformation = transformation;
+            ownsTransformation = false;
 
             // Registration lets the original track this copy; Remove and Dispose undo it with
             // UnregisterCopy.
@@ -134,11 +137,12 @@ namespace TelneVex
             {
                 if (disposing)
                 {
-                    // Releases the transformation this copy holds; child copies built by
+                    // Releases the transformation only if this copy created it; child copies built by
                     // CreateChildCopies got the same instance through SetData.
                     if (CopyTransformation != null)
                     {
-                        CopyTransformation.Dispose();
+                        if (ownsTransformation)
+                            CopyTransformation.Dispose();
                         CopyTransformation = null;
                     }
                     if (original != null)
