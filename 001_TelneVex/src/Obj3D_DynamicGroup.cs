@@ -89,7 +89,7 @@ namespace TelneVex
                     // With no filters every domain component is taken unfiltered.
                     Filter = dom;
                 }
-                obj = Filter.Components;
+                obj = new List<Obj3D>(Filter.Components);
             }
 
             // Runs even without a domain, so direct components are always part of the result.
