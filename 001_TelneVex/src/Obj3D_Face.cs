@@ -53,7 +53,7 @@ namespace TelneVex
             get
             {
                 // The surface is read from Shape once and then cached; changing Shape directly
-                // does not reset the cache.
+                // resets the cache.
                 if (surface == null)
                 {
                     if (Operations.Topology.NotNull(Shape))                           
@@ -70,8 +70,8 @@ namespace TelneVex
             // range, using tolerance 1E-5.
             set
             {
+                Shape = MakeFace(new BRepBuilderAPI.BRepBuilderAPI_MakeFace(value, 1E-5));
                 surface = value;
-                Shape = MakeFace(new BRepBuilderAPI.BRepBuilderAPI_MakeFace(surface, 1E-5));
             }
         }
         internal TopoDS.TopoDS_Face MakeFace(BRepBuilderAPI.BRepBuilderAPI_MakeFace MF)
@@ -104,6 +104,7 @@ namespace TelneVex
                 // Compounds are pruned first, so a compound holding one face is accepted.
                 value = Operations.Topology.PruneCompound(value);
                 base.Shape = value;
+                surface = null;
                 // base.Shape is assigned before the type check, so an invalid shape stays set even
                 // though the exception is thrown.
                 if (Operations.Topology.NotNull(value) && value.ShapeType() != TopAbs.TopAbs_ShapeEnum.TopAbs_FACE)
@@ -178,6 +179,7 @@ namespace TelneVex
             // applied here to project in global coordinates.
             if (!loc.IsIdentity())
             {
+                s = Geom.Geom_Surface.DownCast(s.Copy());
                 s.Transform(loc.Transformation());
             }
             GeomAPI.GeomAPI_ProjectPointOnSurf ps = new GeomAPI.GeomAPI_ProjectPointOnSurf(p.Gp_Pnt, s, (Extrema.Extrema_ExtAlgo)algo);
