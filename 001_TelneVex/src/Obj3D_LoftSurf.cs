@@ -234,11 +234,10 @@ namespace TelneVex
 
                 AddComponent(points);
                 AddComponent(curves);
-                // Only the first surface is attached here; any further surfaces stay in the
-                // surfaces container alone.
-                if (surfaces.ComponentCount > 0)
+                // Every surface is attached here, one component per surface.
+                for (int i = 0; i < surfaces.ComponentCount; i++)
                 {
-                    AddComponent(surfaces[0]);
+                    AddComponent(surfaces[i]);
                 }
 
                 if (points is Obj3D_PointAr3)
