@@ -111,6 +111,7 @@ namespace TelneVex
             builder.Add(ref s, f2.TopoDS_Face);
 
             ShapeFix_Shell fix = new ShapeFix_Shell(shell);
+            fix.Perform();
             // The fixed shell replaces the one built from the two faces.
             shell = fix.Shell();
 

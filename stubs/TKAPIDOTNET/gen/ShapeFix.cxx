@@ -55,6 +55,12 @@ SWIGEXPORT void* CSharp_ShapeFix_Shape_Shape(void* jarg1)
   return ::swig_glue::Call([&]() -> void* { return (void*)new TopoDS_Shape(::swig_glue::TransientIn<ShapeFix_Shape>(jarg1)->Shape()); });
 }
 
+// ShapeFix_Shell_Perform__SWIG_1  <- ShapeFix.ShapeFix_Shell.Perform()
+SWIGEXPORT unsigned int CSharp_ShapeFix_Shell_Perform__SWIG_1(void* jarg1)
+{
+  return ::swig_glue::Call([&]() -> unsigned int { return (::swig_glue::TransientIn<ShapeFix_Shell>(jarg1)->Perform()) ? 1u : 0u; });
+}
+
 // ShapeFix_Shell_Shell  <- ShapeFix.ShapeFix_Shell.Shell()
 SWIGEXPORT void* CSharp_ShapeFix_Shell_Shell(void* jarg1)
 {
