@@ -292,8 +292,10 @@ namespace TelneVex
                 if (v1.NotNull() && v2.NotNull())
                 {
                     BRepBuilderAPI_MakeEdge mkEdge = new BRepBuilderAPI_MakeEdge(v2.MakeCopy(), v1.MakeCopy());
-                    MkWire.Add(mkEdge.Edge());
-                    wire = MkWire.Wire();
+                    BRepBuilderAPI_MakeWire mkClosedWire = new BRepBuilderAPI_MakeWire();
+                    mkClosedWire.Add(wire);
+                    mkClosedWire.Add(mkEdge.Edge());
+                    wire = mkClosedWire.Wire();
                 }
             }
             Shape = wire;
