@@ -15,9 +15,8 @@ namespace TelneVex.Operations
         private bool reverseIntersectionWire;
         
         /// <summary>
-        /// Filled by SectionSurface and CalcIntersectionCurve, and never cleared here. Entries from
-        /// earlier calls on the same instance stay in the list, are read again by index, and are
-        /// added again to the debug output.
+        /// Filled by SectionSurface and CalcIntersectionCurve, and cleared at the start of
+        /// CutSurfaces and CutSurfaceBySolid, so index reads only see the current call's entries.
         /// </summary>
         List<TopoDS.TopoDS_Compound> sectionEdgesList = new List<TopoDS.TopoDS_Compound>();
 
@@ -45,6 +44,7 @@ namespace TelneVex.Operations
             {
                 debugObj = new Obj3D("DEBUG: CutSurfaces", "");
             }
+            sectionEdgesList.Clear();
 
             // Only the surface parts of the cutter are sewn. The result is walked as shells and
             // free faces, not as a solid.
@@ -120,6 +120,7 @@ namespace TelneVex.Operations
         {
             // SectionSurface checks the CompoundShape type. A plain solid adds one entry, which
             // CutSurfaceBySection then reads as index 0.
+            sectionEdgesList.Clear();
             SectionSurface(original, cutter, false);
             foreach (TopoDS.TopoDS_Shape item in sectionEdgesList)
             {
@@ -210,9 +211,9 @@ namespace TelneVex.Operations
             List<TopoDS.TopoDS_Edge> edgeList = null;
             if (theShapeType == TopAbs.TopAbs_ShapeEnum.TopAbs_FACE)
             {
-                edgeList = CalcIntersectionCurve(originalSurface, TopoDS.TopoDS.ToFace(theCutter));
-                // For a single face the same edge compound is added twice, once here and once
-                // after the if/else. The list returned also includes every earlier entry.
+                edgeList = CalcIntersectionCurve(originalSurface, TopoDS.TopoDS.ToFace(theCutter)) ?? new List<TopoDS.TopoDS_Edge>();
+                // For a single face the edge compound is added here once. The list returned
+                // holds only the entry of this call.
                 sectionEdgesList.Add(Topology.MakeCompound<TopoDS.TopoDS_Edge>(edgeList));
             }
             else
@@ -221,12 +222,12 @@ namespace TelneVex.Operations
                 TopExp.TopExp_Explorer explorerFace = new TopExp.TopExp_Explorer(theCutter, TopAbs.TopAbs_ShapeEnum.TopAbs_FACE);
                 while (explorerFace.More())
                 {
-                    edgeList.AddRange(CalcIntersectionCurve(originalSurface, TopoDS.TopoDS.ToFace(explorerFace.Current())));
+                    edgeList.AddRange(CalcIntersectionCurve(originalSurface, TopoDS.TopoDS.ToFace(explorerFace.Current())) ?? new List<TopoDS.TopoDS_Edge>());
                     explorerFace.Next();
                 }
+                sectionEdgesList.Add(Topology.MakeCompound<TopoDS.TopoDS_Edge>(edgeList));
             }
-            sectionEdgesList.Add(Topology.MakeCompound<TopoDS.TopoDS_Edge>(edgeList));
-            return sectionEdgesList;
+            return sectionEdgesList.GetRange(sectionEdgesList.Count - 1, 1);
         }
 
         internal List<TopoDS.TopoDS_Edge> CalcIntersectionCurve(Obj3D_Surface originalSurface, TopoDS.TopoDS_Face face2)
@@ -243,7 +244,7 @@ namespace TelneVex.Operations
                 TopExp.TopExp_Explorer explorerFace = new TopExp.TopExp_Explorer(theShape1, TopAbs.TopAbs_ShapeEnum.TopAbs_FACE);
                 while (explorerFace.More())
                 {
-                    edgeList.AddRange(CalcIntersectionCurve(TopoDS.TopoDS.ToFace(explorerFace.Current()), face2));
+                    edgeList.AddRange(CalcIntersectionCurve(TopoDS.TopoDS.ToFace(explorerFace.Current()), face2) ?? new List<TopoDS.TopoDS_Edge>());
                     explorerFace.Next();
                 }
                 return edgeList;
@@ -266,8 +267,7 @@ namespace TelneVex.Operations
                 }
                 return sectionEdges;
             }
-            // Null means the intersection failed. Callers that pass this to AddRange will throw on
-            // it.
+            // Null means the intersection failed. Callers that collect edges skip such a pair.
             return null;
         }
 
