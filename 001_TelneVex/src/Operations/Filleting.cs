@@ -463,7 +463,9 @@ namespace TelneVex.Operations
                     TopoDS_Edge edge = sewer.ContigousEdge(i);
                     filleter.Add(this.Radius, edge);
                 }
-                filletedShape = filleter.Shape();
+                filleter.Build();
+                if (filleter.IsDone())
+                    filletedShape = filleter.Shape();
 
                System.Windows.Forms.MessageBox.Show("Obj3D_PatchSurf filletedShape ShapeType: " + filletedShape.ShapeType().ToString());
             }
