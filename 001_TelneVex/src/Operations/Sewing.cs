@@ -13,6 +13,7 @@ namespace TelneVex.Operations
         public bool NonManifoldProcessing { get; set; }
         public bool IncrementalSewing { get; set; }
         private BRepBuilderAPI_Sewing Sewer;
+        private double sewTolerance;
         private List<TopoDS_Shape> shapesToSew = new List<TopoDS_Shape>();
 
         public Sewing()
@@ -26,6 +27,7 @@ namespace TelneVex.Operations
             // NonManifoldProcessing is read only here, so it has to be set before Init for it to
             // take effect; the constructor reads it while it is still false.
             this.Sewer = new BRepBuilderAPI_Sewing(tolerance, true, true, true, NonManifoldProcessing);
+            this.sewTolerance = tolerance;
         }
 
         public void Add(Obj3D o)
@@ -92,7 +94,7 @@ namespace TelneVex.Operations
         private void PerformIncremental()
         {
             // The tolerance set by the last Init is the upper limit.
-            double toleranceExtMax = Sewer.Tolerance();
+            double toleranceExtMax = sewTolerance;
 
             //Sew first with a smaller tolerance and sew again with the full tolerance, if the result is a compound or its max tolerance exceeds the smaller tolerance
             double toleranceToSew = toleranceExtMax / 5;
@@ -100,6 +102,7 @@ namespace TelneVex.Operations
             // Makes a new sewer, which drops any shapes added to the old one; that is why the list
             // is added again below.
             Init(toleranceToSew);
+            sewTolerance = toleranceExtMax;
             foreach (TopoDS_Shape shape in shapesToSew)
             {
                 Sewer.Add(shape);
