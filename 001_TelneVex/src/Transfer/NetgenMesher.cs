@@ -128,9 +128,10 @@ namespace TelneVex.Transfer
                         ShapeFix_FixSmallFace smallFaceFixer = new ShapeFix_FixSmallFace();
                         smallFaceFixer.Init(o.Shape);
                         smallFaceFixer.Perform();
-                        // A shape that is entirely small faces is dropped. Otherwise the original
-                        // shape is kept unchanged, not the fixed one.
+                        // A shape that is entirely small faces is dropped. Otherwise the fixed
+                        // shape replaces the original.
                         if (smallFaceFixer.Shape().IsNull()) o.Shape = null;
+                        else o.Shape = smallFaceFixer.Shape();
                     }
                 }
 
