@@ -54,9 +54,9 @@ public class BOPDS_CommonBlock : Standard.Standard_Transient {
   }
 
   public BOPDS_ListOfPaveBlock PaveBlocks() {
-    // Passed false with no parent, so this list view does not keep the common block alive and must
-    // not be used after it is released.
-    return new BOPDS_ListOfPaveBlock(SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false);
+    // The common block is passed as parent here, so the list view stays valid while the wrapper
+    // returned here is still in use.
+    return new BOPDS_ListOfPaveBlock(SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false, this);
   }
 
   public TColStd.TColStd_ListOfInteger Faces() {
