@@ -88,10 +88,11 @@ namespace BRepAlgoAPI {
         }
 
         /// <summary>
-        /// No pending exception check is made here; inspect HasErrors after building.
+        /// A pending native exception is rethrown here; inspect HasErrors after building.
         /// </summary>
         public override void Build() {
             SWIG.OCCwrapCSharpPINVOKE.BRepAlgoAPI_BuilderAlgo_Build__SWIG_1(swigCPtr);
+            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>

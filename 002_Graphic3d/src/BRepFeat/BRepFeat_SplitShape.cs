@@ -130,11 +130,9 @@ public class BRepFeat_SplitShape : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// No pending-exception check follows this overload, so failures are not reported here.
-  /// </summary>
   public override void Build() {
     SWIG.OCCwrapCSharpPINVOKE.BRepFeat_SplitShape_Build__SWIG_1(swigCPtr);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
