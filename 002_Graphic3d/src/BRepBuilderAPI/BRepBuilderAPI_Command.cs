@@ -72,9 +72,10 @@ public class BRepBuilderAPI_Command : IDisposable {
 	 * exception specific of the current shape construction algorithm. </p>
 	 */
   public void Check() {
-    // Failures here are not passed through the pending-exception check, so a native error raised
-    // by the check does not arrive as a managed exception from this wrapper.
+    // Failures here are passed through the pending-exception check, so a native error raised
+    // by the check arrives as a managed exception from this wrapper.
     OCCwrapCSharpPINVOKE.BRepBuilderAPI_Command_Check(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
