@@ -186,9 +186,10 @@ public class BRepFilletAPI_MakeFillet2d : BRepBuilderAPI.BRepBuilderAPI_MakeShap
   }
 
   public override void Build() {
-    // The overload without a progress range does not check for pending native exceptions, so a
-    // failure here surfaces only at the next checked call.
+    // The overload without a progress range checks for pending native exceptions like the one
+    // with a range, so a failure here is thrown from this call.
     SWIG.OCCwrapCSharpPINVOKE.BRepFilletAPI_MakeFillet2d_Build__SWIG_1(swigCPtr);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
