@@ -240,11 +240,11 @@ public class BRepOffsetAPI_MakeFilling : BRepBuilderAPI.BRepBuilderAPI_MakeShape
   }
 
   /// <summary>
-  /// Unlike the overload taking a range, this one does not check for a pending native exception
-  /// after the call.
+  /// Like the overload taking a range, this one raises a native failure as a managed exception.
   /// </summary>
   public override void Build() {
     SWIG.OCCwrapCSharpPINVOKE.BRepOffsetAPI_MakeFilling_Build__SWIG_1(swigCPtr);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -295,11 +295,11 @@ public class BRepOffsetAPI_MakePipeShell : BRepPrimAPI.BRepPrimAPI_MakeSweep {
   }
 
   /// <summary>
-  /// This overload never checks for pending native exceptions, so a failure shows only through
-  /// GetStatus or IsReady.
+  /// Build without progress reporting; a native failure is raised as a managed exception.
   /// </summary>
   public override void Build() {
     SWIG.OCCwrapCSharpPINVOKE.BRepOffsetAPI_MakePipeShell_Build__SWIG_1(swigCPtr);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

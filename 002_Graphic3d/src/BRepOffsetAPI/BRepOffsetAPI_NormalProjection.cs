@@ -151,6 +151,7 @@ public class BRepOffsetAPI_NormalProjection : BRepBuilderAPI_MakeShape {
  */
   public override void Build() {
     OCCwrapCSharpPINVOKE.BRepOffsetAPI_NormalProjection_Build__SWIG_1(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**

@@ -210,10 +210,11 @@ public class BRepOffsetAPI_ThruSections : BRepBuilderAPI_MakeShape {
   }
 
   /// <summary>
-  /// Unlike Build(theRange), this call does not check for a pending native error.
+  /// Like Build(theRange), this call raises a native failure as a managed exception.
   /// </summary>
   public override void Build() {
     OCCwrapCSharpPINVOKE.BRepOffsetAPI_ThruSections_Build__SWIG_1(swigCPtr);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 /**
