@@ -239,11 +239,11 @@ public class AIS_AngleDimension : PrsDim.PrsDim_Dimension {
   }
 
   /// <summary>
-  /// Returns an owned wrapper and rethrows native errors. TypeOf can be used to check the type
-  /// first.
+  /// Returns an owned wrapper and rethrows native errors. A failed cast gives null.
   /// </summary>
   public static AIS_AngleDimension DownCast(Standard.Standard_Transient T) {
-    AIS_AngleDimension ret = new AIS_AngleDimension(OCCwrapCSharpPINVOKE.AIS_AngleDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_AngleDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_AngleDimension ret = (cPtr == IntPtr.Zero) ? null : new AIS_AngleDimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

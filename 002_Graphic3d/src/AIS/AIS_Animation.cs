@@ -188,7 +188,8 @@ public static string get_type_name() {
 	}
 
 	public static new AIS_Animation DownCast(Standard_Transient T) {
-		AIS_Animation ret = new AIS_Animation(OCCwrapCSharpPINVOKE.AIS_Animation_DownCast(Standard_Transient.getCPtr(T)), true);
+		global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Animation_DownCast(Standard_Transient.getCPtr(T));
+		AIS_Animation ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Animation(cPtr, true);
 		if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}

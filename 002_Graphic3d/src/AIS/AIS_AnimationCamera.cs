@@ -67,11 +67,11 @@ namespace AIS {
         }
 
         /// <summary>
-        /// The result is always a new owning wrapper. What it holds when T is not this type depends
-        /// on the native cast.
+        /// A failed cast gives null.
         /// </summary>
         public static new AIS_AnimationCamera DownCast(Standard.Standard_Transient T) {
-            AIS_AnimationCamera ret = new AIS_AnimationCamera(OCCwrapCSharpPINVOKE.AIS_AnimationCamera_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_AnimationCamera_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AIS_AnimationCamera ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_AnimationCamera(cPtr, true);
             if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

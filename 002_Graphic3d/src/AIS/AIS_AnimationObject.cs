@@ -30,10 +30,11 @@ namespace AIS {
         }
 
         /// <summary>
-        /// The result is always wrapped with ownership, whatever the native cast returns.
+        /// A failed cast gives null.
         /// </summary>
         public static new AIS_AnimationObject DownCast(Standard.Standard_Transient T) {
-            AIS_AnimationObject ret = new AIS_AnimationObject(OCCwrapCSharpPINVOKE.AIS_AnimationObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_AnimationObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AIS_AnimationObject ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_AnimationObject(cPtr, true);
             if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

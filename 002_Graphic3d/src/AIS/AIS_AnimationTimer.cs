@@ -64,9 +64,9 @@ public class AIS_AnimationTimer : Standard.Standard_Transient {
   }
 
   public static AIS_AnimationTimer DownCast(Standard.Standard_Transient T) {
-    // The result is always a new owning wrapper, even when the native cast does not match, so
-    // callers should check its pointer rather than expect null.
-    AIS_AnimationTimer ret = new AIS_AnimationTimer(OCCwrapCSharpPINVOKE.AIS_AnimationTimer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_AnimationTimer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_AnimationTimer ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_AnimationTimer(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -108,10 +108,11 @@ namespace AIS {
         }
 
         /// <summary>
-        /// The result is always wrapped with ownership, whatever the native cast returns.
+        /// A failed cast gives null.
         /// </summary>
         public static new AIS_Axis DownCast(Standard.Standard_Transient T) {
-            AIS_Axis ret = new AIS_Axis(OCCwrapCSharpPINVOKE.AIS_Axis_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Axis_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AIS_Axis ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Axis(cPtr, true);
             if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

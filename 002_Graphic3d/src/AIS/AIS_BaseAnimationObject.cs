@@ -20,11 +20,11 @@ public class AIS_BaseAnimationObject : AIS_Animation {
   }
 
   /// <summary>
-  /// A failed downcast gives a wrapper around a zero pointer, not null; callers must check the
-  /// handle.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_BaseAnimationObject DownCast(Standard.Standard_Transient T) {
-    AIS_BaseAnimationObject ret = new AIS_BaseAnimationObject(SWIG.OCCwrapCSharpPINVOKE.AIS_BaseAnimationObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_BaseAnimationObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_BaseAnimationObject ret = (cPtr == IntPtr.Zero) ? null : new AIS_BaseAnimationObject(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

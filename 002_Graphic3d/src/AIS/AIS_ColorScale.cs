@@ -441,10 +441,9 @@ public class AIS_ColorScale : AIS_InteractiveObject {
   }
 
   public new static AIS_ColorScale DownCast(Standard.Standard_Transient T) {
-    // The result always takes ownership. When T is not an AIS_ColorScale, the native downcast
-    // yields a null handle, so the returned wrapper may hold a null pointer rather than being null
-    // itself.
-    AIS_ColorScale ret = new AIS_ColorScale(SWIG.OCCwrapCSharpPINVOKE.AIS_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ColorScale ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_ColorScale(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

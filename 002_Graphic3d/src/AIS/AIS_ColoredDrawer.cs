@@ -152,8 +152,9 @@ public class AIS_ColoredDrawer : Prs3d.Prs3d_Drawer {
   }
 
   public new static AIS_ColoredDrawer DownCast(Standard.Standard_Transient T) {
-    // A failed cast gives a wrapper around a null handle, not a null reference.
-    AIS_ColoredDrawer ret = new AIS_ColoredDrawer(SWIG.OCCwrapCSharpPINVOKE.AIS_ColoredDrawer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_ColoredDrawer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ColoredDrawer ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_ColoredDrawer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

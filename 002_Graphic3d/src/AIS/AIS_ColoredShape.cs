@@ -92,11 +92,11 @@ public class AIS_ColoredShape : AIS_Shape {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not of this type; check the wrapped pointer before
-  /// use.
+  /// A failed cast gives null.
   /// </summary>
   public new static AIS_ColoredShape DownCast(Standard.Standard_Transient T) {
-    AIS_ColoredShape ret = new AIS_ColoredShape(OCCwrapCSharpPINVOKE.AIS_ColoredShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_ColoredShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ColoredShape ret = (cPtr == IntPtr.Zero) ? null : new AIS_ColoredShape(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,10 +60,11 @@ public class AIS_ConnectedInteractive : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// As with other DownCast methods, a failed cast still yields a wrapper, holding a null pointer.
+  /// A failed cast gives null.
   /// </summary>
   public new static AIS_ConnectedInteractive DownCast(Standard.Standard_Transient T) {
-    AIS_ConnectedInteractive ret = new AIS_ConnectedInteractive(OCCwrapCSharpPINVOKE.AIS_ConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_ConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ConnectedInteractive ret = (cPtr == IntPtr.Zero) ? null : new AIS_ConnectedInteractive(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -58,7 +58,8 @@ public class AIS_CustomInteractiveObject : AIS_InteractiveObject {
   }
 
   public new static AIS_CustomInteractiveObject DownCast(Standard.Standard_Transient T) {
-    AIS_CustomInteractiveObject ret = new AIS_CustomInteractiveObject(OCCwrapCSharpPINVOKE.AIS_CustomInteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_CustomInteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_CustomInteractiveObject ret = (cPtr == IntPtr.Zero) ? null : new AIS_CustomInteractiveObject(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -107,7 +107,8 @@ public class AIS_DiameterDimension : PrsDim.PrsDim_Dimension {
   /// The result is wrapped as owned, and pending native errors are rethrown before it is returned.
   /// </summary>
   public static AIS_DiameterDimension DownCast(Standard.Standard_Transient T) {
-    AIS_DiameterDimension ret = new AIS_DiameterDimension(OCCwrapCSharpPINVOKE.AIS_DiameterDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_DiameterDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_DiameterDimension ret = (cPtr == IntPtr.Zero) ? null : new AIS_DiameterDimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1510,11 +1510,11 @@ public TopoDS.TopoDS_Shape DetectedShape() {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when the native downcast fails; the wrapper owns
-  /// whatever handle came back.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_InteractiveContext DownCast(Standard.Standard_Transient T) {
-    AIS_InteractiveContext ret = new AIS_InteractiveContext(SWIG.OCCwrapCSharpPINVOKE.AIS_InteractiveContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_InteractiveContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_InteractiveContext ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_InteractiveContext(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

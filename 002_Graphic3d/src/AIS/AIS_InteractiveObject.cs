@@ -117,9 +117,9 @@ public class AIS_InteractiveObject : SelectMgr.SelectMgr_SelectableObject {
   }
 
   public static AIS_InteractiveObject DownCast(Standard.Standard_Transient T) {
-    // The wrapper is always built, even when T is not of this type; callers must test the returned
-    // handle rather than compare the result with null.
-    AIS_InteractiveObject ret = new AIS_InteractiveObject(OCCwrapCSharpPINVOKE.AIS_InteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_InteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_InteractiveObject ret = (cPtr == IntPtr.Zero) ? null : new AIS_InteractiveObject(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

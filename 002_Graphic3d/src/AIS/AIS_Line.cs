@@ -60,9 +60,9 @@ public class AIS_Line : AIS_InteractiveObject {
   }
 
   public static AIS_Line DownCast(Standard.Standard_Transient T) {
-    // The wrapper is always built, even when T is not a line, so a failed cast is not reported by
-    // a null result.
-    AIS_Line ret = new AIS_Line(OCCwrapCSharpPINVOKE.AIS_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Line ret = (cPtr == IntPtr.Zero) ? null : new AIS_Line(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1022,9 +1022,9 @@ namespace AIS {
         }
 
         public static AIS_LocalContext DownCast(Standard.Standard_Transient T) {
-            // Always returns a new owned wrapper around whatever pointer the native downcast gives
-            // back, never a managed null.
-            AIS_LocalContext ret = new AIS_LocalContext(SWIG.OCCwrapCSharpPINVOKE.AIS_LocalContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_LocalContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AIS_LocalContext ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_LocalContext(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

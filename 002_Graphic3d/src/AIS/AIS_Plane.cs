@@ -191,10 +191,11 @@ public class AIS_Plane : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// The result is wrapped as owning whatever handle the native cast returns.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_Plane DownCast(Standard.Standard_Transient T) {
-    AIS_Plane ret = new AIS_Plane(SWIG.OCCwrapCSharpPINVOKE.AIS_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Plane ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Plane(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -101,12 +101,11 @@ public class AIS_PlaneTrihedron : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// This builds an owning wrapper around whatever pointer the native down-cast returns. Whether
-  /// the result can hold an empty handle when T is not of this type is decided natively, so callers
-  /// should check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_PlaneTrihedron DownCast(Standard.Standard_Transient T) {
-    AIS_PlaneTrihedron ret = new AIS_PlaneTrihedron(OCCwrapCSharpPINVOKE.AIS_PlaneTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_PlaneTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_PlaneTrihedron ret = (cPtr == IntPtr.Zero) ? null : new AIS_PlaneTrihedron(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -74,9 +74,9 @@ public class AIS_Point : AIS_InteractiveObject {
   }
 
   public static AIS_Point DownCast(Standard.Standard_Transient T) {
-    // The native result is wrapped with ownership set to true. Check it for an empty handle before
-    // use when T may be of another type.
-    AIS_Point ret = new AIS_Point(OCCwrapCSharpPINVOKE.AIS_Point_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // The native result is wrapped with ownership set to true. A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Point_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Point ret = (cPtr == IntPtr.Zero) ? null : new AIS_Point(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

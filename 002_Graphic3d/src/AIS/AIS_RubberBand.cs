@@ -258,9 +258,9 @@ public class AIS_RubberBand : AIS_InteractiveObject {
   }
 
   public static AIS_RubberBand DownCast(Standard.Standard_Transient T) {
-    // The down-cast result is always wrapped as owning, so check it for an empty handle before
-    // use.
-    AIS_RubberBand ret = new AIS_RubberBand(OCCwrapCSharpPINVOKE.AIS_RubberBand_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_RubberBand_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_RubberBand ret = (cPtr == IntPtr.Zero) ? null : new AIS_RubberBand(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -114,9 +114,9 @@ public class AIS_Selection : Standard.Standard_Transient {
   }
 
   public static AIS_Selection DownCast(Standard.Standard_Transient T) {
-    // The down-cast result is always wrapped as owning, so check it for an empty handle before
-    // use.
-    AIS_Selection ret = new AIS_Selection(OCCwrapCSharpPINVOKE.AIS_Selection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Selection_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Selection ret = (cPtr == IntPtr.Zero) ? null : new AIS_Selection(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

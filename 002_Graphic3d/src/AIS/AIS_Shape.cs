@@ -186,11 +186,11 @@ public class AIS_Shape : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// A failed downcast still returns a wrapper, holding a null native handle, rather than returning
-  /// null. Callers must check the handle, not the reference.
+  /// A failed cast gives null.
   /// </summary>
   public new static AIS_Shape DownCast(Standard.Standard_Transient T) {
-    AIS_Shape ret = new AIS_Shape(OCCwrapCSharpPINVOKE.AIS_Shape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.AIS_Shape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Shape ret = (cPtr == IntPtr.Zero) ? null : new AIS_Shape(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -146,9 +146,9 @@ public class AIS_TextLabel : AIS_InteractiveObject {
   }
 
   public static AIS_TextLabel DownCast(Standard.Standard_Transient T) {
-    // A native downcast that fails gives a wrapper around an empty pointer rather than null, so
-    // callers cannot test the result for null.
-    AIS_TextLabel ret = new AIS_TextLabel(SWIG.OCCwrapCSharpPINVOKE.AIS_TextLabel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_TextLabel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_TextLabel ret = (cPtr == IntPtr.Zero) ? null : new AIS_TextLabel(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -176,7 +176,8 @@ public class AIS_TexturedShape : AIS_Shape {
   }
 
   public static AIS_TexturedShape DownCast(Standard.Standard_Transient T) {
-    AIS_TexturedShape ret = new AIS_TexturedShape(SWIG.OCCwrapCSharpPINVOKE.AIS_TexturedShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_TexturedShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_TexturedShape ret = (cPtr == IntPtr.Zero) ? null : new AIS_TexturedShape(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

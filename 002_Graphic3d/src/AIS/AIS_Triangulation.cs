@@ -67,7 +67,8 @@ public class AIS_Triangulation : AIS_InteractiveObject {
   }
 
   public static AIS_Triangulation DownCast(Standard.Standard_Transient T) {
-    AIS_Triangulation ret = new AIS_Triangulation(SWIG.OCCwrapCSharpPINVOKE.AIS_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Triangulation ret = (cPtr == IntPtr.Zero) ? null : new AIS_Triangulation(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

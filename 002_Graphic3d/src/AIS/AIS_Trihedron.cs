@@ -166,9 +166,9 @@ public class AIS_Trihedron : AIS_InteractiveObject {
   }
 
   public static AIS_Trihedron DownCast(Standard.Standard_Transient T) {
-    // As with the other wrappers, a failed downcast yields a wrapper around an empty pointer, not
-    // null.
-    AIS_Trihedron ret = new AIS_Trihedron(SWIG.OCCwrapCSharpPINVOKE.AIS_Trihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_Trihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Trihedron ret = (cPtr == IntPtr.Zero) ? null : new AIS_Trihedron(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

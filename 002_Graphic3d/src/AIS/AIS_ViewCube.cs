@@ -388,11 +388,11 @@ public class AIS_ViewCube : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// The result is always a new wrapper that owns its pointer, even if the native cast fails. When
-  /// T is not a view cube, the wrapped pointer may be null.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_ViewCube DownCast(Standard.Standard_Transient T) {
-    AIS_ViewCube ret = new AIS_ViewCube(SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCube_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCube_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ViewCube ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_ViewCube(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

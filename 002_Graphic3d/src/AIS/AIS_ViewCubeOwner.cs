@@ -47,10 +47,11 @@ public class AIS_ViewCubeOwner : SelectMgr.SelectMgr_EntityOwner {
   }
 
   /// <summary>
-  /// The wrapper owns the pointer even when the cast gives null, so check the result before use.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_ViewCubeOwner DownCast(Standard.Standard_Transient T) {
-    AIS_ViewCubeOwner ret = new AIS_ViewCubeOwner(SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCubeOwner_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCubeOwner_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ViewCubeOwner ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_ViewCubeOwner(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

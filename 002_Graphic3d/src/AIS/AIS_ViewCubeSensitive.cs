@@ -31,10 +31,11 @@ public class AIS_ViewCubeSensitive : Select3D.Select3D_SensitivePrimitiveArray {
   }
 
   /// <summary>
-  /// The result always owns its pointer. It may wrap null when T is a different sensitive type.
+  /// A failed cast gives null.
   /// </summary>
   public static AIS_ViewCubeSensitive DownCast(Standard.Standard_Transient T) {
-    AIS_ViewCubeSensitive ret = new AIS_ViewCubeSensitive(SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCubeSensitive_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AIS_ViewCubeSensitive_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_ViewCubeSensitive ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_ViewCubeSensitive(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -197,10 +197,11 @@ public static string get_type_name() {
 	}
 
 	/// <summary>
-	/// A wrapper is always constructed, even if the native cast yields nothing.
+	/// A failed cast gives null.
 	/// </summary>
 	public static new Adaptor2d_Curve2d DownCast(Standard_Transient T) {
-		Adaptor2d_Curve2d ret = new Adaptor2d_Curve2d(OCCwrapCSharpPINVOKE.Adaptor2d_Curve2d_DownCast(Standard_Transient.getCPtr(T)), true);
+		global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Adaptor2d_Curve2d_DownCast(Standard_Transient.getCPtr(T));
+		Adaptor2d_Curve2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor2d_Curve2d(cPtr, true);
 		if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}

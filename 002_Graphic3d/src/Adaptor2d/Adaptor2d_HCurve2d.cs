@@ -230,11 +230,11 @@ public class Adaptor2d_HCurve2d : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is wrapped as owned without a null check, and native type errors are rethrown.
-  /// Compare with TypeOf to test the type before casting.
+  /// A failed cast gives null.
   /// </summary>
   public static Adaptor2d_HCurve2d DownCast(Standard.Standard_Transient T) {
-    Adaptor2d_HCurve2d ret = new Adaptor2d_HCurve2d(OCCwrapCSharpPINVOKE.Adaptor2d_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Adaptor2d_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor2d_HCurve2d ret = (cPtr == IntPtr.Zero) ? null : new Adaptor2d_HCurve2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -200,11 +200,11 @@ public class Adaptor3d_Curve : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The wrapper is constructed before the pending-exception check, so a failed cast throws only
-  /// after it exists.
+  /// A failed cast gives null.
   /// </summary>
   public static Adaptor3d_Curve DownCast(Standard.Standard_Transient T)  {
-    Adaptor3d_Curve ret = new Adaptor3d_Curve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_Curve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor3d_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -80,10 +80,11 @@ public class Adaptor3d_CurveOnSurface : Adaptor3d_Curve {
   }
 
   /// <summary>
-  /// As with the base DownCast, the wrapper exists before the pending-exception check throws.
+  /// A failed cast gives null.
   /// </summary>
   public static Adaptor3d_CurveOnSurface DownCast(Standard.Standard_Transient T)  {
-    Adaptor3d_CurveOnSurface ret = new Adaptor3d_CurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_CurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_CurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_CurveOnSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor3d_CurveOnSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

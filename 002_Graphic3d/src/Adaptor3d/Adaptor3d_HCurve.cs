@@ -185,11 +185,11 @@ public class Adaptor3d_HCurve : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result owns a handle reference; a mismatched type gives a null-pointer wrapper instead of
-  /// an exception.
+  /// A failed cast gives null.
   /// </summary>
   public static new Adaptor3d_HCurve DownCast(Standard.Standard_Transient T) {
-    Adaptor3d_HCurve ret = new Adaptor3d_HCurve(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_HCurve ret = (cPtr == IntPtr.Zero) ? null : new Adaptor3d_HCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,10 +48,11 @@ public class Adaptor3d_HCurveOnSurface : Adaptor3d_HCurve {
   }
 
   /// <summary>
-  /// A type mismatch yields a wrapper around a null pointer, which must be checked before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new Adaptor3d_HCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    Adaptor3d_HCurveOnSurface ret = new Adaptor3d_HCurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_HCurveOnSurface ret = (cPtr == IntPtr.Zero) ? null : new Adaptor3d_HCurveOnSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

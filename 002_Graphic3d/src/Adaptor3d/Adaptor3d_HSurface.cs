@@ -266,10 +266,11 @@ public class Adaptor3d_HSurface : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed downcast returns a null-pointer wrapper rather than throwing.
+  /// A failed cast gives null.
   /// </summary>
   public static new Adaptor3d_HSurface DownCast(Standard.Standard_Transient T) {
-    Adaptor3d_HSurface ret = new Adaptor3d_HSurface(SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Adaptor3d_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_HSurface ret = (cPtr == IntPtr.Zero) ? null : new Adaptor3d_HSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -299,11 +299,11 @@ public static string get_type_name() {
 	}
 
 	/// <summary>
-	/// Returns a wrapper even when the native cast yields no object, so callers should not assume a
-	/// non-null cast just because an instance came back.
+	/// A failed cast gives null.
 	/// </summary>
 	public static new Adaptor3d_Surface DownCast(Standard_Transient T) {
-		Adaptor3d_Surface ret = new Adaptor3d_Surface(OCCwrapCSharpPINVOKE.Adaptor3d_Surface_DownCast(Standard_Transient.getCPtr(T)), true);
+		global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Adaptor3d_Surface_DownCast(Standard_Transient.getCPtr(T));
+		Adaptor3d_Surface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor3d_Surface(cPtr, true);
 		if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}

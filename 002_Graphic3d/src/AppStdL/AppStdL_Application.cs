@@ -31,9 +31,9 @@ namespace AppStdL {
         }
 
         public static AppStdL_Application DownCast(Standard.Standard_Transient T) {
-            // The wrapper is created even if the native cast yields nothing, so check the pointer
-            // before use.
-            AppStdL_Application ret = new AppStdL_Application(SWIG.OCCwrapCSharpPINVOKE.AppStdL_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.AppStdL_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AppStdL_Application ret = (cPtr == System.IntPtr.Zero) ? null : new AppStdL_Application(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

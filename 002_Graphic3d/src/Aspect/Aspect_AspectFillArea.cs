@@ -80,11 +80,11 @@ namespace Aspect {
     }
     
     /// <summary>
-    /// If T is not this type, the native side can return a null handle, and the wrapper is still
-    /// created, so check it before use.
+    /// A failed cast gives null.
     /// </summary>
     static public Aspect_AspectFillArea DownCast(Standard.Standard_Transient T) {
-      Aspect_AspectFillArea ret = new Aspect_AspectFillArea(SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectFillArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Aspect_AspectFillArea ret = (cPtr == IntPtr.Zero) ? null : new Aspect_AspectFillArea(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -47,9 +47,9 @@ public class Aspect_AspectLine : Standard.Standard_Transient {
   }
 
   public static Aspect_AspectLine DownCast(Standard.Standard_Transient T) {
-    // The result always owns a new wrapper; if the native downcast fails its pointer may be zero,
-    // so check before use.
-    Aspect_AspectLine ret = new Aspect_AspectLine(OCCwrapCSharpPINVOKE.Aspect_AspectLine_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Aspect_AspectLine_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_AspectLine ret = (cPtr == IntPtr.Zero) ? null : new Aspect_AspectLine(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -71,9 +71,9 @@ public void Values(ref Quantity_Color AColor, ref Aspect_TypeOfMarker AType, ref
   }
 
   public static new Aspect_AspectMarker DownCast(Standard_Transient T) {
-    // The result is always a new wrapper, even when the cast fails; check its handle rather than
-    // comparing with null.
-    Aspect_AspectMarker ret = new Aspect_AspectMarker(SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectMarker_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Aspect_AspectMarker_DownCast(Standard_Transient.getCPtr(T));
+    Aspect_AspectMarker ret = (cPtr == global::System.IntPtr.Zero) ? null : new Aspect_AspectMarker(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -458,9 +458,9 @@ namespace Aspect {
   }
 
   public static Aspect_ColorScale DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper even when the native cast fails; check the underlying pointer before using
-    // the result.
-    Aspect_ColorScale ret = new Aspect_ColorScale(OCCwrapCSharpPINVOKE.Aspect_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Aspect_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_ColorScale ret = (cPtr == System.IntPtr.Zero) ? null : new Aspect_ColorScale(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

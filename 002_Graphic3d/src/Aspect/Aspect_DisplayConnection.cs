@@ -56,9 +56,9 @@ public class Aspect_DisplayConnection : Standard_Transient {
   }
 
   public new static Aspect_DisplayConnection DownCast(Standard_Transient T) {
-    // The result is wrapped before the pending check, so a native error is thrown only after the
-    // wrapper is made.
-    Aspect_DisplayConnection ret = new Aspect_DisplayConnection(SWIG.OCCwrapCSharpPINVOKE.Aspect_DisplayConnection_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Aspect_DisplayConnection_DownCast(Standard_Transient.getCPtr(T));
+    Aspect_DisplayConnection ret = (cPtr == IntPtr.Zero) ? null : new Aspect_DisplayConnection(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

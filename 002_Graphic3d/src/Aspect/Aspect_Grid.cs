@@ -203,9 +203,9 @@ private void ensureTransientInheritance() { checkTransientInheritance(); }
   }
 
   public new static Aspect_Grid DownCast(Standard.Standard_Transient T) {
-    // The result always holds a new wrapper that owns its reference, even when the cast fails.
-    // Callers therefore check the underlying pointer rather than comparing the result to null.
-    Aspect_Grid ret = new Aspect_Grid(OCCwrapCSharpPINVOKE.Aspect_Grid_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Aspect_Grid_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_Grid ret = (cPtr == global::System.IntPtr.Zero) ? null : new Aspect_Grid(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -163,9 +163,9 @@ namespace Aspect {
         }
 
         public static Aspect_Window DownCast(Standard.Standard_Transient T) {
-            // The wrapper is built even when the native cast fails, so callers should check the
-            // returned pointer rather than rely on a non-null C# object.
-            Aspect_Window ret = new Aspect_Window(SWIG.OCCwrapCSharpPINVOKE.Aspect_Window_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Aspect_Window_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Aspect_Window ret = (cPtr == System.IntPtr.Zero) ? null : new Aspect_Window(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

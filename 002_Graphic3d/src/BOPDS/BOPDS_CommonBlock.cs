@@ -137,7 +137,9 @@ public class BOPDS_CommonBlock : Standard.Standard_Transient {
 
   public static BOPDS_CommonBlock DownCast(Standard.Standard_Transient T) {
     // The caller owns the result, so disposing it releases the handle that the cast returned.
-    BOPDS_CommonBlock ret = new BOPDS_CommonBlock(SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BOPDS_CommonBlock ret = (cPtr == global::System.IntPtr.Zero) ? null : new BOPDS_CommonBlock(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

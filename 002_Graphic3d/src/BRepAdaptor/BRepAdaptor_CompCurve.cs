@@ -69,9 +69,9 @@ public class BRepAdaptor_CompCurve : Adaptor3d.Adaptor3d_Curve {
   }
 
   public static BRepAdaptor_CompCurve DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; a native cast failure may yield a wrapper around a null pointer
-    // rather than null.
-    BRepAdaptor_CompCurve ret = new BRepAdaptor_CompCurve(OCCwrapCSharpPINVOKE.BRepAdaptor_CompCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepAdaptor_CompCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_CompCurve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_CompCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

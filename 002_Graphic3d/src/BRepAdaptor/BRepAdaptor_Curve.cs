@@ -102,7 +102,8 @@ public class BRepAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
   }
 
   public static BRepAdaptor_Curve DownCast(Standard.Standard_Transient T) {
-    BRepAdaptor_Curve ret = new BRepAdaptor_Curve(OCCwrapCSharpPINVOKE.BRepAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_Curve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_Curve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

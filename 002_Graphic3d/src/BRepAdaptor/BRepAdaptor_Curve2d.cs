@@ -51,8 +51,9 @@ public class BRepAdaptor_Curve2d : Geom2dAdaptor.Geom2dAdaptor_Curve {
   }
 
   public static BRepAdaptor_Curve2d DownCast(Standard.Standard_Transient T) {
-    // Ownership is taken even when the downcast result is a null native pointer.
-    BRepAdaptor_Curve2d ret = new BRepAdaptor_Curve2d(OCCwrapCSharpPINVOKE.BRepAdaptor_Curve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepAdaptor_Curve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_Curve2d ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_Curve2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,9 +77,9 @@ public class BRepAdaptor_HArray1OfCurve : Standard.Standard_Transient {
   }
 
   public static BRepAdaptor_HArray1OfCurve DownCast(Standard.Standard_Transient T) {
-    // This takes ownership of whatever native pointer comes back from the cast, including one that
-    // does not refer to this type.
-    BRepAdaptor_HArray1OfCurve ret = new BRepAdaptor_HArray1OfCurve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HArray1OfCurve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HArray1OfCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,7 +41,8 @@ public class BRepAdaptor_HCompCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public static BRepAdaptor_HCompCurve DownCast(Standard.Standard_Transient T) {
-    BRepAdaptor_HCompCurve ret = new BRepAdaptor_HCompCurve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCompCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCompCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HCompCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepAdaptor_HCompCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,7 +41,8 @@ public class BRepAdaptor_HCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public static BRepAdaptor_HCurve DownCast(Standard.Standard_Transient T) {
-    BRepAdaptor_HCurve ret = new BRepAdaptor_HCurve(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepAdaptor_HCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -44,11 +44,11 @@ public class BRepAdaptor_HCurve2d : Adaptor2d.Adaptor2d_HCurve2d {
   }
 
   /// <summary>
-  /// The result owns a new handle reference; when T is not of this type the wrapped pointer is
-  /// expected to be null, so check before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new BRepAdaptor_HCurve2d DownCast(Standard.Standard_Transient T) {
-    BRepAdaptor_HCurve2d ret = new BRepAdaptor_HCurve2d(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HCurve2d ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HCurve2d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,11 +43,11 @@ public class BRepAdaptor_HSurface : Adaptor3d.Adaptor3d_HSurface {
   }
 
   /// <summary>
-  /// A failed downcast yields a wrapper around a null pointer rather than throwing, so callers
-  /// should test it before calling members.
+  /// A failed cast gives null.
   /// </summary>
   public static new BRepAdaptor_HSurface DownCast(Standard.Standard_Transient T) {
-    BRepAdaptor_HSurface ret = new BRepAdaptor_HSurface(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HSurface ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

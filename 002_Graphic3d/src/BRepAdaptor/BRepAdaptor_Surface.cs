@@ -77,7 +77,8 @@ public class BRepAdaptor_Surface : Adaptor3d.Adaptor3d_Surface {
   public static BRepAdaptor_Surface DownCast(Standard.Standard_Transient T) {
     // Owns the pointer that comes back from the cast, and any pending native error is thrown
     // before the result is used.
-    BRepAdaptor_Surface ret = new BRepAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_Surface ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_Surface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

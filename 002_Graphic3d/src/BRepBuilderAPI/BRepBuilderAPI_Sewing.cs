@@ -312,11 +312,11 @@ public class BRepBuilderAPI_Sewing : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when the native cast fails; the pending-error
-  /// check only reports native exceptions.
+  /// A failed cast gives null.
   /// </summary>
   new public static BRepBuilderAPI_Sewing DownCast(Standard.Standard_Transient T) {
-    BRepBuilderAPI_Sewing ret = new BRepBuilderAPI_Sewing(SWIG.OCCwrapCSharpPINVOKE.BRepBuilderAPI_Sewing_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepBuilderAPI_Sewing_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepBuilderAPI_Sewing ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepBuilderAPI_Sewing(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -59,10 +59,11 @@ public BRepCheck_Edge(TopoDS.TopoDS_Edge E) : this(SWIG.OCCwrapCSharpPINVOKE.new
   }
 
   /// <summary>
-  /// The result takes ownership (true) of whatever pointer the native downcast returns.
+  /// A failed cast gives null.
   /// </summary>
   public new static BRepCheck_Edge DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Edge ret = new BRepCheck_Edge(SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Edge ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Edge(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -85,7 +85,8 @@ public BRepCheck_Face(TopoDS.TopoDS_Face F) : this(SWIG.OCCwrapCSharpPINVOKE.new
   /// handed back.
   /// </summary>
   public new static BRepCheck_Face DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Face ret = new BRepCheck_Face(SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Face ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Face(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

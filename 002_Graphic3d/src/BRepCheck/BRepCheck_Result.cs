@@ -116,7 +116,8 @@ private void ensureTransientInheritance () {
   }
 
   public new static BRepCheck_Result DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Result ret = new BRepCheck_Result(SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Result_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Result_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Result ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Result(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

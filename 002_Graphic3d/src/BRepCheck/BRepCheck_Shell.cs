@@ -69,7 +69,8 @@ public BRepCheck_Shell(TopoDS.TopoDS_Shell S) : this(SWIG.OCCwrapCSharpPINVOKE.n
   /// The wrapper owns the downcast pointer.
   /// </summary>
   public new static BRepCheck_Shell DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Shell ret = new BRepCheck_Shell(SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Shell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Shell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Shell ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Shell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

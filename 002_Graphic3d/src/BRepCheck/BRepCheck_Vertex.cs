@@ -36,7 +36,8 @@ public BRepCheck_Vertex(TopoDS.TopoDS_Vertex V) : this(SWIG.OCCwrapCSharpPINVOKE
   /// returned.
   /// </summary>
   public new static BRepCheck_Vertex DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Vertex ret = new BRepCheck_Vertex(SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Vertex ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Vertex(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

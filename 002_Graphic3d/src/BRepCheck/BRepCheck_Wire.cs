@@ -130,9 +130,9 @@ public class BRepCheck_Wire : BRepCheck_Result {
   }
 
   new public static BRepCheck_Wire DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer. When T is not of this type, the wrapper is still created
-    // around whatever pointer comes back.
-    BRepCheck_Wire ret = new BRepCheck_Wire(OCCwrapCSharpPINVOKE.BRepCheck_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepCheck_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Wire ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Wire(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,7 +70,8 @@ public class BRepMesh_DataSource : MeshVS.MeshVS_DataSource {
   public static new BRepMesh_DataSource DownCast(Standard.Standard_Transient T) {
     // The wrapper owns the handle it receives; pending native errors are rethrown before
     // returning.
-    BRepMesh_DataSource ret = new BRepMesh_DataSource(SWIG.OCCwrapCSharpPINVOKE.BRepMesh_DataSource_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepMesh_DataSource_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepMesh_DataSource ret = (cPtr == IntPtr.Zero) ? null : new BRepMesh_DataSource(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

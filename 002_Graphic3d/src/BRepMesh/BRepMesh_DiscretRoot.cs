@@ -74,9 +74,9 @@ public class BRepMesh_DiscretRoot : Standard_Transient {
   }
 
   static new public BRepMesh_DiscretRoot DownCast(Standard_Transient T) {
-    // The result wraps whatever the native downcast returns; for a T of another type this can be a
-    // null handle and not a managed null.
-    BRepMesh_DiscretRoot ret = new BRepMesh_DiscretRoot(OCCwrapCSharpPINVOKE.BRepMesh_DiscretRoot_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepMesh_DiscretRoot_DownCast(Standard_Transient.getCPtr(T));
+    BRepMesh_DiscretRoot ret = (cPtr == IntPtr.Zero) ? null : new BRepMesh_DiscretRoot(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

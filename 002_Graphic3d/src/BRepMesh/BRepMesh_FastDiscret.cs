@@ -70,9 +70,9 @@ public class BRepMesh_FastDiscret : Standard.Standard_Transient {
   }
 
   public static BRepMesh_FastDiscret DownCast(Standard.Standard_Transient T) {
-    // The result is always a new owning wrapper, even when the native cast does not match, so
-    // callers should check its pointer rather than expect null.
-    BRepMesh_FastDiscret ret = new BRepMesh_FastDiscret(OCCwrapCSharpPINVOKE.BRepMesh_FastDiscret_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepMesh_FastDiscret_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepMesh_FastDiscret ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepMesh_FastDiscret(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -157,9 +157,9 @@ public class BRepMesh_IncrementalMesh : BRepMesh_DiscretRoot {
   }
 
   static new public BRepMesh_IncrementalMesh DownCast(Standard_Transient T) {
-    // As in the base, a type mismatch yields a wrapper around a null handle instead of a managed
-    // null.
-    BRepMesh_IncrementalMesh ret = new BRepMesh_IncrementalMesh(OCCwrapCSharpPINVOKE.BRepMesh_IncrementalMesh_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.BRepMesh_IncrementalMesh_DownCast(Standard_Transient.getCPtr(T));
+    BRepMesh_IncrementalMesh ret = (cPtr == IntPtr.Zero) ? null : new BRepMesh_IncrementalMesh(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

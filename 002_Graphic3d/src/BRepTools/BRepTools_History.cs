@@ -108,9 +108,9 @@ public class BRepTools_History : Standard.Standard_Transient {
   }
 
   public static BRepTools_History DownCast(Standard.Standard_Transient T) {
-    // The wrapper takes ownership of whatever the native downcast returns; when the cast fails the
-    // result may wrap a null handle instead of being a C# null.
-    BRepTools_History ret = new BRepTools_History(SWIG.OCCwrapCSharpPINVOKE.BRepTools_History_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepTools_History_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_History ret = (cPtr == IntPtr.Zero) ? null : new BRepTools_History(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -97,7 +97,8 @@ public class BRepTools_Modification : Standard.Standard_Transient {
 
   public static BRepTools_Modification DownCast(Standard.Standard_Transient T) {
     // Ownership of the downcast result is taken over by the new wrapper.
-    BRepTools_Modification ret = new BRepTools_Modification(SWIG.OCCwrapCSharpPINVOKE.BRepTools_Modification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepTools_Modification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_Modification ret = (cPtr == IntPtr.Zero) ? null : new BRepTools_Modification(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

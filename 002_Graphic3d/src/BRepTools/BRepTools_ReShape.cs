@@ -122,7 +122,8 @@ public class BRepTools_ReShape : Standard.Standard_Transient {
 
   public static BRepTools_ReShape DownCast(Standard.Standard_Transient T) {
     // Ownership of the downcast result passes to the new wrapper.
-    BRepTools_ReShape ret = new BRepTools_ReShape(SWIG.OCCwrapCSharpPINVOKE.BRepTools_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepTools_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_ReShape ret = (cPtr == IntPtr.Zero) ? null : new BRepTools_ReShape(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -29,7 +29,8 @@ public class BRepTools_TrsfModification : BRepTools_Modification {
   }
 
   public static BRepTools_TrsfModification DownCast(Standard.Standard_Transient T) {
-    BRepTools_TrsfModification ret = new BRepTools_TrsfModification(SWIG.OCCwrapCSharpPINVOKE.BRepTools_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.BRepTools_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_TrsfModification ret = (cPtr == IntPtr.Zero) ? null : new BRepTools_TrsfModification(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -76,9 +76,9 @@ private void ensureTransientInheritance() => checkTransientInheritance();
   }
 
   public static Bnd_HArray1OfBox DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owning even when the native downcast yields a null pointer, so
-    // callers must check it before use.
-    Bnd_HArray1OfBox ret = new Bnd_HArray1OfBox(SWIG.OCCwrapCSharpPINVOKE.Bnd_HArray1OfBox_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Bnd_HArray1OfBox_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Bnd_HArray1OfBox ret = (cPtr == IntPtr.Zero) ? null : new Bnd_HArray1OfBox(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

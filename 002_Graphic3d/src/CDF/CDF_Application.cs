@@ -227,10 +227,11 @@ public static CDF_Application Load(Standard.Standard_GUID aGUID) {
   }
 
   /// <summary>
-  /// Always builds an owning wrapper from whatever pointer the native downcast returns.
+  /// A failed cast gives null.
   /// </summary>
   public static CDF_Application DownCast(Standard.Standard_Transient T) {
-    CDF_Application ret = new CDF_Application(SWIG.OCCwrapCSharpPINVOKE.CDF_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.CDF_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+    CDF_Application ret = (cPtr == global::System.IntPtr.Zero) ? null : new CDF_Application(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

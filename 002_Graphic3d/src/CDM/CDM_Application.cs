@@ -86,10 +86,11 @@ CDM_Application(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemor
   }
 
   /// <summary>
-  /// The wrapper is created even if the cast fails, so check the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static CDM_Application DownCast(Standard.Standard_Transient T) {
-    CDM_Application ret = new CDM_Application(OCCwrapCSharpPINVOKE.CDM_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.CDM_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+    CDM_Application ret = (cPtr == global::System.IntPtr.Zero) ? null : new CDM_Application(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -478,12 +478,12 @@ namespace CDM
         }
 
         /// <summary>
-        /// Always returns a non-null proxy, even when T is not a document; whether the native
-        /// pointer inside is valid has to be checked separately.
+        /// A failed cast gives null.
         /// </summary>
         public static CDM_Document DownCast(Standard.Standard_Transient T)
         {
-            CDM_Document ret = new CDM_Document(SWIG.OCCwrapCSharpPINVOKE.CDM_Document_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.CDM_Document_DownCast(Standard.Standard_Transient.getCPtr(T));
+            CDM_Document ret = (cPtr == System.IntPtr.Zero) ? null : new CDM_Document(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

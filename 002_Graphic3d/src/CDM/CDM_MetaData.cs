@@ -143,12 +143,12 @@ namespace CDM
         }
 
         /// <summary>
-        /// As with CDM_Document.DownCast, a failed cast still produces a proxy object rather than
-        /// null.
+        /// A failed cast gives null.
         /// </summary>
         public static CDM_MetaData DownCast(Standard.Standard_Transient T)
         {
-            CDM_MetaData ret = new CDM_MetaData(SWIG.OCCwrapCSharpPINVOKE.CDM_MetaData_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.CDM_MetaData_DownCast(Standard.Standard_Transient.getCPtr(T));
+            CDM_MetaData ret = (cPtr == System.IntPtr.Zero) ? null : new CDM_MetaData(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

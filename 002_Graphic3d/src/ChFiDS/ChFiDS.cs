@@ -522,11 +522,11 @@ ChFiDS_SecHArray1(ChFiDS_SecArray1 theOther)
   }
 
   /// <summary>
-  /// The result always wraps whatever pointer the native cast yields, so a type mismatch can
-  /// produce a wrapper around a zero handle rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public static ChFiDS_SecHArray1 DownCast(Standard.Standard_Transient T) {
-    ChFiDS_SecHArray1 ret = new ChFiDS_SecHArray1(OCCwrapCSharpPINVOKE.ChFiDS_SecHArray1_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.ChFiDS_SecHArray1_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ChFiDS_SecHArray1 ret = (cPtr == global::System.IntPtr.Zero) ? null : new ChFiDS_SecHArray1(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

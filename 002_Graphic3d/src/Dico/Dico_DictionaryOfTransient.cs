@@ -235,11 +235,12 @@ public class Dico_DictionaryOfTransient : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A new wrapper is always returned, never C# null, whatever the native cast yields. It owns its
-  /// handle (cMemoryOwn true), like every other returned wrapper here.
+  /// A failed cast gives null. It owns its handle (cMemoryOwn true), like every other returned
+  /// wrapper here.
   /// </summary>
   public static Dico_DictionaryOfTransient DownCast(Standard.Standard_Transient T) {
-    Dico_DictionaryOfTransient ret = new Dico_DictionaryOfTransient(SWIG.OCCwrapCSharpPINVOKE.Dico_DictionaryOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Dico_DictionaryOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Dico_DictionaryOfTransient ret = (cPtr == IntPtr.Zero) ? null : new Dico_DictionaryOfTransient(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

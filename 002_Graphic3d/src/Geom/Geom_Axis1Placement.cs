@@ -44,9 +44,9 @@ namespace Geom {
   }
 
     public static new Geom_Axis1Placement DownCast(Standard.Standard_Transient T) {
-      // The result is always wrapped as owning. If T is not this type, the wrapper may hold a null
-      // native pointer, so check it before use.
-      Geom_Axis1Placement ret = new Geom_Axis1Placement(SWIG.OCCwrapCSharpPINVOKE.Geom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Geom_Axis1Placement ret = (cPtr == IntPtr.Zero) ? null : new Geom_Axis1Placement(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

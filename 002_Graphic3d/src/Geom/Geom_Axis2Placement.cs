@@ -64,8 +64,9 @@ namespace Geom {
   }
 
     public static new Geom_Axis2Placement DownCast(Standard.Standard_Transient T) {
-      // A cast that does not match the type still yields a wrapper, which may point to null.
-      Geom_Axis2Placement ret = new Geom_Axis2Placement(SWIG.OCCwrapCSharpPINVOKE.Geom_Axis2Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Axis2Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Geom_Axis2Placement ret = (cPtr == IntPtr.Zero) ? null : new Geom_Axis2Placement(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

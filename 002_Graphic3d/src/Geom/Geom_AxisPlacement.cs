@@ -61,9 +61,9 @@ namespace Geom {
   }
 
     public new static Geom_AxisPlacement DownCast(Standard.Standard_Transient T) {
-      // The result is wrapped as owning even on a type mismatch, so the native pointer may be
-      // null.
-      Geom_AxisPlacement ret = new Geom_AxisPlacement(SWIG.OCCwrapCSharpPINVOKE.Geom_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Geom_AxisPlacement ret = (cPtr == IntPtr.Zero) ? null : new Geom_AxisPlacement(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -403,9 +403,9 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   }
 
   public static Geom_BSplineCurve DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer and is never null, even when the native cast yields a
-    // zero pointer, so callers test the wrapped pointer rather than the reference.
-    Geom_BSplineCurve ret = new Geom_BSplineCurve(OCCwrapCSharpPINVOKE.Geom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom_BSplineCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

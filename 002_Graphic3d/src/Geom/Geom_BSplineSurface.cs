@@ -712,11 +712,11 @@ public class Geom_BSplineSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// The result is always a new wrapper with ownership true. There is no zero-pointer test here, so
-  /// a failed cast still yields a non-null wrapper, unlike Weights().
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_BSplineSurface DownCast(Standard.Standard_Transient T) {
-    Geom_BSplineSurface ret = new Geom_BSplineSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BSplineSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BSplineSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
 }

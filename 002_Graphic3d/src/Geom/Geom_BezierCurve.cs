@@ -131,9 +131,9 @@ namespace Geom {
     return OCCwrapCSharpPINVOKE.Geom_BezierCurve_get_type_name();
   }
   public static Geom_BezierCurve DownCast(Standard.Standard_Transient T) {
-    // The wrapper is always created, even when the native cast fails. In that case it wraps a zero
-    // pointer instead of being null.
-    Geom_BezierCurve ret = new Geom_BezierCurve(OCCwrapCSharpPINVOKE.Geom_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BezierCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BezierCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

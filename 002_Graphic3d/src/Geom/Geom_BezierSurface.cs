@@ -203,9 +203,9 @@ namespace Geom {
     return OCCwrapCSharpPINVOKE.Geom_BezierSurface_get_type_name();
   }
   public static Geom_BezierSurface DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built even when the cast fails, so a failed cast gives an object holding a
-    // zero pointer, not null.
-    Geom_BezierSurface ret = new Geom_BezierSurface(OCCwrapCSharpPINVOKE.Geom_BezierSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives a zero native pointer, which is returned as null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BezierSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BezierSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BezierSurface(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -34,10 +34,11 @@ namespace Geom {
     return OCCwrapCSharpPINVOKE.Geom_BoundedCurve_get_type_name();
   }
   /// <summary>
-  /// On a failed cast the result is a wrapper around a zero pointer, never null.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_BoundedCurve DownCast(Standard.Standard_Transient T) {
-    Geom_BoundedCurve ret = new Geom_BoundedCurve(OCCwrapCSharpPINVOKE.Geom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BoundedCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BoundedCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -13,8 +13,9 @@ namespace Geom {
     return OCCwrapCSharpPINVOKE.Geom_BoundedSurface_get_type_name();
   }
   public static Geom_BoundedSurface DownCast(Standard.Standard_Transient T) {
-    // A failed cast still yields a wrapper object, holding a zero pointer.
-    Geom_BoundedSurface ret = new Geom_BoundedSurface(OCCwrapCSharpPINVOKE.Geom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BoundedSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BoundedSurface(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,9 +60,9 @@ public class Geom_CartesianPoint : Geom_Point {
   }
 
   public static Geom_CartesianPoint DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built with ownership even when the cast fails; callers should check the
-    // native pointer before using the result.
-    Geom_CartesianPoint ret = new Geom_CartesianPoint(SWIG.OCCwrapCSharpPINVOKE.Geom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_CartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new Geom_CartesianPoint(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

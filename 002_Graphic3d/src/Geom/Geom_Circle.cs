@@ -64,8 +64,9 @@ public class Geom_Circle : Geom_Conic {
   }
 
   public static Geom_Circle DownCast(Standard.Standard_Transient T) {
-    // Ownership is taken even when T is not a circle; the result can wrap a null native pointer.
-    Geom_Circle ret = new Geom_Circle(SWIG.OCCwrapCSharpPINVOKE.Geom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Circle ret = (cPtr == IntPtr.Zero) ? null : new Geom_Circle(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

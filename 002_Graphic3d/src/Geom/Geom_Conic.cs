@@ -85,8 +85,9 @@ public class Geom_Conic : Geom_Curve {
   }
 
   public static Geom_Conic DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer even when the cast fails, so check it before use.
-    Geom_Conic ret = new Geom_Conic(SWIG.OCCwrapCSharpPINVOKE.Geom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Conic ret = (cPtr == IntPtr.Zero) ? null : new Geom_Conic(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -89,8 +89,9 @@ public class Geom_ConicalSurface : Geom_ElementarySurface {
   }
 
   public static Geom_ConicalSurface DownCast(Standard.Standard_Transient T) {
-    // Takes ownership even when the cast yields no cone.
-    Geom_ConicalSurface ret = new Geom_ConicalSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_ConicalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_ConicalSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

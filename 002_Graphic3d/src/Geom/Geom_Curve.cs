@@ -147,8 +147,9 @@ public class Geom_Curve : Geom_Geometry {
   }
 
   public static Geom_Curve DownCast(Standard.Standard_Transient T) {
-    // Ownership is taken even when T is not a curve.
-    Geom_Curve ret = new Geom_Curve(SWIG.OCCwrapCSharpPINVOKE.Geom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Curve ret = (cPtr == IntPtr.Zero) ? null : new Geom_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -76,8 +76,9 @@ public class Geom_CylindricalSurface : Geom_ElementarySurface {
   }
 
   public static Geom_CylindricalSurface DownCast(Standard.Standard_Transient T) {
-    // Takes ownership even when the cast fails, in which case the wrapper holds no cylinder.
-    Geom_CylindricalSurface ret = new Geom_CylindricalSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_CylindricalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_CylindricalSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -63,8 +63,9 @@ public class Geom_Direction : Geom_Vector {
   }
 
   public static Geom_Direction DownCast(Standard.Standard_Transient T) {
-    // Ownership is taken even when T is not a direction.
-    Geom_Direction ret = new Geom_Direction(SWIG.OCCwrapCSharpPINVOKE.Geom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Direction ret = (cPtr == IntPtr.Zero) ? null : new Geom_Direction(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -72,11 +72,11 @@ public class Geom_ElementarySurface : Geom_Surface {
   }
 
   /// <summary>
-  /// A native exception raised during the cast is rethrown only after the wrapper is built, so the
-  /// wrapper built in that step is dropped unused.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_ElementarySurface DownCast(global::Standard.Standard_Transient T) {
-    Geom_ElementarySurface ret = new Geom_ElementarySurface(SWIG.OCCwrapCSharpPINVOKE.Geom_ElementarySurface_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_ElementarySurface_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    Geom_ElementarySurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_ElementarySurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

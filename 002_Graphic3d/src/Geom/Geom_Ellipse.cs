@@ -107,7 +107,8 @@ public class Geom_Ellipse : Geom_Conic {
   /// independent of the argument T.
   /// </summary>
   public static Geom_Ellipse DownCast(global::Standard.Standard_Transient T) {
-    Geom_Ellipse ret = new Geom_Ellipse(SWIG.OCCwrapCSharpPINVOKE.Geom_Ellipse_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Ellipse_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    Geom_Ellipse ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Ellipse(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -154,11 +154,11 @@ public class Geom_Geometry : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// DownCast is a static on each class; calling it on a derived class type-checks against that
-  /// class, not this one.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_Geometry DownCast(global::Standard.Standard_Transient T) {
-    Geom_Geometry ret = new Geom_Geometry(SWIG.OCCwrapCSharpPINVOKE.Geom_Geometry_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Geometry_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    Geom_Geometry ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Geometry(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -136,7 +136,8 @@ public class Geom_Hyperbola : Geom_Conic {
   /// Ownership true: disposing the result releases only its own native reference, not T.
   /// </summary>
   public static Geom_Hyperbola DownCast(global::Standard.Standard_Transient T) {
-    Geom_Hyperbola ret = new Geom_Hyperbola(SWIG.OCCwrapCSharpPINVOKE.Geom_Hyperbola_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Hyperbola_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    Geom_Hyperbola ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Hyperbola(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

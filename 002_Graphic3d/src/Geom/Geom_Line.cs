@@ -103,11 +103,11 @@ public class Geom_Line : Geom_Curve {
   }
 
   /// <summary>
-  /// The call is always made through the native cast. Check the result before use, because T may be
-  /// of another type.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_Line DownCast(Standard.Standard_Transient T) {
-    Geom_Line ret = new Geom_Line(SWIG.OCCwrapCSharpPINVOKE.Geom_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Line ret = (cPtr == IntPtr.Zero) ? null : new Geom_Line(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

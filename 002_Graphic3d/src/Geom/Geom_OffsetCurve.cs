@@ -136,11 +136,11 @@ public class Geom_OffsetCurve : Geom_Curve {
   }
 
   /// <summary>
-  /// Wraps whatever pointer the native cast returns, with ownership. Callers should check it before
-  /// use when T may be of another type.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_OffsetCurve DownCast(Standard.Standard_Transient T) {
-    Geom_OffsetCurve ret = new Geom_OffsetCurve(SWIG.OCCwrapCSharpPINVOKE.Geom_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_OffsetCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom_OffsetCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

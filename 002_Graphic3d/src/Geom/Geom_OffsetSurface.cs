@@ -147,11 +147,11 @@ public class Geom_OffsetSurface : Geom_Surface {
   }
 
   /// <summary>
-  /// Wraps the pointer from the native cast with ownership. Check the result before use when T may
-  /// be of another type.
+  /// Wraps the pointer from the native cast with ownership. A failed cast gives null.
   /// </summary>
   public static Geom_OffsetSurface DownCast(Standard.Standard_Transient T) {
-    Geom_OffsetSurface ret = new Geom_OffsetSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_OffsetSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_OffsetSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_OffsetSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_OffsetSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

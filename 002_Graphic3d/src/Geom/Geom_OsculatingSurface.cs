@@ -85,11 +85,11 @@ public class Geom_OsculatingSurface : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Wraps the pointer from the native cast with ownership. Check the result before use when T may
-  /// be of another type.
+  /// Wraps the pointer from the native cast with ownership. A failed cast gives null.
   /// </summary>
   public static Geom_OsculatingSurface DownCast(Standard.Standard_Transient T) {
-    Geom_OsculatingSurface ret = new Geom_OsculatingSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_OsculatingSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_OsculatingSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_OsculatingSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_OsculatingSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,11 +100,11 @@ public class Geom_Parabola : Geom_Conic {
   }
 
   /// <summary>
-  /// Wraps the pointer from the native cast with ownership. Check the result before use when T may
-  /// be of another type.
+  /// Wraps the pointer from the native cast with ownership. A failed cast gives null.
   /// </summary>
   public static Geom_Parabola DownCast(Standard.Standard_Transient T) {
-    Geom_Parabola ret = new Geom_Parabola(SWIG.OCCwrapCSharpPINVOKE.Geom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Parabola ret = (cPtr == IntPtr.Zero) ? null : new Geom_Parabola(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

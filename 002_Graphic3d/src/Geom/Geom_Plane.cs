@@ -74,11 +74,11 @@ public class Geom_Plane : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// The result wraps whatever pointer the native cast returns, so a failed cast yields a wrapper
-  /// rather than a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_Plane DownCast(Standard.Standard_Transient T) {
-    Geom_Plane ret = new Geom_Plane(SWIG.OCCwrapCSharpPINVOKE.Geom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Plane ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Plane(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

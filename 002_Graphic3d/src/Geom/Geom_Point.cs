@@ -63,11 +63,11 @@ public class Geom_Point : Geom_Geometry {
   }
 
   /// <summary>
-  /// The returned wrapper owns its pointer even when the native cast does not match the requested
-  /// type.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_Point DownCast(Standard.Standard_Transient T) {
-    Geom_Point ret = new Geom_Point(SWIG.OCCwrapCSharpPINVOKE.Geom_Point_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Point_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Point ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Point(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

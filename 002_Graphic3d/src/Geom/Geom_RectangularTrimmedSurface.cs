@@ -95,11 +95,11 @@ public class Geom_RectangularTrimmedSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// The result wraps the native cast pointer directly, so a failed cast gives a wrapper, not a
-  /// managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_RectangularTrimmedSurface DownCast(Standard.Standard_Transient T) {
-    Geom_RectangularTrimmedSurface ret = new Geom_RectangularTrimmedSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_RectangularTrimmedSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_RectangularTrimmedSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -85,10 +85,11 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// A failed native cast still returns an owning wrapper around the returned pointer.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_SphericalSurface DownCast(Standard.Standard_Transient T) {
-    Geom_SphericalSurface ret = new Geom_SphericalSurface(SWIG.OCCwrapCSharpPINVOKE.Geom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SphericalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_SphericalSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -184,10 +184,11 @@ public class Geom_Surface : Geom_Geometry {
   }
 
   /// <summary>
-  /// The result wraps the native cast pointer as an owning Geom_Surface, even when the cast fails.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom_Surface DownCast(Standard.Standard_Transient T) {
-    Geom_Surface ret = new Geom_Surface(SWIG.OCCwrapCSharpPINVOKE.Geom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Surface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Surface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

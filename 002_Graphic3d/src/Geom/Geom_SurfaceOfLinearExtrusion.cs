@@ -53,11 +53,11 @@ public class Geom_SurfaceOfLinearExtrusion : Geom_SweptSurface {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when T is not of this type, so callers must
-  /// inspect the wrapped pointer rather than compare the result with null.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom_SurfaceOfLinearExtrusion DownCast(Standard.Standard_Transient T) {
-    Geom_SurfaceOfLinearExtrusion ret = new Geom_SurfaceOfLinearExtrusion(OCCwrapCSharpPINVOKE.Geom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SurfaceOfLinearExtrusion ret = (cPtr == IntPtr.Zero) ? null : new Geom_SurfaceOfLinearExtrusion(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

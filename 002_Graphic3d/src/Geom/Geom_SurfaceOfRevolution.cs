@@ -73,11 +73,11 @@ public class Geom_SurfaceOfRevolution : Geom_SweptSurface {
   }
 
   /// <summary>
-  /// Like the other DownCast methods, this always returns a wrapper, even when T is of another
-  /// type.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom_SurfaceOfRevolution DownCast(Standard.Standard_Transient T) {
-    Geom_SurfaceOfRevolution ret = new Geom_SurfaceOfRevolution(OCCwrapCSharpPINVOKE.Geom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SurfaceOfRevolution ret = (cPtr == IntPtr.Zero) ? null : new Geom_SurfaceOfRevolution(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

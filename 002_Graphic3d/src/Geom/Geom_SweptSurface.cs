@@ -46,7 +46,8 @@ public class Geom_SweptSurface : Geom_Surface {
   }
 
   public new static Geom_SweptSurface DownCast(Standard.Standard_Transient T) {
-    Geom_SweptSurface ret = new Geom_SweptSurface(OCCwrapCSharpPINVOKE.Geom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SweptSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_SweptSurface(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,7 +90,8 @@ public class Geom_ToroidalSurface : Geom_ElementarySurface {
   }
 
   public new static Geom_ToroidalSurface DownCast(Standard.Standard_Transient T) {
-    Geom_ToroidalSurface ret = new Geom_ToroidalSurface(OCCwrapCSharpPINVOKE.Geom_ToroidalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_ToroidalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_ToroidalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_ToroidalSurface(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -189,10 +189,11 @@ public class Geom_Transformation : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A wrapper is always returned, also when T is not a transformation.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom_Transformation DownCast(Standard.Standard_Transient T) {
-    Geom_Transformation ret = new Geom_Transformation(OCCwrapCSharpPINVOKE.Geom_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Transformation ret = (cPtr == IntPtr.Zero) ? null : new Geom_Transformation(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,10 +87,11 @@ public class Geom2d_AxisPlacement : Geom2d_Geometry {
   }
 
   /// <summary>
-  /// ret is never null in C#. A failed cast can only show up in the pointer it wraps.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_AxisPlacement DownCast(Standard.Standard_Transient T) {
-    Geom2d_AxisPlacement ret = new Geom2d_AxisPlacement(SWIG.OCCwrapCSharpPINVOKE.Geom2d_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_AxisPlacement ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_AxisPlacement(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -204,11 +204,11 @@ public class Geom2d_BezierCurve : Geom2d_BoundedCurve {
 
 
   /// <summary>
-  /// The wrapper is always built, even when T is not a Bézier curve; a failed cast yields a wrapper
-  /// around a null native pointer rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_BezierCurve DownCast(Standard.Standard_Transient T) {
-    Geom2d_BezierCurve ret = new Geom2d_BezierCurve(OCCwrapCSharpPINVOKE.Geom2d_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_BezierCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BezierCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -50,11 +50,11 @@ public class Geom2d_BoundedCurve : Geom2d_Curve {
 
 
   /// <summary>
-  /// Like the other DownCast methods, a type mismatch gives a wrapper over a null pointer, not
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_BoundedCurve DownCast(Standard.Standard_Transient T) {
-    Geom2d_BoundedCurve ret = new Geom2d_BoundedCurve(OCCwrapCSharpPINVOKE.Geom2d_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_BoundedCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BoundedCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -73,11 +73,11 @@ public class Geom2d_CartesianPoint : Geom2d_Point {
 
 
   /// <summary>
-  /// A mismatched T still yields a non-null wrapper around a null native pointer, so test it before
-  /// use.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_CartesianPoint DownCast(Standard.Standard_Transient T) {
-    Geom2d_CartesianPoint ret = new Geom2d_CartesianPoint(OCCwrapCSharpPINVOKE.Geom2d_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_CartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_CartesianPoint(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -89,10 +89,11 @@ public class Geom2d_Circle : Geom2d_Conic {
 
 
   /// <summary>
-  /// A failed cast gives a wrapper over a null pointer rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_Circle DownCast(Standard.Standard_Transient T) {
-    Geom2d_Circle ret = new Geom2d_Circle(OCCwrapCSharpPINVOKE.Geom2d_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Circle ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Circle(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

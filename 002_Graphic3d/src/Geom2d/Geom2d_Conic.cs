@@ -99,10 +99,11 @@ public class Geom2d_Conic : Geom2d_Curve {
 
 
   /// <summary>
-  /// A mismatched type yields a wrapper over a null pointer, not null.
+  /// A failed cast gives null.
   /// </summary>
   public static new Geom2d_Conic DownCast(Standard.Standard_Transient T) {
-    Geom2d_Conic ret = new Geom2d_Conic(OCCwrapCSharpPINVOKE.Geom2d_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Conic ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Conic(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

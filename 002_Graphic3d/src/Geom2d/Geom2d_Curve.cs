@@ -150,11 +150,11 @@ public override void DumpJson(SWIG.SWIGTYPE_p_Standard_OStream theOStream) {
   }
 
   /// <summary>
-  /// The result is always wrapped as owning, even when the native cast yields no object, so callers
-  /// should not take a returned wrapper as proof the cast succeeded.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom2d_Curve DownCast(Standard.Standard_Transient T) {
-    Geom2d_Curve ret = new Geom2d_Curve(SWIG.OCCwrapCSharpPINVOKE.Geom2d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Curve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

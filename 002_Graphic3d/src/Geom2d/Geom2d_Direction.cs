@@ -62,7 +62,8 @@ public class Geom2d_Direction : Geom2d_Vector {
   }
 
   public static Geom2d_Direction DownCast(Standard.Standard_Transient T) {
-    Geom2d_Direction ret = new Geom2d_Direction(SWIG.OCCwrapCSharpPINVOKE.Geom2d_Direction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_Direction_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Direction ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Direction(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

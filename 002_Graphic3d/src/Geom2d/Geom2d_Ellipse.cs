@@ -120,7 +120,8 @@ public override void DumpJson(SWIG.SWIGTYPE_p_Standard_OStream theOStream) {
   }
 
   public static Geom2d_Ellipse DownCast(Standard.Standard_Transient T) {
-    Geom2d_Ellipse ret = new Geom2d_Ellipse(SWIG.OCCwrapCSharpPINVOKE.Geom2d_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Ellipse ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Ellipse(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -138,7 +138,8 @@ public virtual void DumpJson(SWIG.SWIGTYPE_p_Standard_OStream theOStream) {
   }
 
   public static Geom2d_Geometry DownCast(Standard.Standard_Transient T) {
-    Geom2d_Geometry ret = new Geom2d_Geometry(SWIG.OCCwrapCSharpPINVOKE.Geom2d_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Geometry ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Geometry(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

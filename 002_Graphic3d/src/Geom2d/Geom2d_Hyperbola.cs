@@ -147,11 +147,11 @@ public class Geom2d_Hyperbola : Geom2d_Conic {
   }
 
   /// <summary>
-  /// Always wraps the native result with ownership, even when T is not a hyperbola, and any native
-  /// error is thrown only after that wrapper exists.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom2d_Hyperbola DownCast(Standard_Transient T) {
-    Geom2d_Hyperbola ret = new Geom2d_Hyperbola(OCCwrapCSharpPINVOKE.Geom2d_Hyperbola_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Hyperbola_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_Hyperbola ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Hyperbola(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,11 +100,11 @@ public class Geom2d_Line : Geom2d_Curve {
   }
 
   /// <summary>
-  /// Unlike a C# cast, this returns a new owning wrapper around whatever pointer the native
-  /// DownCast yields.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom2d_Line DownCast(Standard_Transient T) {
-    Geom2d_Line ret = new Geom2d_Line(OCCwrapCSharpPINVOKE.Geom2d_Line_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Line_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_Line ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Line(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

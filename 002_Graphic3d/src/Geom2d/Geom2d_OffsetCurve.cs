@@ -83,10 +83,11 @@ public class Geom2d_OffsetCurve : Geom2d_Curve {
   }
 
   /// <summary>
-  /// Always builds an owning wrapper from the native result, even when T is not an offset curve.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom2d_OffsetCurve DownCast(Standard_Transient T) {
-    Geom2d_OffsetCurve ret = new Geom2d_OffsetCurve(OCCwrapCSharpPINVOKE.Geom2d_OffsetCurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_OffsetCurve_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_OffsetCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_OffsetCurve(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -91,11 +91,11 @@ public class Geom2d_Parabola : Geom2d_Conic {
   }
 
   /// <summary>
-  /// Ownership is taken of the native DownCast result whatever its type, and the error check only
-  /// runs after the wrapper is built.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom2d_Parabola DownCast(Standard_Transient T) {
-    Geom2d_Parabola ret = new Geom2d_Parabola(OCCwrapCSharpPINVOKE.Geom2d_Parabola_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Parabola_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_Parabola ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Parabola(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -73,10 +73,11 @@ public class Geom2d_Point : Geom2d_Geometry {
   }
 
   /// <summary>
-  /// Wraps the native result with ownership regardless of whether T is actually a point.
+  /// A failed cast gives null.
   /// </summary>
   public new static Geom2d_Point DownCast(Standard_Transient T) {
-    Geom2d_Point ret = new Geom2d_Point(OCCwrapCSharpPINVOKE.Geom2d_Point_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_Point_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_Point ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Point(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

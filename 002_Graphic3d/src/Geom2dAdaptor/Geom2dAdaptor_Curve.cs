@@ -58,11 +58,11 @@ public class Geom2dAdaptor_Curve : Adaptor2d.Adaptor2d_Curve2d {
   }
 
   /// <summary>
-  /// The result is wrapped as owned even when the native cast does not match, so the caller always
-  /// gets a wrapper to dispose.
+  /// A failed cast gives null.
   /// </summary>
   public static Geom2dAdaptor_Curve DownCast(Standard.Standard_Transient T) {
-    Geom2dAdaptor_Curve ret = new Geom2dAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.Geom2dAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2dAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2dAdaptor_Curve ret = (cPtr == IntPtr.Zero) ? null : new Geom2dAdaptor_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -67,9 +67,9 @@ public class GeomAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
   }
 
   public static GeomAdaptor_Curve DownCast(Standard.Standard_Transient T) {
-    // The wrapper is always created even when the cast fails, so check its native pointer before
-    // use.
-    GeomAdaptor_Curve ret = new GeomAdaptor_Curve(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_Curve ret = (cPtr == IntPtr.Zero) ? null : new GeomAdaptor_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,7 +41,8 @@ public class GeomAdaptor_GHCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public static GeomAdaptor_GHCurve DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_GHCurve ret = new GeomAdaptor_GHCurve(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_GHCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomAdaptor_GHCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

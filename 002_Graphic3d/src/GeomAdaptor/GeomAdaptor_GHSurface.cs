@@ -41,7 +41,8 @@ public class GeomAdaptor_GHSurface : Adaptor3d.Adaptor3d_HSurface {
   }
 
   public static GeomAdaptor_GHSurface DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_GHSurface ret = new GeomAdaptor_GHSurface(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_GHSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_GHSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomAdaptor_GHSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,7 +40,8 @@ public class GeomAdaptor_HCurve : GeomAdaptor_GHCurve {
   }
 
   public static GeomAdaptor_HCurve DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_HCurve ret = new GeomAdaptor_HCurve(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_HCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomAdaptor_HCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

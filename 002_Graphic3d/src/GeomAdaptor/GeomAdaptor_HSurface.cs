@@ -48,7 +48,8 @@ public class GeomAdaptor_HSurface : GeomAdaptor_GHSurface {
   }
 
   public static GeomAdaptor_HSurface DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_HSurface ret = new GeomAdaptor_HSurface(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_HSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomAdaptor_HSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

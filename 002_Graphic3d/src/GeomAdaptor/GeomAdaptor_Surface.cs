@@ -84,8 +84,9 @@ public class GeomAdaptor_Surface : Adaptor3d.Adaptor3d_Surface {
   }
 
   public static GeomAdaptor_Surface DownCast(Standard.Standard_Transient T) {
-    // A failed cast still returns a wrapper, so test its native pointer before use.
-    GeomAdaptor_Surface ret = new GeomAdaptor_Surface(SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomAdaptor_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_Surface ret = (cPtr == IntPtr.Zero) ? null : new GeomAdaptor_Surface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -28,9 +28,9 @@ public class GeomFill_SimpleBound : GeomFill_Boundary {
   }
 
   public new static GeomFill_SimpleBound DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owning even when the native cast fails, so check its pointer before
-    // use.
-    GeomFill_SimpleBound ret = new GeomFill_SimpleBound(OCCwrapCSharpPINVOKE.GeomFill_SimpleBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.GeomFill_SimpleBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_SimpleBound ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_SimpleBound(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

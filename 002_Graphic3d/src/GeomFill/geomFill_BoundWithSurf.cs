@@ -30,9 +30,9 @@ public class GeomFill_BoundWithSurf : GeomFill_Boundary {
   }
 
   public static new GeomFill_BoundWithSurf DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owned even when the native cast fails, so the caller needs to check
-    // it for a zero handle.
-    GeomFill_BoundWithSurf ret = new GeomFill_BoundWithSurf(OCCwrapCSharpPINVOKE.GeomFill_BoundWithSurf_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    nint cPtr = OCCwrapCSharpPINVOKE.GeomFill_BoundWithSurf_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_BoundWithSurf ret = (cPtr == System.IntPtr.Zero) ? null : new GeomFill_BoundWithSurf(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -101,9 +101,9 @@ public class GeomFill_Boundary : Standard.Standard_Transient {
   }
 
   public static new GeomFill_Boundary DownCast(Standard.Standard_Transient T) {
-    // The cast result is wrapped as owned without a null check, so a failed cast returns a wrapper
-    // holding a zero handle.
-    GeomFill_Boundary ret = new GeomFill_Boundary(OCCwrapCSharpPINVOKE.GeomFill_Boundary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    nint cPtr = OCCwrapCSharpPINVOKE.GeomFill_Boundary_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_Boundary ret = (cPtr == System.IntPtr.Zero) ? null : new GeomFill_Boundary(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

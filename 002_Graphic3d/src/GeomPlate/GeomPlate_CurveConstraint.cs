@@ -179,11 +179,11 @@ public class GeomPlate_CurveConstraint : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// DownCast always returns a wrapper; if T is not a curve constraint, the wrapped pointer may be
-  /// null rather than an exception being raised.
+  /// A failed cast gives null.
   /// </summary>
   public new static GeomPlate_CurveConstraint DownCast(Standard.Standard_Transient T) {
-    GeomPlate_CurveConstraint ret = new GeomPlate_CurveConstraint(SWIG.OCCwrapCSharpPINVOKE.GeomPlate_CurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomPlate_CurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_CurveConstraint ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_CurveConstraint(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,7 +94,8 @@ public class GeomPlate_HArray1OfHCurve : Standard.Standard_Transient {
   }
 
   public new static GeomPlate_HArray1OfHCurve DownCast(Standard.Standard_Transient T) {
-    GeomPlate_HArray1OfHCurve ret = new GeomPlate_HArray1OfHCurve(SWIG.OCCwrapCSharpPINVOKE.GeomPlate_HArray1OfHCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomPlate_HArray1OfHCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_HArray1OfHCurve ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_HArray1OfHCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -97,10 +97,11 @@ public class GeomPlate_HArray1OfHCurveOnSurface : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The native pointer in the result may be null when T is not of this type; check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static GeomPlate_HArray1OfHCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    GeomPlate_HArray1OfHCurveOnSurface ret = new GeomPlate_HArray1OfHCurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.GeomPlate_HArray1OfHCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomPlate_HArray1OfHCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_HArray1OfHCurveOnSurface ret = (cPtr == System.IntPtr.Zero) ? null : new GeomPlate_HArray1OfHCurveOnSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -145,10 +145,11 @@ public class GeomPlate_PointConstraint : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A mismatched T yields a wrapper around a null pointer rather than an exception.
+  /// A failed cast gives null.
   /// </summary>
   public new static GeomPlate_PointConstraint DownCast(Standard.Standard_Transient T) {
-    GeomPlate_PointConstraint ret = new GeomPlate_PointConstraint(SWIG.OCCwrapCSharpPINVOKE.GeomPlate_PointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.GeomPlate_PointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_PointConstraint ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_PointConstraint(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -59,11 +59,11 @@ namespace GeomPlate
     }
 
     /// <summary>
-    /// Always returns a new wrapper, even when T is not a plate surface; check its pointer before
-    /// use instead of testing for null.
+    /// A failed cast gives null.
     /// </summary>
     public static GeomPlate_Surface DownCast(Standard.Standard_Transient T) {
-      GeomPlate_Surface ret = new GeomPlate_Surface(OCCwrapCSharpPINVOKE.GeomPlate_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.GeomPlate_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+      GeomPlate_Surface ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_Surface(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

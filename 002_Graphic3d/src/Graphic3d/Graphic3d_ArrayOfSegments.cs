@@ -62,9 +62,9 @@ public class Graphic3d_ArrayOfSegments : Graphic3d_ArrayOfPrimitives {
   /// Transient object.
   /// </param>
   new public static Graphic3d_ArrayOfSegments DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer (true), so disposing it releases this handle's reference; a
-    // failed cast can yield a wrapper around a null pointer, not a C# null.
-    Graphic3d_ArrayOfSegments ret = new Graphic3d_ArrayOfSegments(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ArrayOfSegments_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ArrayOfSegments_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_ArrayOfSegments ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_ArrayOfSegments(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

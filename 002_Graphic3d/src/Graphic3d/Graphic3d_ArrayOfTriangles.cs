@@ -76,9 +76,9 @@ public class Graphic3d_ArrayOfTriangles : Graphic3d_ArrayOfPrimitives {
   /// Transient object.
   /// </param>
   new public static Graphic3d_ArrayOfTriangles DownCast(Standard.Standard_Transient T) {
-    // Owns the returned pointer; when T is not an array of triangles, the native cast returns a
-    // null handle and the wrapper holds a null pointer instead of being null.
-    Graphic3d_ArrayOfTriangles ret = new Graphic3d_ArrayOfTriangles(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ArrayOfTriangles_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ArrayOfTriangles_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_ArrayOfTriangles ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_ArrayOfTriangles(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

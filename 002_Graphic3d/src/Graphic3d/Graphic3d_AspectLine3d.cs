@@ -99,8 +99,9 @@ public class Graphic3d_AspectLine3d : Graphic3d_Aspects {
   /// Transient object.
   /// </param>
   new public static Graphic3d_AspectLine3d DownCast(Standard.Standard_Transient T) {
-    // Owns the pointer; when T is not a line aspect the wrapper holds a null pointer.
-    Graphic3d_AspectLine3d ret = new Graphic3d_AspectLine3d(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_AspectLine3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_AspectLine3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_AspectLine3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_AspectLine3d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -135,9 +135,9 @@ public class Graphic3d_AspectMarker3d : Graphic3d_Aspects {
   /// Transient object.
   /// </param>
   new public static Graphic3d_AspectMarker3d DownCast(Standard.Standard_Transient T) {
-    // Owns the pointer; a failed cast gives a wrapper holding a null pointer rather than a C#
-    // null.
-    Graphic3d_AspectMarker3d ret = new Graphic3d_AspectMarker3d(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_AspectMarker3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_AspectMarker3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_AspectMarker3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_AspectMarker3d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

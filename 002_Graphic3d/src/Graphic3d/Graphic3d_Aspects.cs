@@ -551,11 +551,11 @@ namespace Graphic3d {
         }
 
         /// <summary>
-        /// The result is always wrapped in a new owning object, even when the native cast fails.
-        /// Callers should check the wrapped pointer rather than test the result for null.
+        /// A failed cast gives null.
         /// </summary>
         public static Graphic3d_Aspects DownCast(Standard.Standard_Transient T) {
-            Graphic3d_Aspects ret = new Graphic3d_Aspects(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Aspects_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Aspects_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Graphic3d_Aspects ret = (cPtr == System.IntPtr.Zero) ? null : new Graphic3d_Aspects(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -70,11 +70,11 @@ public class Graphic3d_BoundBuffer : NCollection.NCollection_Buffer {
   }
 
   /// <summary>
-  /// The result wrapper is always created, even when the native cast yields a zero pointer, so
-  /// check the handle before using it.
+  /// A failed cast gives null.
   /// </summary>
   public static new Graphic3d_BoundBuffer DownCast(Standard.Standard_Transient T) {
-    Graphic3d_BoundBuffer ret = new Graphic3d_BoundBuffer(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_BoundBuffer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_BoundBuffer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_BoundBuffer ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_BoundBuffer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

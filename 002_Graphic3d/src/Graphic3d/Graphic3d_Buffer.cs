@@ -212,11 +212,11 @@ public class Graphic3d_Buffer : NCollection.NCollection_Buffer {
   }
 
   /// <summary>
-  /// The wrapper takes ownership even when the cast fails, so a failed cast returns a wrapper whose
-  /// handle is zero.
+  /// A failed cast gives null.
   /// </summary>
   public static new Graphic3d_Buffer DownCast(Standard.Standard_Transient T) {
-    Graphic3d_Buffer ret = new Graphic3d_Buffer(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Buffer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Buffer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Buffer ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Buffer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -399,11 +399,11 @@ public class Graphic3d_CLight : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Returns an owning wrapper whether or not the native cast succeeds, so the caller must check
-  /// the result for a null native pointer rather than for a null reference.
+  /// A failed cast gives null.
   /// </summary>
   public static Graphic3d_CLight DownCast(Standard.Standard_Transient T) {
-    Graphic3d_CLight ret = new Graphic3d_CLight(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_CLight ret = (cPtr == System.IntPtr.Zero) ? null : new Graphic3d_CLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -311,11 +311,11 @@ public class Graphic3d_CStructure : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Returns an owning wrapper even if the cast fails; callers must check the native pointer for
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public static Graphic3d_CStructure DownCast(Standard.Standard_Transient T) {
-    Graphic3d_CStructure ret = new Graphic3d_CStructure(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CStructure_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CStructure_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_CStructure ret = (cPtr == System.IntPtr.Zero) ? null : new Graphic3d_CStructure(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

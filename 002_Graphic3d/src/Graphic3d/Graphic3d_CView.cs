@@ -562,9 +562,9 @@ public class Graphic3d_CView : Graphic3d_DataStructureManager {
   }
 
   public static Graphic3d_CView DownCast(Standard.Standard_Transient T) {
-    // The result wrapper is always created, even when the native downcast finds a different type;
-    // callers test the wrapped pointer, not the returned reference, for null.
-    Graphic3d_CView ret = new Graphic3d_CView(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_CView_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_CView ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_CView(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

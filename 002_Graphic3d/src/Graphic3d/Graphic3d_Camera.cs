@@ -571,8 +571,9 @@ public class Graphic3d_Camera : Standard.Standard_Transient
   }
 
   public static Graphic3d_Camera DownCast(Standard.Standard_Transient T)  {
-    // The wrapper always takes ownership of the native handle that comes back.
-    Graphic3d_Camera ret = new Graphic3d_Camera(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Camera_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Camera_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Camera ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Camera(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -306,11 +306,11 @@ public class Graphic3d_ClipPlane : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always an owning wrapper. On a type mismatch it wraps a null native pointer
-  /// instead of returning a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static Graphic3d.Graphic3d_ClipPlane DownCast(Standard.Standard_Transient T) {
-    Graphic3d.Graphic3d_ClipPlane ret = new Graphic3d.Graphic3d_ClipPlane(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ClipPlane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_ClipPlane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d.Graphic3d_ClipPlane ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d.Graphic3d_ClipPlane(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -19,11 +19,11 @@ public class Graphic3d_DataStructureManager : Standard.Standard_Transient {
   public static string get_type_name() { return SWIG.OCCwrapCSharpPINVOKE.Graphic3d_DataStructureManager_get_type_name(); }
 
   /// <summary>
-  /// On mismatch the wrapper holds a null pointer rather than being null itself, so check its
-  /// handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Graphic3d.Graphic3d_DataStructureManager DownCast(Standard.Standard_Transient T) {
-    Graphic3d.Graphic3d_DataStructureManager ret = new Graphic3d.Graphic3d_DataStructureManager(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_DataStructureManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_DataStructureManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d.Graphic3d_DataStructureManager ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d.Graphic3d_DataStructureManager(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -184,9 +184,9 @@ public class Graphic3d_GraphicDriver : Standard.Standard_Transient {
   /// with a managed type test.
   /// </summary>
   public static new Graphic3d.Graphic3d_GraphicDriver DownCast(Standard.Standard_Transient T) {
-    // The returned proxy always owns its pointer, even when the native cast fails and the pointer
-    // is null, so callers must check the wrapped handle rather than compare the result to null.
-    Graphic3d.Graphic3d_GraphicDriver ret = new Graphic3d.Graphic3d_GraphicDriver(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d.Graphic3d_GraphicDriver ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d.Graphic3d_GraphicDriver(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

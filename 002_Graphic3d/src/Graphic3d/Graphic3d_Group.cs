@@ -326,11 +326,11 @@ protected override void disposeUnused() {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not a Graphic3d_Group. The native cast then gives no
-  /// object, so callers should test the result before using it.
+  /// A failed cast gives null.
   /// </summary>
   new public static Graphic3d_Group DownCast(Standard.Standard_Transient T) {
-    Graphic3d_Group ret = new Graphic3d_Group(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Group_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Group_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Group ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Group(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

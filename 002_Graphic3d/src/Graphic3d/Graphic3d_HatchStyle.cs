@@ -59,10 +59,11 @@ protected override void disposeUnused() {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not a hatch style; test the result before using it.
+  /// A failed cast gives null.
   /// </summary>
   new public static Graphic3d_HatchStyle DownCast(Standard.Standard_Transient T) {
-    Graphic3d_HatchStyle ret = new Graphic3d_HatchStyle(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_HatchStyle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_HatchStyle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_HatchStyle ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_HatchStyle(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

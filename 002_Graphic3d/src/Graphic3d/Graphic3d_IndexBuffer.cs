@@ -61,10 +61,11 @@ protected override void disposeUnused() {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not an index buffer; test the result before using it.
+  /// A failed cast gives null.
   /// </summary>
   new public static Graphic3d_IndexBuffer DownCast(Standard.Standard_Transient T) {
-    Graphic3d_IndexBuffer ret = new Graphic3d_IndexBuffer(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_IndexBuffer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_IndexBuffer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_IndexBuffer ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_IndexBuffer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

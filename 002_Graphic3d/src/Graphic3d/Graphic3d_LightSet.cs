@@ -126,9 +126,9 @@ using System;
   }
 
   public static Graphic3d_LightSet DownCast(Standard.Standard_Transient T) {
-    // The result always holds a wrapper; whether its native pointer is null when T is not a light
-    // set depends on the native cast.
-    Graphic3d_LightSet ret = new Graphic3d_LightSet(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_LightSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_LightSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_LightSet ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_LightSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

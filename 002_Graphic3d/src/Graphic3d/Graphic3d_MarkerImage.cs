@@ -92,7 +92,8 @@ using System;
   }
 
   public static Graphic3d_MarkerImage DownCast(Standard.Standard_Transient T) {
-    Graphic3d_MarkerImage ret = new Graphic3d_MarkerImage(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_MarkerImage_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_MarkerImage_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_MarkerImage ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_MarkerImage(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

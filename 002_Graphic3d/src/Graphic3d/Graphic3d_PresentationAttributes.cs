@@ -96,12 +96,11 @@ private void ensureTransientInheritance() { checkTransientInheritance(); }
   }
 
   /// <summary>
-  /// Always returns a wrapper, never null. If T is not of this type, the native call is expected to
-  /// give a null handle, so callers should check the wrapped pointer rather than testing the result
-  /// for null.
+  /// A failed cast gives null.
   /// </summary>
   public static Graphic3d_PresentationAttributes DownCast(Standard.Standard_Transient T) {
-    Graphic3d_PresentationAttributes ret = new Graphic3d_PresentationAttributes(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_PresentationAttributes_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_PresentationAttributes_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_PresentationAttributes ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_PresentationAttributes(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,9 +90,9 @@ public class Graphic3d_SequenceOfHClipPlane : Standard_Transient {
   }
 
   public static Graphic3d_SequenceOfHClipPlane DownCast(Standard_Transient T) {
-    // The result wraps whatever the native cast returns, which can be a null handle when the
-    // object is of another type, so check it before use.
-    Graphic3d_SequenceOfHClipPlane ret = new Graphic3d_SequenceOfHClipPlane(OCCwrapCSharpPINVOKE.Graphic3d_SequenceOfHClipPlane_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Graphic3d_SequenceOfHClipPlane_DownCast(Standard_Transient.getCPtr(T));
+    Graphic3d_SequenceOfHClipPlane ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_SequenceOfHClipPlane(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -39,9 +39,9 @@ public class Graphic3d_ShaderAttribute : Standard_Transient {
   }
 
   public static Graphic3d_ShaderAttribute DownCast(Standard_Transient T) {
-    // Can wrap a null handle when the object is not a shader attribute, so test the result before
-    // use.
-    Graphic3d_ShaderAttribute ret = new Graphic3d_ShaderAttribute(OCCwrapCSharpPINVOKE.Graphic3d_ShaderAttribute_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Graphic3d_ShaderAttribute_DownCast(Standard_Transient.getCPtr(T));
+    Graphic3d_ShaderAttribute ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_ShaderAttribute(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -118,8 +118,9 @@ public class Graphic3d_ShaderObject : Standard.Standard_Transient {
   }
 
   public static Graphic3d_ShaderObject DownCast(Standard.Standard_Transient T) {
-    // Wraps the native result even if the cast fails, so the result may hold a null native handle.
-    Graphic3d_ShaderObject ret = new Graphic3d_ShaderObject(OCCwrapCSharpPINVOKE.Graphic3d_ShaderObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Graphic3d_ShaderObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_ShaderObject ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_ShaderObject(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

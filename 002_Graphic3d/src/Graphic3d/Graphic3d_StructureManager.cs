@@ -195,11 +195,11 @@ namespace Graphic3d {
       }
 
       /// <summary>
-      /// Always returns a new proxy object; the proxy is built even when the native downcast does
-      /// not match, so callers cannot treat a null reference as a failed cast.
+      /// A failed cast gives null.
       /// </summary>
       public static Graphic3d_StructureManager DownCast(Standard.Standard_Transient T) {
-        Graphic3d_StructureManager ret = new Graphic3d_StructureManager(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_StructureManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_StructureManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+        Graphic3d_StructureManager ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_StructureManager(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

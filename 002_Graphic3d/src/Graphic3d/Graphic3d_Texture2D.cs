@@ -43,7 +43,8 @@ namespace Graphic3d {
       public void SetMipMaps(bool theToUse) {SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Texture2D_SetMipMaps(swigCPtr, theToUse);}
 
       public static Graphic3d_Texture2D DownCast(Standard.Standard_Transient T) {
-        Graphic3d_Texture2D ret = new Graphic3d_Texture2D(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Texture2D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Texture2D_DownCast(Standard.Standard_Transient.getCPtr(T));
+        Graphic3d_Texture2D ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Texture2D(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

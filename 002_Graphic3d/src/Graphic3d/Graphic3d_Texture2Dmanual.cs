@@ -37,10 +37,11 @@ namespace Graphic3d {
       }
 
       /// <summary>
-      /// Always builds a new owning proxy from whatever pointer the native downcast returns.
+      /// A failed cast gives null.
       /// </summary>
       public static Graphic3d_Texture2Dmanual DownCast(Standard.Standard_Transient T) {
-        Graphic3d_Texture2Dmanual ret = new Graphic3d_Texture2Dmanual(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Texture2Dmanual_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Texture2Dmanual_DownCast(Standard.Standard_Transient.getCPtr(T));
+        Graphic3d_Texture2Dmanual ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Texture2Dmanual(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

@@ -50,7 +50,8 @@ namespace Graphic3d {
       public static string get_type_name() {return SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureEnv_get_type_name();}
 
       public static Graphic3d_TextureEnv DownCast(Standard.Standard_Transient T) {
-        Graphic3d_TextureEnv ret = new Graphic3d_TextureEnv(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureEnv_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureEnv_DownCast(Standard.Standard_Transient.getCPtr(T));
+        Graphic3d_TextureEnv ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureEnv(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

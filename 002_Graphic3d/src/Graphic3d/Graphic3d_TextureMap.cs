@@ -53,7 +53,8 @@ namespace Graphic3d {
       /// returned.
       /// </summary>
       public static Graphic3d_TextureMap DownCast(Standard.Standard_Transient T) {
-        Graphic3d_TextureMap ret = new Graphic3d_TextureMap(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+        Graphic3d_TextureMap ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureMap(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

@@ -155,11 +155,11 @@ public class Graphic3d_TextureParams : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed downcast still yields a wrapper, holding a null native pointer, so callers must check
-  /// it rather than rely on an exception.
+  /// A failed cast gives null.
   /// </summary>
   public new static Graphic3d_TextureParams DownCast(Standard.Standard_Transient T) {
-    Graphic3d_TextureParams ret = new Graphic3d_TextureParams(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureParams_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureParams_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureParams ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureParams(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -93,10 +93,11 @@ public class Graphic3d_TextureRoot : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// When T is not a texture root the result wraps a null pointer instead of throwing.
+  /// A failed cast gives null.
   /// </summary>
   public new static Graphic3d_TextureRoot DownCast(Standard.Standard_Transient T) {
-    Graphic3d_TextureRoot ret = new Graphic3d_TextureRoot(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureRoot_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureRoot_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureRoot ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureRoot(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

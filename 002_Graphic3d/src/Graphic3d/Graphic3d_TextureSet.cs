@@ -84,7 +84,8 @@ public class Graphic3d_TextureSet : Standard.Standard_Transient {
   }
 
   public new static Graphic3d_TextureSet DownCast(Standard.Standard_Transient T) {
-    Graphic3d_TextureSet ret = new Graphic3d_TextureSet(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TextureSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureSet ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -150,10 +150,11 @@ public class Graphic3d_TransformPers : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Downcast to this type; a mismatched input gives a wrapper over a null pointer.
+  /// A failed cast gives null.
   /// </summary>
   public new static Graphic3d_TransformPers DownCast(Standard.Standard_Transient T) {
-    Graphic3d_TransformPers ret = new Graphic3d_TransformPers(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TransformPers_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_TransformPers_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TransformPers ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TransformPers(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,11 +60,11 @@ public class Graphic3d_ViewAffinity : Standard_Transient {
   }
 
   /// <summary>
-  /// The result always owns its pointer. It can wrap a zero handle when T is not of this type, so
-  /// check the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new Graphic3d_ViewAffinity DownCast(Standard_Transient T) {
-    Graphic3d_ViewAffinity ret = new Graphic3d_ViewAffinity(OCCwrapCSharpPINVOKE.Graphic3d_ViewAffinity_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Graphic3d_ViewAffinity_DownCast(Standard_Transient.getCPtr(T));
+    Graphic3d_ViewAffinity ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_ViewAffinity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

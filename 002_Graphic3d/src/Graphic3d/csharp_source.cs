@@ -543,9 +543,9 @@ checkTransientInheritance(); }
   }
 
   new public static Graphic3d_Structure DownCast(Standard.Standard_Transient T) {
-    // The result always owns its native pointer, even when the cast fails; in that case the handle
-    // is probably zero and should be checked before use.
-    Graphic3d_Structure ret = new Graphic3d_Structure(SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Structure_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Graphic3d_Structure_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Structure ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Structure(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -616,7 +616,8 @@ public class IFSelect_WorkSession : Standard.Standard_Transient {
   public static IFSelect_WorkSession DownCast(Standard.Standard_Transient T) {
     // Each call builds a new owning proxy over the native cast result. Disposing it releases only
     // the reference this proxy holds, not the one held by T.
-    IFSelect_WorkSession ret = new IFSelect_WorkSession(SWIG.OCCwrapCSharpPINVOKE.IFSelect_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.IFSelect_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IFSelect_WorkSession ret = (cPtr == IntPtr.Zero) ? null : new IFSelect_WorkSession(cPtr, true);
 		if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,9 +40,9 @@ namespace IGESBasic {
     }
 
     public static IGESBasic_Name DownCast(Standard.Standard_Transient T) {
-      // The result is always a new wrapper, even when the native downcast gives a null pointer for
-      // another type, so callers should check its handle and not compare the result with null.
-      IGESBasic_Name ret = new IGESBasic_Name(SWIG.OCCwrapCSharpPINVOKE.IGESBasic_Name_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.IGESBasic_Name_DownCast(Standard.Standard_Transient.getCPtr(T));
+      IGESBasic_Name ret = (cPtr == IntPtr.Zero) ? null : new IGESBasic_Name(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

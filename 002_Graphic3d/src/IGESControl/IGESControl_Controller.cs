@@ -41,7 +41,8 @@ protected override void disposeUnused()
 
   public static IGESControl_Controller DownCast(Standard.Standard_Transient T) {
     // A pending native exception from the downcast is rethrown here.
-    IGESControl_Controller ret = new IGESControl_Controller(OCCwrapCSharpPINVOKE.IGESControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESControl_Controller ret = (cPtr == IntPtr.Zero) ? null : new IGESControl_Controller(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

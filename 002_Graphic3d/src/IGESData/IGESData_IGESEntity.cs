@@ -400,11 +400,11 @@ public class IGESData_IGESEntity : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, including when T is not an IGES entity; check the
-  /// native handle before trusting it.
+  /// A failed cast gives null.
   /// </summary>
   public static IGESData_IGESEntity DownCast(Standard.Standard_Transient T) {
-    IGESData_IGESEntity ret = new IGESData_IGESEntity(OCCwrapCSharpPINVOKE.IGESData_IGESEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_IGESEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_IGESEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_IGESEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -142,10 +142,11 @@ public class IGESData_IGESModel : Interface.Interface_InterfaceModel {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when T is not an IGES model.
+  /// A failed cast gives null.
   /// </summary>
   public static IGESData_IGESModel DownCast(Standard.Standard_Transient T) {
-    IGESData_IGESModel ret = new IGESData_IGESModel(OCCwrapCSharpPINVOKE.IGESData_IGESModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_IGESModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_IGESModel ret = (cPtr == IntPtr.Zero) ? null : new IGESData_IGESModel(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,9 +25,9 @@ protected override void disposeUnused()
   }
 
   public static IGESData_LabelDisplayEntity DownCast(Standard.Standard_Transient T) {
-    // The result is marked as owning native memory; a pending native exception is rethrown here
-    // after the wrapper is built.
-    IGESData_LabelDisplayEntity ret = new IGESData_LabelDisplayEntity(OCCwrapCSharpPINVOKE.IGESData_LabelDisplayEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_LabelDisplayEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_LabelDisplayEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_LabelDisplayEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,8 +43,9 @@ protected override void disposeUnused()
   }
 
   public static IGESData_LevelListEntity DownCast(Standard.Standard_Transient T) {
-    // Any native exception raised during the downcast is rethrown after the wrapper is created.
-    IGESData_LevelListEntity ret = new IGESData_LevelListEntity(OCCwrapCSharpPINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_LevelListEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_LevelListEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -24,7 +24,8 @@ protected override void disposeUnused()
   public static IGESData_LineFontEntity DownCast(Standard.Standard_Transient T) {
     // The wrapper takes ownership of the returned pointer, and a pending native exception is
     // rethrown before returning.
-    IGESData_LineFontEntity ret = new IGESData_LineFontEntity(OCCwrapCSharpPINVOKE.IGESData_LineFontEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_LineFontEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_LineFontEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_LineFontEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -29,8 +29,9 @@ protected override void disposeUnused()
   }
 
   public static IGESData_NameEntity DownCast(Standard.Standard_Transient T) {
-    // A pending native exception from the downcast is rethrown here, after the wrapper is built.
-    IGESData_NameEntity ret = new IGESData_NameEntity(OCCwrapCSharpPINVOKE.IGESData_NameEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_NameEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_NameEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_NameEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

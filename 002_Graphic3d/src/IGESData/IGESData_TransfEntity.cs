@@ -29,8 +29,9 @@ protected override void disposeUnused()
   }
 
   public static IGESData_TransfEntity DownCast(Standard.Standard_Transient T) {
-    // A pending native exception from the downcast is rethrown after the wrapper exists.
-    IGESData_TransfEntity ret = new IGESData_TransfEntity(OCCwrapCSharpPINVOKE.IGESData_TransfEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_TransfEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_TransfEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_TransfEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

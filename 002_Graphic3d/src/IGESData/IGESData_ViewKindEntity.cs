@@ -45,7 +45,8 @@ protected override void disposeUnused()
 
   public static IGESData_ViewKindEntity DownCast(Standard.Standard_Transient T) {
     // A pending native exception from the downcast is rethrown before returning.
-    IGESData_ViewKindEntity ret = new IGESData_ViewKindEntity(OCCwrapCSharpPINVOKE.IGESData_ViewKindEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.IGESData_ViewKindEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_ViewKindEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_ViewKindEntity(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

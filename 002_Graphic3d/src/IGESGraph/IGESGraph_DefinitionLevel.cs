@@ -36,7 +36,8 @@ public class IGESGraph_DefinitionLevel : IGESData.IGESData_LevelListEntity {
   }
 
   public new static IGESGraph_DefinitionLevel DownCast(Standard.Standard_Transient T) {
-    IGESGraph_DefinitionLevel ret = new IGESGraph_DefinitionLevel(SWIG.OCCwrapCSharpPINVOKE.IGESGraph_DefinitionLevel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.IGESGraph_DefinitionLevel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESGraph_DefinitionLevel ret = (cPtr == global::System.IntPtr.Zero) ? null : new IGESGraph_DefinitionLevel(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

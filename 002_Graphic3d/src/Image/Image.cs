@@ -75,9 +75,9 @@ public class Image_AlienPixMap : Image_PixMap {
   }
 
   public new static Image_AlienPixMap DownCast(Standard.Standard_Transient T) {
-    // The result always owns its native handle; when the native cast fails, its pointer can be
-    // zero rather than the call throwing.
-    Image_AlienPixMap ret = new Image_AlienPixMap(SWIG.OCCwrapCSharpPINVOKE.Image_AlienPixMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Image_AlienPixMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Image_AlienPixMap ret = (cPtr == global::System.IntPtr.Zero) ? null : new Image_AlienPixMap(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -377,9 +377,9 @@ public class Image_PixMap : Standard.Standard_Transient {
   }
 
   public new static Image_PixMap DownCast(Standard.Standard_Transient T) {
-    // Same ownership rule as in the derived DownCast: the wrapper owns its result even when the
-    // cast yields a zero pointer.
-    Image_PixMap ret = new Image_PixMap(SWIG.OCCwrapCSharpPINVOKE.Image_PixMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Image_PixMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Image_PixMap ret = (cPtr == global::System.IntPtr.Zero) ? null : new Image_PixMap(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

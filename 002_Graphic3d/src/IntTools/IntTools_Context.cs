@@ -344,8 +344,9 @@ public static string get_type_name() {
   }
 
   public static IntTools_Context DownCast(Standard.Standard_Transient T) {
-	// Ownership true; same null-check rule as the other DownCast methods.
-	IntTools_Context ret = new IntTools_Context(OCCwrapCSharpPINVOKE.IntTools_Context_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	// A failed cast gives null.
+	IntPtr cPtr = OCCwrapCSharpPINVOKE.IntTools_Context_DownCast(Standard.Standard_Transient.getCPtr(T));
+	IntTools_Context ret = (cPtr == IntPtr.Zero) ? null : new IntTools_Context(cPtr, true);
 	if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -321,11 +321,11 @@ public class Interface_Check : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a new wrapper with ownership true, even when the native cast yields a
-  /// null pointer, so callers should not assume a non-null result means a successful cast.
+  /// A failed cast gives null.
   /// </summary>
   public static Interface_Check DownCast(Standard.Standard_Transient T) {
-    Interface_Check ret = new Interface_Check(SWIG.OCCwrapCSharpPINVOKE.Interface_Check_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Interface_Check_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_Check ret = (cPtr == System.IntPtr.Zero) ? null : new Interface_Check(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

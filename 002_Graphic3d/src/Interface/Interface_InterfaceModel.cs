@@ -424,11 +424,11 @@ public class Interface_InterfaceModel : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast still returns a wrapper, around a null handle, instead of null, so test it
-  /// before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Interface_InterfaceModel DownCast(Standard.Standard_Transient T)  {
-    Interface_InterfaceModel ret = new Interface_InterfaceModel(SWIG.OCCwrapCSharpPINVOKE.Interface_InterfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Interface_InterfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_InterfaceModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new Interface_InterfaceModel(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,10 +87,11 @@ public class Interface_ReportEntity : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper around a null handle, not null.
+  /// A failed cast gives null.
   /// </summary>
   public static Interface_ReportEntity DownCast(Standard.Standard_Transient T)  {
-    Interface_ReportEntity ret = new Interface_ReportEntity(SWIG.OCCwrapCSharpPINVOKE.Interface_ReportEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Interface_ReportEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_ReportEntity ret = (cPtr == global::System.IntPtr.Zero) ? null : new Interface_ReportEntity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

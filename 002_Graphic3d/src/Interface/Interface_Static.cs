@@ -271,9 +271,9 @@ public static string get_type_name() {
   }
 
   public static Interface_Static DownCast(Standard.Standard_Transient T) {
-	// Wrapped with ownership true; a failed cast is not turned into null here, so the caller must
-	// check the result before use.
-	Interface_Static ret = new Interface_Static(OCCwrapCSharpPINVOKE.Interface_Static_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	// A failed cast gives null.
+	IntPtr cPtr = OCCwrapCSharpPINVOKE.Interface_Static_DownCast(Standard.Standard_Transient.getCPtr(T));
+	Interface_Static ret = (cPtr == IntPtr.Zero) ? null : new Interface_Static(cPtr, true);
 	if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -72,8 +72,9 @@ public static string get_type_name() {
   }
 
   public static Interface_TypedValue DownCast(Standard.Standard_Transient T) {
-	// Same ownership and null-check rule as Interface_Static.DownCast.
-	Interface_TypedValue ret = new Interface_TypedValue(OCCwrapCSharpPINVOKE.Interface_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	// A failed cast gives null.
+	IntPtr cPtr = OCCwrapCSharpPINVOKE.Interface_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T));
+	Interface_TypedValue ret = (cPtr == IntPtr.Zero) ? null : new Interface_TypedValue(cPtr, true);
 	if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

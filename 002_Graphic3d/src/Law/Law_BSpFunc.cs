@@ -46,7 +46,8 @@ public class Law_BSpFunc : Law_Function {
   }
 
   public static new Law_BSpFunc DownCast(Standard.Standard_Transient T) {
-    Law_BSpFunc ret = new Law_BSpFunc(SWIG.OCCwrapCSharpPINVOKE.Law_BSpFunc_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_BSpFunc_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_BSpFunc ret = (cPtr == IntPtr.Zero) ? null : new Law_BSpFunc(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

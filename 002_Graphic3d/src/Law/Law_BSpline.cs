@@ -402,10 +402,11 @@ public class Law_BSpline : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The cast result owns its handle; a native failure is rethrown after the wrapper is built.
+  /// A failed cast gives null.
   /// </summary>
   public static new Law_BSpline DownCast(Standard.Standard_Transient T) {
-    Law_BSpline ret = new Law_BSpline(SWIG.OCCwrapCSharpPINVOKE.Law_BSpline_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_BSpline_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_BSpline ret = (cPtr == IntPtr.Zero) ? null : new Law_BSpline(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

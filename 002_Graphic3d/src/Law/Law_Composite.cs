@@ -51,7 +51,8 @@ public class Law_Composite : Law_Function {
   }
 
   public static new Law_Composite DownCast(Standard.Standard_Transient T) {
-    Law_Composite ret = new Law_Composite(SWIG.OCCwrapCSharpPINVOKE.Law_Composite_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_Composite_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Composite ret = (cPtr == IntPtr.Zero) ? null : new Law_Composite(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

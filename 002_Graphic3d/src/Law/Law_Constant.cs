@@ -29,10 +29,11 @@ public class Law_Constant : Law_Function {
   }
 
   /// <summary>
-  /// The cast result owns its handle; a native failure is rethrown after the wrapper is built.
+  /// A failed cast gives null.
   /// </summary>
   public static new Law_Constant DownCast(Standard.Standard_Transient T) {
-    Law_Constant ret = new Law_Constant(SWIG.OCCwrapCSharpPINVOKE.Law_Constant_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_Constant_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Constant ret = (cPtr == IntPtr.Zero) ? null : new Law_Constant(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

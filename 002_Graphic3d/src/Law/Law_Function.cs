@@ -68,11 +68,11 @@ public class Law_Function : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The wrapper is built before the pending check, so a failed cast throws rather than returning a
-  /// usable object.
+  /// A failed cast gives null.
   /// </summary>
   public new static Law_Function DownCast(Standard.Standard_Transient T) {
-    Law_Function ret = new Law_Function(SWIG.OCCwrapCSharpPINVOKE.Law_Function_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_Function_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Function ret = (cPtr == System.IntPtr.Zero) ? null : new Law_Function(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -28,7 +28,8 @@ public class Law_Linear : Law_Function {
   }
 
   public new static Law_Linear DownCast(Standard.Standard_Transient T) {
-    Law_Linear ret = new Law_Linear(SWIG.OCCwrapCSharpPINVOKE.Law_Linear_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_Linear_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Linear ret = (cPtr == System.IntPtr.Zero) ? null : new Law_Linear(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

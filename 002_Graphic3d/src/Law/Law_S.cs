@@ -37,7 +37,8 @@ public class Law_S : Law_BSpFunc {
   }
 
   public new static Law_S DownCast(Standard.Standard_Transient T) {
-    Law_S ret = new Law_S(SWIG.OCCwrapCSharpPINVOKE.Law_S_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Law_S_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_S ret = (cPtr == System.IntPtr.Zero) ? null : new Law_S(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -61,9 +61,9 @@ public class Media_Timer : Standard.Standard_Transient {
   }
 
   public static new Media_Timer DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; the pending-exception check turns a native failure into a
-    // managed throw after the wrapper is built.
-    Media_Timer ret = new Media_Timer(SWIG.OCCwrapCSharpPINVOKE.Media_Timer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Media_Timer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Media_Timer ret = (cPtr == IntPtr.Zero) ? null : new Media_Timer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

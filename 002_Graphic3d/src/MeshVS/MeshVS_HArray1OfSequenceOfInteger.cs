@@ -80,11 +80,11 @@ namespace MeshVS {
     }
 
     /// <summary>
-    /// Returns an owning wrapper; check the result before use, because the native cast can fail
-    /// when T is of another type.
+    /// A failed cast gives null.
     /// </summary>
     public new static MeshVS_HArray1OfSequenceOfInteger DownCast(Standard.Standard_Transient T) {
-      MeshVS_HArray1OfSequenceOfInteger ret = new MeshVS_HArray1OfSequenceOfInteger(SWIG.OCCwrapCSharpPINVOKE.MeshVS_HArray1OfSequenceOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_HArray1OfSequenceOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T));
+      MeshVS_HArray1OfSequenceOfInteger ret = (cPtr == System.IntPtr.Zero) ? null : new MeshVS_HArray1OfSequenceOfInteger(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

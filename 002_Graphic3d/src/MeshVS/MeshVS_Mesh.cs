@@ -197,10 +197,11 @@ namespace MeshVS {
     }
 
     /// <summary>
-    /// Check the result before use, because the native cast can fail when T is not a mesh.
+    /// A failed cast gives null.
     /// </summary>
     public new static MeshVS_Mesh DownCast(Standard.Standard_Transient T) {
-      MeshVS_Mesh ret = new MeshVS_Mesh(SWIG.OCCwrapCSharpPINVOKE.MeshVS_Mesh_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_Mesh_DownCast(Standard.Standard_Transient.getCPtr(T));
+      MeshVS_Mesh ret = (cPtr == System.IntPtr.Zero) ? null : new MeshVS_Mesh(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -74,10 +74,11 @@ namespace MeshVS {
     }
 
     /// <summary>
-    /// Check the result before use, because the native cast can fail when T is of another type.
+    /// A failed cast gives null.
     /// </summary>
     public new static MeshVS_MeshPrsBuilder DownCast(Standard.Standard_Transient T) {
-      MeshVS_MeshPrsBuilder ret = new MeshVS_MeshPrsBuilder(SWIG.OCCwrapCSharpPINVOKE.MeshVS_MeshPrsBuilder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_MeshPrsBuilder_DownCast(Standard.Standard_Transient.getCPtr(T));
+      MeshVS_MeshPrsBuilder ret = (cPtr == System.IntPtr.Zero) ? null : new MeshVS_MeshPrsBuilder(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -103,10 +103,11 @@ namespace MeshVS {
     }
 
     /// <summary>
-    /// Check the result before use, because the native cast can fail when T is not a builder.
+    /// A failed cast gives null.
     /// </summary>
     public new static MeshVS_PrsBuilder DownCast(Standard.Standard_Transient T) {
-      MeshVS_PrsBuilder ret = new MeshVS_PrsBuilder(SWIG.OCCwrapCSharpPINVOKE.MeshVS_PrsBuilder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_PrsBuilder_DownCast(Standard.Standard_Transient.getCPtr(T));
+      MeshVS_PrsBuilder ret = (cPtr == System.IntPtr.Zero) ? null : new MeshVS_PrsBuilder(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

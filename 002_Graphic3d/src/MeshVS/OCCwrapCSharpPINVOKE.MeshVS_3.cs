@@ -166,11 +166,11 @@ public class MeshVS_DataSource : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// When T is not of this type, the wrapper holds a null handle instead of being null itself, so
-  /// check the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static MeshVS_DataSource DownCast(Standard.Standard_Transient T) {
-    MeshVS_DataSource ret = new MeshVS_DataSource(SWIG.OCCwrapCSharpPINVOKE.MeshVS_DataSource_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_DataSource_DownCast(Standard.Standard_Transient.getCPtr(T));
+    MeshVS_DataSource ret = (cPtr == global::System.IntPtr.Zero) ? null : new MeshVS_DataSource(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -138,10 +138,11 @@ public class MeshVS_Drawer : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// An incompatible T gives a wrapper around a null handle instead of a null reference.
+  /// A failed cast gives null.
   /// </summary>
   public static MeshVS_Drawer DownCast(Standard.Standard_Transient T) {
-    MeshVS_Drawer ret = new MeshVS_Drawer(SWIG.OCCwrapCSharpPINVOKE.MeshVS_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.MeshVS_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    MeshVS_Drawer ret = (cPtr == global::System.IntPtr.Zero) ? null : new MeshVS_Drawer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

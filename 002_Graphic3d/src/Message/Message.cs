@@ -228,9 +228,9 @@ private void ensureTransientInheritance() {
   }
 
   public static Message_Alert DownCast(Standard.Standard_Transient T) {
-    // Wrapped with ownership true even when the native cast yields no object. A pending error is
-    // thrown after the wrapper is built.
-    Message_Alert ret = new Message_Alert(SWIG.OCCwrapCSharpPINVOKE.Message_Alert_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Message_Alert_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_Alert ret = (cPtr == IntPtr.Zero) ? null : new Message_Alert(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -203,11 +203,11 @@ public class Message_Messenger : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The wrapper always claims ownership of the result even when the cast fails, so callers should
-  /// check the returned handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Message_Messenger DownCast(Standard.Standard_Transient T) {
-    Message_Messenger ret = new Message_Messenger(OCCwrapCSharpPINVOKE.Message_Messenger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Message_Messenger_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_Messenger ret = (cPtr == IntPtr.Zero) ? null : new Message_Messenger(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -106,11 +106,11 @@ public class Message_Printer : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result always owns its pointer, even when the native cast fails, so check the wrapped
-  /// handle before using it.
+  /// A failed cast gives null.
   /// </summary>
   public static Message_Printer DownCast(Standard.Standard_Transient T) {
-    Message_Printer ret = new Message_Printer(SWIG.OCCwrapCSharpPINVOKE.Message_Printer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Message_Printer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_Printer ret = (cPtr == IntPtr.Zero) ? null : new Message_Printer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -73,10 +73,11 @@ public class Message_PrinterOStream : Message_Printer {
   }
 
   /// <summary>
-  /// The result always owns its pointer, even when the cast fails, so test the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Message_PrinterOStream DownCast(Standard.Standard_Transient T) {
-    Message_PrinterOStream ret = new Message_PrinterOStream(SWIG.OCCwrapCSharpPINVOKE.Message_PrinterOStream_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Message_PrinterOStream_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_PrinterOStream ret = (cPtr == IntPtr.Zero) ? null : new Message_PrinterOStream(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

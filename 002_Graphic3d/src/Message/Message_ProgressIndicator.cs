@@ -77,7 +77,8 @@ public class Message_ProgressIndicator : Standard.Standard_Transient {
   }
 
   public static Message_ProgressIndicator DownCast(Standard.Standard_Transient T) {
-    Message_ProgressIndicator ret = new Message_ProgressIndicator(SWIG.OCCwrapCSharpPINVOKE.Message_ProgressIndicator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Message_ProgressIndicator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_ProgressIndicator ret = (cPtr == IntPtr.Zero) ? null : new Message_ProgressIndicator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

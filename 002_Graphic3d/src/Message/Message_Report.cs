@@ -189,9 +189,9 @@ public class Message_Report : Standard.Standard_Transient {
   }
 
   public static Message_Report DownCast(Standard.Standard_Transient T) {
-    // The result owns a new native handle even when the cast fails, so callers must check it
-    // before use.
-    Message_Report ret = new Message_Report(SWIG.OCCwrapCSharpPINVOKE.Message_Report_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Message_Report_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Message_Report ret = (cPtr == IntPtr.Zero) ? null : new Message_Report(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

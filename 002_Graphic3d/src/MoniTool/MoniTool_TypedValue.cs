@@ -346,9 +346,9 @@ private void ensureTransientInheritance() {
   }
 
   public static MoniTool_TypedValue DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped with ownership even when the native cast yields no object. A pending
-    // error is thrown only after the wrapper has been built.
-    MoniTool_TypedValue ret = new MoniTool_TypedValue(SWIG.OCCwrapCSharpPINVOKE.MoniTool_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.MoniTool_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T));
+    MoniTool_TypedValue ret = (cPtr == System.IntPtr.Zero) ? null : new MoniTool_TypedValue(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

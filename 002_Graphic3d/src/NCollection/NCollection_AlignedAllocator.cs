@@ -25,10 +25,10 @@ public class NCollection_AlignedAllocator : NCollection_BaseAllocator {
   }
 
   public static NCollection_AlignedAllocator DownCast(Standard.Standard_Transient T) {
-    // The result is marked as owning even when the cast fails; callers should check the handle
-    // before use.
-    NCollection_AlignedAllocator ret = new NCollection_AlignedAllocator(SWIG.OCCwrapCSharpPINVOKE.NCollection_AlignedAllocator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
-    // Native exceptions are queued during the call and rethrown here, after the wrapper exists.
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.NCollection_AlignedAllocator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NCollection_AlignedAllocator ret = (cPtr == IntPtr.Zero) ? null : new NCollection_AlignedAllocator(cPtr, true);
+    // A failed cast gives null.
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,7 +57,8 @@ public class NCollection_BaseAllocator : Standard.Standard_Transient {
   }
 
   public static NCollection_BaseAllocator DownCast(Standard.Standard_Transient T) {
-    NCollection_BaseAllocator ret = new NCollection_BaseAllocator(SWIG.OCCwrapCSharpPINVOKE.NCollection_BaseAllocator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.NCollection_BaseAllocator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NCollection_BaseAllocator ret = (cPtr == IntPtr.Zero) ? null : new NCollection_BaseAllocator(cPtr, true);
     // Native exceptions are queued during the call and rethrown here before the wrapper is
     // returned.
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();

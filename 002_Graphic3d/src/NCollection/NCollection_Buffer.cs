@@ -111,7 +111,8 @@ public class NCollection_Buffer : Standard.Standard_Transient {
   }
 
   public static NCollection_Buffer DownCast(Standard.Standard_Transient T) {
-    NCollection_Buffer ret = new NCollection_Buffer(SWIG.OCCwrapCSharpPINVOKE.NCollection_Buffer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.NCollection_Buffer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NCollection_Buffer ret = (cPtr == IntPtr.Zero) ? null : new NCollection_Buffer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

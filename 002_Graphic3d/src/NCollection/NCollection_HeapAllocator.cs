@@ -29,9 +29,9 @@ public class NCollection_HeapAllocator : NCollection_BaseAllocator {
   }
 
   public static NCollection_HeapAllocator DownCast(Standard.Standard_Transient T) {
-    NCollection_HeapAllocator ret = new NCollection_HeapAllocator(SWIG.OCCwrapCSharpPINVOKE.NCollection_HeapAllocator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
-    // The native cast result is wrapped as owning even when it is null; check the handle before
-    // use.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.NCollection_HeapAllocator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NCollection_HeapAllocator ret = (cPtr == IntPtr.Zero) ? null : new NCollection_HeapAllocator(cPtr, true);
+    // A failed cast gives null.
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

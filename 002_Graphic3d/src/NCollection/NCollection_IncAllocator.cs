@@ -78,7 +78,8 @@ public class NCollection_IncAllocator : NCollection_BaseAllocator {
   }
 
   public static NCollection_IncAllocator DownCast(Standard.Standard_Transient T) {
-    NCollection_IncAllocator ret = new NCollection_IncAllocator(SWIG.OCCwrapCSharpPINVOKE.NCollection_IncAllocator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.NCollection_IncAllocator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NCollection_IncAllocator ret = (cPtr == IntPtr.Zero) ? null : new NCollection_IncAllocator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

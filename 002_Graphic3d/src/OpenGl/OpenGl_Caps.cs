@@ -286,11 +286,11 @@ public class OpenGl_Caps : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result always owns its pointer; if T is not of this native type the native cast may yield
-  /// a null handle wrapped in a non-null object.
+  /// A failed cast gives null.
   /// </summary>
   public static new OpenGl_Caps DownCast(Standard.Standard_Transient T) {
-    OpenGl_Caps ret = new OpenGl_Caps(OCCwrapCSharpPINVOKE.OpenGl_Caps_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.OpenGl_Caps_DownCast(Standard.Standard_Transient.getCPtr(T));
+    OpenGl_Caps ret = (cPtr == IntPtr.Zero) ? null : new OpenGl_Caps(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -176,10 +176,11 @@ public class OpenGl_Context : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, even when the cast fails natively.
+  /// A failed cast gives null.
   /// </summary>
   public static new OpenGl_Context DownCast(Standard.Standard_Transient T) {
-    OpenGl_Context ret = new OpenGl_Context(OCCwrapCSharpPINVOKE.OpenGl_Context_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.OpenGl_Context_DownCast(Standard.Standard_Transient.getCPtr(T));
+    OpenGl_Context ret = (cPtr == IntPtr.Zero) ? null : new OpenGl_Context(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

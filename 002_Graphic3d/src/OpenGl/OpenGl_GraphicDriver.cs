@@ -107,7 +107,8 @@ public class OpenGl_GraphicDriver : Graphic3d_GraphicDriver {
   }
 
   public static new OpenGl_GraphicDriver DownCast(Standard.Standard_Transient T) {
-    OpenGl_GraphicDriver ret = new OpenGl_GraphicDriver(OCCwrapCSharpPINVOKE.OpenGl_GraphicDriver_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.OpenGl_GraphicDriver_DownCast(Standard_Transient.getCPtr(T));
+    OpenGl_GraphicDriver ret = (cPtr == IntPtr.Zero) ? null : new OpenGl_GraphicDriver(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

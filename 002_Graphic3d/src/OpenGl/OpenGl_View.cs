@@ -22,7 +22,8 @@ public class OpenGl_View : Graphic3d_CView {
   }
 
   public static new OpenGl_View DownCast(Standard.Standard_Transient T) {
-    OpenGl_View ret = new OpenGl_View(OCCwrapCSharpPINVOKE.OpenGl_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.OpenGl_View_DownCast(Standard.Standard_Transient.getCPtr(T));
+    OpenGl_View ret = (cPtr == IntPtr.Zero) ? null : new OpenGl_View(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -73,9 +73,9 @@ public class OpenGl_Window : Standard.Standard_Transient {
   }
 
   public static OpenGl_Window DownCast(Standard.Standard_Transient T) {
-    // The result is always a new wrapper, never null, even when T is not a window. Callers must
-    // check the native pointer rather than compare the result to null.
-    OpenGl_Window ret = new OpenGl_Window(SWIG.OCCwrapCSharpPINVOKE.OpenGl_Window_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.OpenGl_Window_DownCast(Standard.Standard_Transient.getCPtr(T));
+    OpenGl_Window ret = (cPtr == IntPtr.Zero) ? null : new OpenGl_Window(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -62,11 +62,11 @@ public class PCDM_Reader : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is wrapped as owning, separate from T's wrapper, so it has to be disposed on its
-  /// own.
+  /// A failed cast gives null.
   /// </summary>
   public static new PCDM_Reader DownCast(Standard.Standard_Transient T) {
-    PCDM_Reader ret = new PCDM_Reader(SWIG.OCCwrapCSharpPINVOKE.PCDM_Reader_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PCDM_Reader_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PCDM_Reader ret = (cPtr == global::System.IntPtr.Zero) ? null : new PCDM_Reader(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

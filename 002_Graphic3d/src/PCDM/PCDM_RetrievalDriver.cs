@@ -33,7 +33,8 @@ public class PCDM_RetrievalDriver : PCDM_Reader {
   /// Hides the base DownCast. The result owns its handle independently of T.
   /// </summary>
   public static new PCDM_RetrievalDriver DownCast(Standard.Standard_Transient T) {
-    PCDM_RetrievalDriver ret = new PCDM_RetrievalDriver(SWIG.OCCwrapCSharpPINVOKE.PCDM_RetrievalDriver_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PCDM_RetrievalDriver_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PCDM_RetrievalDriver ret = (cPtr == global::System.IntPtr.Zero) ? null : new PCDM_RetrievalDriver(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

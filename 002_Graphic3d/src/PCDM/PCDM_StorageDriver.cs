@@ -76,7 +76,8 @@ public class PCDM_StorageDriver : PCDM_Writer {
   /// Hides the base DownCast. The returned wrapper owns its own handle.
   /// </summary>
   public static new PCDM_StorageDriver DownCast(Standard.Standard_Transient T) {
-    PCDM_StorageDriver ret = new PCDM_StorageDriver(SWIG.OCCwrapCSharpPINVOKE.PCDM_StorageDriver_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PCDM_StorageDriver_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PCDM_StorageDriver ret = (cPtr == global::System.IntPtr.Zero) ? null : new PCDM_StorageDriver(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

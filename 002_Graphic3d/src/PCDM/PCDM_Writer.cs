@@ -43,9 +43,9 @@ public class PCDM_Writer : Standard.Standard_Transient {
   }
 
   public static PCDM_Writer DownCast(Standard.Standard_Transient T) {
-    // The returned wrapper is created with ownership set, so disposing it releases its native
-    // reference.
-    PCDM_Writer ret = new PCDM_Writer(SWIG.OCCwrapCSharpPINVOKE.PCDM_Writer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PCDM_Writer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PCDM_Writer ret = (cPtr == IntPtr.Zero) ? null : new PCDM_Writer(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

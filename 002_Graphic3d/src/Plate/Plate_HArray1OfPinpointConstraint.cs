@@ -78,9 +78,9 @@ public class Plate_HArray1OfPinpointConstraint : Standard.Standard_Transient {
   }
 
   public static Plate_HArray1OfPinpointConstraint DownCast(Standard.Standard_Transient T) {
-    // The result is always a new owned wrapper; when T is not of this type its pointer is expected
-    // to be null, so check the handle before use.
-    Plate_HArray1OfPinpointConstraint ret = new Plate_HArray1OfPinpointConstraint(SWIG.OCCwrapCSharpPINVOKE.Plate_HArray1OfPinpointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Plate_HArray1OfPinpointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Plate_HArray1OfPinpointConstraint ret = (cPtr == IntPtr.Zero) ? null : new Plate_HArray1OfPinpointConstraint(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,9 +68,9 @@ public class Poly_Polygon2D : Standard.Standard_Transient {
   }
 
   public static Poly_Polygon2D DownCast(Standard.Standard_Transient T) {
-    // The result owns a new reference. When T is not a Poly_Polygon2D, the native cast yields a
-    // null pointer and the wrapper holds a zero handle.
-    Poly_Polygon2D ret = new Poly_Polygon2D(OCCwrapCSharpPINVOKE.Poly_Polygon2D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // The result owns a new reference. A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Poly_Polygon2D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Polygon2D ret = (cPtr == IntPtr.Zero) ? null : new Poly_Polygon2D(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -92,8 +92,9 @@ public class Poly_Polygon3D : Standard.Standard_Transient {
   }
 
   public static Poly_Polygon3D DownCast(Standard.Standard_Transient T) {
-    // The returned wrapper has a zero handle when T is not a 3D polygon.
-    Poly_Polygon3D ret = new Poly_Polygon3D(OCCwrapCSharpPINVOKE.Poly_Polygon3D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Poly_Polygon3D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Polygon3D ret = (cPtr == IntPtr.Zero) ? null : new Poly_Polygon3D(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -120,8 +120,9 @@ public class Poly_PolygonOnTriangulation : Standard.Standard_Transient {
   }
 
   public static Poly_PolygonOnTriangulation DownCast(Standard.Standard_Transient T) {
-    // The result holds a zero handle when T is of another type.
-    Poly_PolygonOnTriangulation ret = new Poly_PolygonOnTriangulation(OCCwrapCSharpPINVOKE.Poly_PolygonOnTriangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Poly_PolygonOnTriangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_PolygonOnTriangulation ret = (cPtr == IntPtr.Zero) ? null : new Poly_PolygonOnTriangulation(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -494,9 +494,9 @@ public class Poly_Triangulation : Standard.Standard_Transient {
   }
 
   public static Poly_Triangulation DownCast(Standard.Standard_Transient T) {
-    // If T is not a triangulation, the wrapper holds a null pointer rather than throwing an
-    // exception.
-    Poly_Triangulation ret = new Poly_Triangulation(OCCwrapCSharpPINVOKE.Poly_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Poly_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Triangulation ret = (cPtr == IntPtr.Zero) ? null : new Poly_Triangulation(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

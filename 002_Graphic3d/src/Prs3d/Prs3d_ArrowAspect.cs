@@ -101,11 +101,11 @@ namespace Prs3d {
         }
 
         /// <summary>
-        /// Always returns a non-null wrapper; when T is not this type, the wrapper can hold a zero
-        /// handle instead of being null.
+        /// A failed cast gives null.
         /// </summary>
         public static Prs3d_ArrowAspect DownCast(Standard.Standard_Transient T) {
-            Prs3d_ArrowAspect ret = new Prs3d_ArrowAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_ArrowAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_ArrowAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Prs3d_ArrowAspect ret = (cPtr == System.IntPtr.Zero) ? null : new Prs3d_ArrowAspect(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

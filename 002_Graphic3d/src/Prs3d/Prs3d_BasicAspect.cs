@@ -33,11 +33,11 @@ namespace Prs3d {
         }
 
         /// <summary>
-        /// As with the other DownCast methods, the result is never null; check its handle to find
-        /// out whether the cast succeeded.
+        /// A failed cast gives null.
         /// </summary>
         public static Prs3d_BasicAspect DownCast(Standard.Standard_Transient T) {
-            Prs3d_BasicAspect ret = new Prs3d_BasicAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_BasicAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_BasicAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Prs3d_BasicAspect ret = (cPtr == System.IntPtr.Zero) ? null : new Prs3d_BasicAspect(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -169,7 +169,8 @@ namespace Prs3d {
         /// the native object.
         /// </summary>
         public static Prs3d_DatumAspect DownCast(Standard.Standard_Transient T) {
-            Prs3d_DatumAspect ret = new Prs3d_DatumAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_DatumAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_DatumAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Prs3d_DatumAspect ret = (cPtr == System.IntPtr.Zero) ? null : new Prs3d_DatumAspect(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -176,9 +176,9 @@ public static string get_type_name() {
   }
 
   public static Prs3d_DimensionAspect DownCast(Standard.Standard_Transient T) {
-    // The result is always a new wrapper, even when T is not a dimension aspect; callers need to
-    // check the wrapped pointer rather than compare the result to null.
-    Prs3d_DimensionAspect ret = new Prs3d_DimensionAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_DimensionAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Prs3d_DimensionAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_DimensionAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_DimensionAspect(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

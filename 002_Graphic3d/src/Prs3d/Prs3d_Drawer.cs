@@ -862,11 +862,11 @@ public class Prs3d_Drawer : Graphic3d.Graphic3d_PresentationAttributes {
     }
 
     /// <summary>
-    /// Always returns a new owning wrapper, even when the native cast yields no object. Callers
-    /// must test the result, not rely on a managed null.
+    /// A failed cast gives null.
     /// </summary>
     public static Prs3d_Drawer DownCast(Standard.Standard_Transient T) {
-      Prs3d_Drawer ret = new Prs3d_Drawer(OCCwrapCSharpPINVOKE.Prs3d_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Prs3d_Drawer ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_Drawer(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -41,11 +41,11 @@ namespace Prs3d {
     }
 
     /// <summary>
-    /// The wrapper always takes ownership of the returned pointer, even when the cast yields no
-    /// object.
+    /// A failed cast gives null.
     /// </summary>
     public static new Prs3d_IsoAspect DownCast(Standard_Transient T) {
-      Prs3d_IsoAspect ret = new Prs3d_IsoAspect(OCCwrapCSharpPINVOKE.Prs3d_IsoAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_IsoAspect_DownCast(Standard_Transient.getCPtr(T));
+      Prs3d_IsoAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_IsoAspect(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

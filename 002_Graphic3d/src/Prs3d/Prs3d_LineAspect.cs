@@ -82,10 +82,11 @@ namespace Prs3d {
     }
 
     /// <summary>
-    /// Each call returns a new owning wrapper, so a cast result can be disposed on its own.
+    /// A failed cast gives null.
     /// </summary>
     public static new Prs3d_LineAspect DownCast(Standard_Transient T) {
-      Prs3d_LineAspect ret = new Prs3d_LineAspect(OCCwrapCSharpPINVOKE.Prs3d_LineAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_LineAspect_DownCast(Standard_Transient.getCPtr(T));
+      Prs3d_LineAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_LineAspect(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

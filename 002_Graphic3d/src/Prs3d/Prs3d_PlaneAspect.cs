@@ -140,11 +140,11 @@ namespace Prs3d {
     }
 
     /// <summary>
-    /// The result owns its pointer whatever the cast returns, so it must be disposed like any other
-    /// instance.
+    /// A failed cast gives null.
     /// </summary>
     public static new Prs3d_PlaneAspect DownCast(Standard_Transient T) {
-      Prs3d_PlaneAspect ret = new Prs3d_PlaneAspect(OCCwrapCSharpPINVOKE.Prs3d_PlaneAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_PlaneAspect_DownCast(Standard_Transient.getCPtr(T));
+      Prs3d_PlaneAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_PlaneAspect(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -100,10 +100,11 @@ namespace Prs3d {
     }
 
     /// <summary>
-    /// Like the other DownCasts, always builds an owning wrapper.
+    /// A failed cast gives null.
     /// </summary>
     public static new Prs3d_PointAspect DownCast(Standard_Transient T) {
-      Prs3d_PointAspect ret = new Prs3d_PointAspect(OCCwrapCSharpPINVOKE.Prs3d_PointAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_PointAspect_DownCast(Standard_Transient.getCPtr(T));
+      Prs3d_PointAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_PointAspect(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

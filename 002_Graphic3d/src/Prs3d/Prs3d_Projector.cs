@@ -40,8 +40,9 @@ public class Prs3d_Projector : Standard.Standard_Transient {
   }
 
   public static Prs3d_Projector DownCast(Standard.Standard_Transient T) {
-    // Wrapped with ownership even when the cast fails, so check the pointer before use.
-    Prs3d_Projector ret = new Prs3d_Projector(OCCwrapCSharpPINVOKE.Prs3d_Projector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_Projector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_Projector ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_Projector(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -120,10 +120,11 @@ namespace Prs3d {
     }
 
     /// <summary>
-    /// Always returns an owning wrapper, whatever the cast yields.
+    /// A failed cast gives null.
     /// </summary>
     public static new Prs3d_ShadingAspect DownCast(Standard_Transient T) {
-      Prs3d_ShadingAspect ret = new Prs3d_ShadingAspect(OCCwrapCSharpPINVOKE.Prs3d_ShadingAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_ShadingAspect_DownCast(Standard_Transient.getCPtr(T));
+      Prs3d_ShadingAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_ShadingAspect(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -125,11 +125,11 @@ public class Prs3d_TextAspect : Prs3d_BasicAspect {
   }
 
   /// <summary>
-  /// Always returns a new wrapper, even when T is not a text aspect; in that case it holds a null
-  /// native pointer instead of being null itself.
+  /// A failed cast gives null.
   /// </summary>
   public static Prs3d_TextAspect DownCast(Standard_Transient T) {
-    Prs3d_TextAspect ret = new Prs3d_TextAspect(OCCwrapCSharpPINVOKE.Prs3d_TextAspect_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Prs3d_TextAspect_DownCast(Standard_Transient.getCPtr(T));
+    Prs3d_TextAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_TextAspect(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -75,11 +75,11 @@ public class PrsDim_DiameterDimension : PrsDim.PrsDim_Dimension {
   }
 
   /// <summary>
-  /// Wraps the result with ownership even when the native cast yields no object, so check the
-  /// result before using it.
+  /// A failed cast gives null.
   /// </summary>
   public static new PrsDim_DiameterDimension DownCast(global::Standard.Standard_Transient T) {
-    PrsDim_DiameterDimension ret = new PrsDim_DiameterDimension(OCCwrapCSharpPINVOKE.PrsDim_DiameterDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.PrsDim_DiameterDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    PrsDim_DiameterDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsDim_DiameterDimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

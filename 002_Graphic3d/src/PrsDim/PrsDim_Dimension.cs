@@ -215,11 +215,11 @@ public class PrsDim_Dimension : AIS.AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// Wraps the native cast result with ownership whether or not the cast succeeded, so check the
-  /// result before using it.
+  /// A failed cast gives null.
   /// </summary>
   public static new PrsDim_Dimension DownCast(global::Standard.Standard_Transient T) {
-    PrsDim_Dimension ret = new PrsDim_Dimension(OCCwrapCSharpPINVOKE.PrsDim_Dimension_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.PrsDim_Dimension_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    PrsDim_Dimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsDim_Dimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

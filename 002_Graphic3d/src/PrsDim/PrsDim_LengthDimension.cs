@@ -129,11 +129,11 @@ public class PrsDim_LengthDimension : PrsDim.PrsDim_Dimension {
   }
 
   /// <summary>
-  /// Check the returned wrapper before using it; the cast result is wrapped with ownership either
-  /// way.
+  /// A failed cast gives null.
   /// </summary>
   public static new PrsDim_LengthDimension DownCast(global::Standard.Standard_Transient T) {
-    PrsDim_LengthDimension ret = new PrsDim_LengthDimension(OCCwrapCSharpPINVOKE.PrsDim_LengthDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.PrsDim_LengthDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    PrsDim_LengthDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsDim_LengthDimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -97,10 +97,11 @@ public class PrsDim_RadiusDimension : PrsDim.PrsDim_Dimension {
   }
 
   /// <summary>
-  /// The result is wrapped with ownership even when the native cast fails, so check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new PrsDim_RadiusDimension DownCast(global::Standard.Standard_Transient T) {
-    PrsDim_RadiusDimension ret = new PrsDim_RadiusDimension(OCCwrapCSharpPINVOKE.PrsDim_RadiusDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.PrsDim_RadiusDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    PrsDim_RadiusDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsDim_RadiusDimension(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

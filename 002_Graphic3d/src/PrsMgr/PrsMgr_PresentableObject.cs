@@ -832,9 +832,9 @@ public class PrsMgr_PresentableObject : Standard.Standard_Transient {
   }
 
   public static PrsMgr_PresentableObject DownCast(Standard.Standard_Transient T) {
-        // The wrapper is always constructed, even when the native cast fails and yields a null
-        // pointer, so callers must check the handle rather than comparing the result with null.
-        PrsMgr_PresentableObject ret = new PrsMgr_PresentableObject(SWIG.OCCwrapCSharpPINVOKE.PrsMgr_PresentableObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        // A failed cast gives null.
+        global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PrsMgr_PresentableObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+        PrsMgr_PresentableObject ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsMgr_PresentableObject(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
   }

@@ -123,8 +123,9 @@ public class PrsMgr_Presentation : Graphic3d.Graphic3d_Structure {
   }
 
   public static PrsMgr_Presentation DownCast(Standard.Standard_Transient T) {
-        // Always returns a wrapper; a failed cast gives one with a null handle rather than null.
-        PrsMgr_Presentation ret = new PrsMgr_Presentation(SWIG.OCCwrapCSharpPINVOKE.PrsMgr_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        // A failed cast gives null.
+        global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PrsMgr_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+        PrsMgr_Presentation ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsMgr_Presentation(cPtr, true);
         if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
   }

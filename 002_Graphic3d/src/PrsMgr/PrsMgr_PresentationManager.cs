@@ -337,11 +337,11 @@ public class PrsMgr_PresentationManager : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is wrapped as owning without checking for a null native pointer, so callers cannot
-  /// use null to tell that the cast failed.
+  /// A failed cast gives null.
   /// </summary>
   public static PrsMgr_PresentationManager DownCast(Standard.Standard_Transient T) {
-    PrsMgr_PresentationManager ret = new PrsMgr_PresentationManager(SWIG.OCCwrapCSharpPINVOKE.PrsMgr_PresentationManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.PrsMgr_PresentationManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PrsMgr_PresentationManager ret = (cPtr == IntPtr.Zero) ? null : new PrsMgr_PresentationManager(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,9 +90,9 @@ namespace Quantity
 
         public static Quantity_HArray1OfColor DownCast(Standard.Standard_Transient T)
         {
-            // The result is always wrapped with ownership, even when the cast fails and the native
-            // call returns a null handle.
-            Quantity_HArray1OfColor ret = new Quantity_HArray1OfColor(SWIG.OCCwrapCSharpPINVOKE.Quantity_HArray1OfColor_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Quantity_HArray1OfColor_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Quantity_HArray1OfColor ret = (cPtr == IntPtr.Zero) ? null : new Quantity_HArray1OfColor(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -115,11 +115,11 @@ namespace Resource
         }
 
         /// <summary>
-        /// The wrapper is always created as an owner, even if the native cast yields a null
-        /// pointer. Check the result before use.
+        /// A failed cast gives null.
         /// </summary>
         public static Resource_Manager DownCast(Standard.Standard_Transient T) {
-            Resource_Manager ret = new Resource_Manager(SWIG.OCCwrapCSharpPINVOKE.Resource_Manager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Resource_Manager_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Resource_Manager ret = (cPtr == IntPtr.Zero) ? null : new Resource_Manager(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

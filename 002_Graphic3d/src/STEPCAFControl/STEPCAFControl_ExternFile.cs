@@ -82,11 +82,11 @@ public class STEPCAFControl_ExternFile : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper. If T is not of this native type, the result wraps a null
-  /// handle rather than throwing, so check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static STEPCAFControl_ExternFile DownCast(Standard.Standard_Transient T) {
-    STEPCAFControl_ExternFile ret = new STEPCAFControl_ExternFile(SWIG.OCCwrapCSharpPINVOKE.STEPCAFControl_ExternFile_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.STEPCAFControl_ExternFile_DownCast(Standard.Standard_Transient.getCPtr(T));
+    STEPCAFControl_ExternFile ret = (cPtr == IntPtr.Zero) ? null : new STEPCAFControl_ExternFile(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -34,11 +34,11 @@ public class STEPControl_Controller : XSControl.XSControl_Controller {
   }
 
   /// <summary>
-  /// The result always wraps the native cast, even when T is not a STEP controller; check the
-  /// wrapped pointer before use.
+  /// A failed cast gives null.
   /// </summary>
   public static STEPControl_Controller DownCast(Standard.Standard_Transient T) {
-    STEPControl_Controller ret = new STEPControl_Controller(OCCwrapCSharpPINVOKE.STEPControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.STEPControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T));
+    STEPControl_Controller ret = (cPtr == IntPtr.Zero) ? null : new STEPControl_Controller(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

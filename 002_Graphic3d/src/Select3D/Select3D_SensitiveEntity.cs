@@ -137,11 +137,11 @@ public class Select3D_SensitiveEntity : Standard.Standard_Transient {
     }
     
     /// <summary>
-    /// A failed native cast still produces a wrapper, with a zero handle, rather than null, so
-    /// callers must check the handle, not test for null.
+    /// A failed cast gives null.
     /// </summary>
     public static Select3D_SensitiveEntity DownCast(Standard.Standard_Transient T) {
-      Select3D_SensitiveEntity ret = new Select3D_SensitiveEntity(SWIG.OCCwrapCSharpPINVOKE.Select3D_SensitiveEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      nint cPtr = SWIG.OCCwrapCSharpPINVOKE.Select3D_SensitiveEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Select3D_SensitiveEntity ret = (cPtr == System.IntPtr.Zero) ? null : new Select3D_SensitiveEntity(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -260,13 +260,13 @@ public class Select3D_SensitivePrimitiveArray : Select3D_SensitiveSet {
   }
 
   /// <summary>
-  /// The result always wraps the native cast, whatever the type of T. If T is of another type, the
-  /// wrapped pointer may be null, so check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Select3D_SensitivePrimitiveArray DownCast(Standard.Standard_Transient T) {
     // The downcast result is marked as owned here; the native handle reference keeps the object
     // alive while this proxy exists.
-    Select3D_SensitivePrimitiveArray ret = new Select3D_SensitivePrimitiveArray(OCCwrapCSharpPINVOKE.Select3D_SensitivePrimitiveArray_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Select3D_SensitivePrimitiveArray_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Select3D_SensitivePrimitiveArray ret = (cPtr == IntPtr.Zero) ? null : new Select3D_SensitivePrimitiveArray(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

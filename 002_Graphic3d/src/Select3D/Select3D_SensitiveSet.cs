@@ -72,11 +72,11 @@ public class Select3D_SensitiveSet : Select3D_SensitiveEntity {
   }
 
   /// <summary>
-  /// The result always wraps the native cast; when T is not a sensitive set, the wrapped pointer
-  /// may be null.
+  /// A failed cast gives null.
   /// </summary>
   public static Select3D_SensitiveSet DownCast(Standard.Standard_Transient T) {
-    Select3D_SensitiveSet ret = new Select3D_SensitiveSet(OCCwrapCSharpPINVOKE.Select3D_SensitiveSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Select3D_SensitiveSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Select3D_SensitiveSet ret = (cPtr == IntPtr.Zero) ? null : new Select3D_SensitiveSet(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -26,9 +26,9 @@ namespace SelectMgr {
     }
 
     public static SelectMgr_AndFilter DownCast(Standard.Standard_Transient T) {
-      // The result always wraps as owning, even when the native downcast fails, so a failed cast
-      // gives a wrapper around a null pointer rather than null.
-      SelectMgr_AndFilter ret = new SelectMgr_AndFilter(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_AndFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_AndFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+      SelectMgr_AndFilter ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_AndFilter(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

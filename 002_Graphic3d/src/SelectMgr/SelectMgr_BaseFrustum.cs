@@ -51,9 +51,9 @@ namespace SelectMgr {
     }
 
     public static SelectMgr_BaseFrustum DownCast(Standard.Standard_Transient T) {
-      // Always wraps as owning; when T is not a frustum, the wrapper holds a null pointer instead
-      // of being null.
-      SelectMgr_BaseFrustum ret = new SelectMgr_BaseFrustum(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_BaseFrustum_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_BaseFrustum_DownCast(Standard.Standard_Transient.getCPtr(T));
+      SelectMgr_BaseFrustum ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_BaseFrustum(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

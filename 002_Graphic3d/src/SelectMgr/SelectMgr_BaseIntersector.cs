@@ -267,7 +267,8 @@ public class SelectMgr_BaseIntersector : Standard_Transient {
 
   public static
   SelectMgr_BaseIntersector DownCast(Standard_Transient T) {
-    SelectMgr_BaseIntersector ret = new SelectMgr_BaseIntersector(OCCwrapCSharpPINVOKE.SelectMgr_BaseIntersector_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.SelectMgr_BaseIntersector_DownCast(Standard_Transient.getCPtr(T));
+    SelectMgr_BaseIntersector ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_BaseIntersector(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

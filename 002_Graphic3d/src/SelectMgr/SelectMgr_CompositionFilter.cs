@@ -62,7 +62,8 @@ public class SelectMgr_CompositionFilter : SelectMgr_Filter {
 
   public static
   SelectMgr_CompositionFilter DownCast(Standard_Transient T) {
-    SelectMgr_CompositionFilter ret = new SelectMgr_CompositionFilter(OCCwrapCSharpPINVOKE.SelectMgr_CompositionFilter_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.SelectMgr_CompositionFilter_DownCast(Standard_Transient.getCPtr(T));
+    SelectMgr_CompositionFilter ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_CompositionFilter(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

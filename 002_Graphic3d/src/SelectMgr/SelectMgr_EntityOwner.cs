@@ -250,11 +250,11 @@ public class SelectMgr_EntityOwner : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a non-null wrapper. When T is not an entity owner, the wrapped native handle is
-  /// null rather than the result being null, so test the handle and not the reference.
+  /// A failed cast gives null.
   /// </summary>
   public static SelectMgr_EntityOwner DownCast(Standard.Standard_Transient T) {
-    SelectMgr_EntityOwner ret = new SelectMgr_EntityOwner(OCCwrapCSharpPINVOKE.SelectMgr_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.SelectMgr_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_EntityOwner ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_EntityOwner(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

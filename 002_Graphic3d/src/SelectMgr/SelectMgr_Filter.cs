@@ -39,10 +39,11 @@ public class SelectMgr_Filter : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// When T is not a filter, the result wraps a null handle instead of being null.
+  /// A failed cast gives null.
   /// </summary>
   public static SelectMgr_Filter DownCast(Standard.Standard_Transient T) {
-    SelectMgr_Filter ret = new SelectMgr_Filter(OCCwrapCSharpPINVOKE.SelectMgr_Filter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.SelectMgr_Filter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_Filter ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_Filter(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -78,7 +78,8 @@ public class SelectMgr_FrustumBuilder : Standard.Standard_Transient {
   }
 
   public static SelectMgr_FrustumBuilder DownCast(Standard.Standard_Transient T) {
-    SelectMgr_FrustumBuilder ret = new SelectMgr_FrustumBuilder(OCCwrapCSharpPINVOKE.SelectMgr_FrustumBuilder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.SelectMgr_FrustumBuilder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_FrustumBuilder ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_FrustumBuilder(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

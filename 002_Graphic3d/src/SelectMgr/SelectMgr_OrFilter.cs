@@ -31,11 +31,11 @@ namespace SelectMgr {
     }
 
     /// <summary>
-    /// Returns a wrapper even when the cast fails; the wrapped pointer may be null in that case, so
-    /// check it before use.
+    /// A failed cast gives null.
     /// </summary>
     new public static SelectMgr_OrFilter DownCast(Standard_Transient T) {
-      SelectMgr_OrFilter ret = new SelectMgr_OrFilter(OCC.OCCwrapCSharpPINVOKE.SelectMgr_OrFilter_DownCast(Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = OCC.OCCwrapCSharpPINVOKE.SelectMgr_OrFilter_DownCast(Standard_Transient.getCPtr(T));
+      SelectMgr_OrFilter ret = (cPtr == System.IntPtr.Zero) ? null : new SelectMgr_OrFilter(cPtr, true);
       if (OCC.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

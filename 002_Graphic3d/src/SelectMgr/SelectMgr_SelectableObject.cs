@@ -198,11 +198,11 @@ namespace SelectMgr {
     }
 
     /// <summary>
-    /// Returns a wrapper even when the cast fails; the wrapped pointer may be null in that case, so
-    /// check it before use.
+    /// A failed cast gives null.
     /// </summary>
     new public static SelectMgr_SelectableObject DownCast(Standard_Transient T) {
-      SelectMgr_SelectableObject ret = new SelectMgr_SelectableObject(OCC.OCCwrapCSharpPINVOKE.SelectMgr_SelectableObject_DownCast(Standard_Transient.getCPtr(T)), true);
+      System.IntPtr cPtr = OCC.OCCwrapCSharpPINVOKE.SelectMgr_SelectableObject_DownCast(Standard_Transient.getCPtr(T));
+      SelectMgr_SelectableObject ret = (cPtr == System.IntPtr.Zero) ? null : new SelectMgr_SelectableObject(cPtr, true);
       if (OCC.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

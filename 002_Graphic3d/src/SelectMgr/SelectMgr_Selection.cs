@@ -119,11 +119,11 @@ public class SelectMgr_Selection : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns an owning wrapper, even when the native cast yields a null pointer, so a
-  /// non-null result does not show that the cast succeeded.
+  /// A failed cast gives null.
   /// </summary>
   public static SelectMgr_Selection DownCast(Standard.Standard_Transient T) {
-    SelectMgr_Selection ret = new SelectMgr_Selection(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_Selection ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_Selection(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

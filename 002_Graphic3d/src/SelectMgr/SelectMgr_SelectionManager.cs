@@ -197,11 +197,11 @@ public class SelectMgr_SelectionManager : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always wrapped in a new owning proxy. When T is not of this native type, the
-  /// wrapper can hold a null native pointer, so check it before calling members.
+  /// A failed cast gives null.
   /// </summary>
   public static SelectMgr_SelectionManager DownCast(Standard.Standard_Transient T) {
-    SelectMgr_SelectionManager ret = new SelectMgr_SelectionManager(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_SelectionManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_SelectionManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_SelectionManager ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_SelectionManager(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

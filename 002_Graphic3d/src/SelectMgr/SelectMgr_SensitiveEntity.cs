@@ -54,11 +54,11 @@ public class SelectMgr_SensitiveEntity : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// This hides the base DownCast. A mismatched type gives a wrapper whose native pointer can be
-  /// null.
+  /// This hides the base DownCast. A failed cast gives null.
   /// </summary>
   public new static SelectMgr_SensitiveEntity DownCast(Standard.Standard_Transient T) {
-    SelectMgr_SensitiveEntity ret = new SelectMgr_SensitiveEntity(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_SensitiveEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_SensitiveEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_SensitiveEntity ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_SensitiveEntity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

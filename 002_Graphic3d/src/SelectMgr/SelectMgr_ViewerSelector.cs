@@ -354,9 +354,9 @@ checkTransientInheritance();
   }
 
   public static new SelectMgr_ViewerSelector DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer; when the cast fails the native side returns null, and the
-    // wrapper then holds a zero handle instead of being null itself.
-    SelectMgr_ViewerSelector ret = new SelectMgr_ViewerSelector(SWIG.OCCwrapCSharpPINVOKE.SelectMgr_ViewerSelector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.SelectMgr_ViewerSelector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_ViewerSelector ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_ViewerSelector(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -119,11 +119,11 @@ public ShapeAnalysis_FreeBoundData() : this(OCCwrapCSharpPINVOKE.new_ShapeAnalys
   }
 
   /// <summary>
-  /// Wraps whatever the native cast returns in a new owning wrapper, with no managed null check on
-  /// the result.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeAnalysis_FreeBoundData DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_FreeBoundData ret = new ShapeAnalysis_FreeBoundData(OCCwrapCSharpPINVOKE.ShapeAnalysis_FreeBoundData_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeAnalysis_FreeBoundData_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_FreeBoundData ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeAnalysis_FreeBoundData(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -142,11 +142,11 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : Standard.Standard_Transient {
 
   
   /// <summary>
-  /// A fresh owning wrapper is always returned, even when the cast fails. Check the result's native
-  /// handle instead of comparing it with null.
+  /// A failed cast gives null.
   /// </summary>
   public static new ShapeAnalysis_HSequenceOfFreeBounds DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_HSequenceOfFreeBounds ret = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.OCCwrapCSharpPINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_HSequenceOfFreeBounds ret = (cPtr == System.IntPtr.Zero) ? null : new ShapeAnalysis_HSequenceOfFreeBounds(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -273,10 +273,11 @@ namespace ShapeAnalysis {
     }
 
     /// <summary>
-    /// Wraps the result as owning; if T is not of this type the native pointer may be null.
+    /// A failed cast gives null.
     /// </summary>
     public static ShapeAnalysis_Surface DownCast(Standard_Transient T) {
-      ShapeAnalysis_Surface ret = new ShapeAnalysis_Surface(OCCwrapCSharpPINVOKE.ShapeAnalysis_Surface_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeAnalysis_Surface_DownCast(Standard_Transient.getCPtr(T));
+      ShapeAnalysis_Surface ret = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_Surface(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -83,7 +83,8 @@ namespace ShapeAnalysis {
     }
 
     public static ShapeAnalysis_TransferParameters DownCast(Standard_Transient T) {
-      ShapeAnalysis_TransferParameters ret = new ShapeAnalysis_TransferParameters(OCCwrapCSharpPINVOKE.ShapeAnalysis_TransferParameters_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeAnalysis_TransferParameters_DownCast(Standard_Transient.getCPtr(T));
+      ShapeAnalysis_TransferParameters ret = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_TransferParameters(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -514,11 +514,11 @@ public class ShapeAnalysis_Wire : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The returned wrapper is always built as owning its native handle. Any native exception is
-  /// rethrown only after that wrapper already exists.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeAnalysis_Wire DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_Wire ret = new ShapeAnalysis_Wire(SWIG.OCCwrapCSharpPINVOKE.ShapeAnalysis_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeAnalysis_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_Wire ret = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_Wire(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -138,11 +138,11 @@ public class ShapeConstruct_ProjectCurveOnSurface : Standard.Standard_Transient 
   }
 
   /// <summary>
-  /// The wrapper is built as owning even when the cast fails; the native side then returns a null
-  /// pointer, so check the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new ShapeConstruct_ProjectCurveOnSurface DownCast( Standard.Standard_Transient T ) {
-    ShapeConstruct_ProjectCurveOnSurface ret = new ShapeConstruct_ProjectCurveOnSurface(OCCwrapCSharpPINVOKE.ShapeConstruct_ProjectCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeConstruct_ProjectCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeConstruct_ProjectCurveOnSurface ret = (cPtr == IntPtr.Zero) ? null : new ShapeConstruct_ProjectCurveOnSurface(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -181,11 +181,11 @@ public class ShapeCustom_BSplineRestriction : ShapeCustom_Modification {
   }
 
   /// <summary>
-  /// The wrapper is built even when the native cast fails, so a mismatched type gives a wrapper
-  /// holding a null pointer, not a null reference.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeCustom_BSplineRestriction DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_BSplineRestriction ret = new ShapeCustom_BSplineRestriction(OCCwrapCSharpPINVOKE.ShapeCustom_BSplineRestriction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeCustom_BSplineRestriction_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_BSplineRestriction ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_BSplineRestriction(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -44,11 +44,11 @@ public class ShapeCustom_ConvertToBSpline : ShapeCustom_Modification {
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper over a null pointer, not a null reference, so callers must
-  /// check the handle.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeCustom_ConvertToBSpline DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_ConvertToBSpline ret = new ShapeCustom_ConvertToBSpline(OCCwrapCSharpPINVOKE.ShapeCustom_ConvertToBSpline_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeCustom_ConvertToBSpline_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_ConvertToBSpline ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_ConvertToBSpline(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

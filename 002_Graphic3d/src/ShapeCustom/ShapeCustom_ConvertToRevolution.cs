@@ -25,11 +25,11 @@ public class ShapeCustom_ConvertToRevolution : ShapeCustom_Modification {
   }
 
   /// <summary>
-  /// As with the other casts, a non-matching object gives a wrapper over a null pointer rather than
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeCustom_ConvertToRevolution DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_ConvertToRevolution ret = new ShapeCustom_ConvertToRevolution(OCCwrapCSharpPINVOKE.ShapeCustom_ConvertToRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeCustom_ConvertToRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_ConvertToRevolution ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_ConvertToRevolution(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

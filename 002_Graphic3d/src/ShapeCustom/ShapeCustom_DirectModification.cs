@@ -27,9 +27,9 @@ public class ShapeCustom_DirectModification : ShapeCustom_Modification {
   }
 
   public new static ShapeCustom_DirectModification DownCast(Standard.Standard_Transient T) {
-    // The result always gets a new wrapper even when T is not of this type; the cast outcome shows
-    // only in the native handle it holds.
-    ShapeCustom_DirectModification ret = new ShapeCustom_DirectModification(SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_DirectModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_DirectModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_DirectModification ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_DirectModification(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

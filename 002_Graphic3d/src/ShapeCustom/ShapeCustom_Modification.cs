@@ -49,9 +49,9 @@ public class ShapeCustom_Modification : BRepTools.BRepTools_Modification {
   }
 
   public new static ShapeCustom_Modification DownCast(Standard.Standard_Transient T) {
-    // The wrapper is created even when the cast fails, so the handle inside must be tested rather
-    // than the reference.
-    ShapeCustom_Modification ret = new ShapeCustom_Modification(SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_Modification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_Modification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_Modification ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_Modification(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

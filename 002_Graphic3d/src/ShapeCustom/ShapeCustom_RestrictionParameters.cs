@@ -124,8 +124,9 @@ public class ShapeCustom_RestrictionParameters : Standard.Standard_Transient {
   }
 
   public new static ShapeCustom_RestrictionParameters DownCast(Standard.Standard_Transient T) {
-    // Always returns a new owning wrapper; a failed cast leaves it holding a null handle.
-    ShapeCustom_RestrictionParameters ret = new ShapeCustom_RestrictionParameters(SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_RestrictionParameters_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_RestrictionParameters_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_RestrictionParameters ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_RestrictionParameters(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

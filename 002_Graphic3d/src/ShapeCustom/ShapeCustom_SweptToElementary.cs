@@ -23,8 +23,9 @@ public class ShapeCustom_SweptToElementary : ShapeCustom_Modification {
   }
 
   public new static ShapeCustom_SweptToElementary DownCast(Standard.Standard_Transient T) {
-    // The cast result is wrapped as owning whether or not T matched.
-    ShapeCustom_SweptToElementary ret = new ShapeCustom_SweptToElementary(SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_SweptToElementary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_SweptToElementary_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_SweptToElementary ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_SweptToElementary(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

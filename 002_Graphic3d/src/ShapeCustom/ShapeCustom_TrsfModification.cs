@@ -27,8 +27,9 @@ public class ShapeCustom_TrsfModification : BRepTools.BRepTools_TrsfModification
   }
 
   public new static ShapeCustom_TrsfModification DownCast(Standard.Standard_Transient T) {
-    // A new owning wrapper is returned even when the cast fails.
-    ShapeCustom_TrsfModification ret = new ShapeCustom_TrsfModification(SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeCustom_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_TrsfModification ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_TrsfModification(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -44,9 +44,9 @@ public class ShapeExtend_BasicMsgRegistrator : Standard.Standard_Transient {
   }
 
   public static ShapeExtend_BasicMsgRegistrator DownCast(Standard.Standard_Transient T) {
-    // The downcast result is always wrapped as owning; a failed downcast gives a zero handle, not
-    // null.
-    ShapeExtend_BasicMsgRegistrator ret = new ShapeExtend_BasicMsgRegistrator(SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_BasicMsgRegistrator ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_BasicMsgRegistrator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -61,7 +61,8 @@ public class ShapeExtend_ComplexCurve : Geom.Geom_Curve {
   }
 
   public static ShapeExtend_ComplexCurve DownCast(Standard.Standard_Transient T) {
-    ShapeExtend_ComplexCurve ret = new ShapeExtend_ComplexCurve(SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_ComplexCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_ComplexCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_ComplexCurve ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_ComplexCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -237,7 +237,8 @@ public class ShapeExtend_CompositeSurface : Geom.Geom_Surface {
   }
 
   public static ShapeExtend_CompositeSurface DownCast(Standard.Standard_Transient T) {
-    ShapeExtend_CompositeSurface ret = new ShapeExtend_CompositeSurface(SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_CompositeSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_CompositeSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_CompositeSurface ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_CompositeSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,7 +55,8 @@ public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator {
 
   public static new ShapeExtend_MsgRegistrator DownCast(Standard.Standard_Transient T) {
     // The result is marked as owning its pointer, like the other returned handles here.
-    ShapeExtend_MsgRegistrator ret = new ShapeExtend_MsgRegistrator(SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_MsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_MsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_MsgRegistrator ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_MsgRegistrator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

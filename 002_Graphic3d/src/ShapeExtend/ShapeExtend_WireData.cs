@@ -245,7 +245,8 @@ public class ShapeExtend_WireData : Standard.Standard_Transient {
 
   public static new ShapeExtend_WireData DownCast(Standard.Standard_Transient T) {
     // The result is marked as owning its pointer, like the other returned handles here.
-    ShapeExtend_WireData ret = new ShapeExtend_WireData(SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_WireData_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeExtend_WireData_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_WireData ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_WireData(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

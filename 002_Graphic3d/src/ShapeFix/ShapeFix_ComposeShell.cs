@@ -70,7 +70,8 @@ public class ShapeFix_ComposeShell : ShapeFix_Root {
   }
 
   public static ShapeFix_ComposeShell DownCast(Standard.Standard_Transient T) {
-    ShapeFix_ComposeShell ret = new ShapeFix_ComposeShell(OCCwrapCSharpPINVOKE.ShapeFix_ComposeShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeFix_ComposeShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_ComposeShell ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_ComposeShell(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

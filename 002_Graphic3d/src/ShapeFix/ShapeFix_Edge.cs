@@ -138,11 +138,11 @@ public class ShapeFix_Edge : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result wraps whatever pointer the native down-cast returns and is always an owning
-  /// wrapper.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeFix_Edge DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Edge ret = new ShapeFix_Edge(OCCwrapCSharpPINVOKE.ShapeFix_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeFix_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Edge ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Edge(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -214,9 +214,9 @@ public class ShapeFix_Face : ShapeFix_Root {
   }
 
   public static ShapeFix_Face DownCast(Standard.Standard_Transient T) {
-    // If the cast does not match, the wrapper holds a zero pointer instead of being null, so
-    // callers must check the handle rather than compare to null.
-    ShapeFix_Face ret = new ShapeFix_Face(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Face ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeFix_Face(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

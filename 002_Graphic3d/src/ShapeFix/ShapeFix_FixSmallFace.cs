@@ -142,8 +142,9 @@ public class ShapeFix_FixSmallFace : ShapeFix_Root {
   }
 
   public static ShapeFix_FixSmallFace DownCast(Standard.Standard_Transient T) {
-    // A failed cast gives a wrapper with a zero handle, not null.
-    ShapeFix_FixSmallFace ret = new ShapeFix_FixSmallFace(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_FixSmallFace_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_FixSmallFace_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_FixSmallFace ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeFix_FixSmallFace(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

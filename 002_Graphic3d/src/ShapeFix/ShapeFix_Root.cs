@@ -137,9 +137,9 @@ public class ShapeFix_Root : Standard.Standard_Transient {
   }
 
   public static ShapeFix_Root DownCast(Standard.Standard_Transient T) {
-    // A failed cast yields a wrapper around a null native pointer rather than a null reference, so
-    // callers must check the handle.
-    ShapeFix_Root ret = new ShapeFix_Root(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Root_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Root_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Root ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Root(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

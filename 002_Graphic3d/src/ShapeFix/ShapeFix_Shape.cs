@@ -127,7 +127,8 @@ public class ShapeFix_Shape : ShapeFix_Root {
   }
 
   public static ShapeFix_Shape DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Shape ret = new ShapeFix_Shape(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Shape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Shape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Shape ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Shape(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -114,7 +114,8 @@ public class ShapeFix_Shell : ShapeFix_Root {
   }
 
   public static ShapeFix_Shell DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Shell ret = new ShapeFix_Shell(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Shell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Shell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Shell ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Shell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

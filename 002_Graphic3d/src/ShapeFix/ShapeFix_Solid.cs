@@ -110,11 +110,11 @@ public class ShapeFix_Solid : ShapeFix_Root {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when the cast does not match; callers must check the
-  /// wrapped pointer rather than the reference for null.
+  /// A failed cast gives null.
   /// </summary>
   public static new ShapeFix_Solid DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Solid ret = new ShapeFix_Solid(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Solid_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Solid_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Solid ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Solid(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

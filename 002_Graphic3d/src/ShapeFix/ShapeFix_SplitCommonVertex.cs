@@ -47,10 +47,11 @@ public class ShapeFix_SplitCommonVertex : ShapeFix_Root {
   }
 
   /// <summary>
-  /// Always returns a wrapper object, never null, whether or not the cast matched.
+  /// A failed cast gives null.
   /// </summary>
   public static new ShapeFix_SplitCommonVertex DownCast(Standard.Standard_Transient T) {
-    ShapeFix_SplitCommonVertex ret = new ShapeFix_SplitCommonVertex(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_SplitCommonVertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_SplitCommonVertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_SplitCommonVertex ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_SplitCommonVertex(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -496,11 +496,11 @@ public class ShapeFix_Wire : ShapeFix_Root {
   }
 
   /// <summary>
-  /// Returns an owning wrapper for the result of the native downcast. Whether that result can be
-  /// null is decided on the native side.
+  /// Returns an owning wrapper for the result of the native downcast. A failed cast gives null.
   /// </summary>
   public static ShapeFix_Wire DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Wire ret = new ShapeFix_Wire(OCCwrapCSharpPINVOKE.ShapeFix_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeFix_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Wire ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Wire(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -135,11 +135,11 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   }
 
   /// <summary>
-  /// Always builds an owning wrapper, even when the downcast yields a null native pointer, so check
-  /// the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeFix_Wireframe DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Wireframe ret = new ShapeFix_Wireframe(SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Wireframe_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeFix_Wireframe_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Wireframe ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Wireframe(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -138,10 +138,11 @@ public class ShapeProcess_Context : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always yields a new wrapper, even if T is not a context.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeProcess_Context DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_Context ret = new ShapeProcess_Context(SWIG.OCCwrapCSharpPINVOKE.ShapeProcess_Context_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeProcess_Context_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_Context ret = (cPtr == IntPtr.Zero) ? null : new ShapeProcess_Context(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

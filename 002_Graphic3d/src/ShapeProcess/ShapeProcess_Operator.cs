@@ -36,10 +36,11 @@ public class ShapeProcess_Operator : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, so a failed cast is not signalled by null.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeProcess_Operator DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_Operator ret = new ShapeProcess_Operator(SWIG.OCCwrapCSharpPINVOKE.ShapeProcess_Operator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeProcess_Operator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_Operator ret = (cPtr == IntPtr.Zero) ? null : new ShapeProcess_Operator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -164,11 +164,11 @@ public class ShapeProcess_ShapeContext : ShapeProcess_Context {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper; its pointer comes from the native down-cast and is
-  /// not checked here.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeProcess_ShapeContext DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_ShapeContext ret = new ShapeProcess_ShapeContext(OCCwrapCSharpPINVOKE.ShapeProcess_ShapeContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeProcess_ShapeContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_ShapeContext ret = (cPtr == IntPtr.Zero) ? null : new ShapeProcess_ShapeContext(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -49,10 +49,9 @@ public class ShapeUpgrade_SplitCurve3d : ShapeUpgrade_SplitCurve {
   }
 
   public static new ShapeUpgrade_SplitCurve3d DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built with ownership true whatever pointer the native cast yields. The
-    // pending-exception check follows construction, so on error a wrapper already exists before
-    // the throw.
-    ShapeUpgrade_SplitCurve3d ret = new ShapeUpgrade_SplitCurve3d(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve3d ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve3d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -100,7 +99,8 @@ public class ShapeUpgrade_SplitCurve3dContinuity : ShapeUpgrade_SplitCurve3d {
   }
 
   public static new ShapeUpgrade_SplitCurve3dContinuity DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve3dContinuity ret = new ShapeUpgrade_SplitCurve3dContinuity(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve3dContinuity ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve3dContinuity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -212,7 +212,8 @@ public class ShapeUpgrade_SplitSurface : Standard.Standard_Transient {
   }
 
   public static new ShapeUpgrade_SplitSurface DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurface ret = new ShapeUpgrade_SplitSurface(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurface ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -252,7 +253,8 @@ public class ShapeUpgrade_SplitSurfaceAngle : ShapeUpgrade_SplitSurface {
   }
 
   public static new ShapeUpgrade_SplitSurfaceAngle DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurfaceAngle ret = new ShapeUpgrade_SplitSurfaceAngle(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceAngle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceAngle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceAngle ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceAngle(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -303,7 +305,8 @@ public class ShapeUpgrade_SplitSurfaceArea : ShapeUpgrade_SplitSurface {
   }
 
   public static new ShapeUpgrade_SplitSurfaceArea DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurfaceArea ret = new ShapeUpgrade_SplitSurfaceArea(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceArea ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceArea(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -342,7 +345,8 @@ public class ShapeUpgrade_SplitSurfaceContinuity : ShapeUpgrade_SplitSurface {
   }
 
   public static new ShapeUpgrade_SplitSurfaceContinuity DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurfaceContinuity ret = new ShapeUpgrade_SplitSurfaceContinuity(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurfaceContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceContinuity ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceContinuity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -425,7 +429,8 @@ public class ShapeUpgrade_Tool : Standard.Standard_Transient {
   }
 
   public static new ShapeUpgrade_Tool DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_Tool ret = new ShapeUpgrade_Tool(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_Tool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_Tool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_Tool ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_Tool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -554,7 +559,8 @@ public class ShapeUpgrade_UnifySameDomain : Standard.Standard_Transient {
   }
 
   public static new ShapeUpgrade_UnifySameDomain DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_UnifySameDomain ret = new ShapeUpgrade_UnifySameDomain(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_UnifySameDomain_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_UnifySameDomain_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_UnifySameDomain ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_UnifySameDomain(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

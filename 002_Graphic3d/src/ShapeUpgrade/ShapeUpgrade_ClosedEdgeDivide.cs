@@ -27,11 +27,11 @@ checkTransientInheritance();
       }
 
       /// <summary>
-      /// Always returns a new owning wrapper, even when T is not of this type, so check IsNull on
-      /// the result.
+      /// A failed cast gives null.
       /// </summary>
       public static ShapeUpgrade_ClosedEdgeDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_ClosedEdgeDivide ret = new ShapeUpgrade_ClosedEdgeDivide(OCCwrapCSharpPINVOKE.ShapeUpgrade_ClosedEdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeUpgrade_ClosedEdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_ClosedEdgeDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_ClosedEdgeDivide(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
       }

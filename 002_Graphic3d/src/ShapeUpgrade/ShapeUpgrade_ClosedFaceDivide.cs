@@ -46,7 +46,8 @@ checkTransientInheritance();
       }
 
       public static ShapeUpgrade_ClosedFaceDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_ClosedFaceDivide ret = new ShapeUpgrade_ClosedFaceDivide(OCCwrapCSharpPINVOKE.ShapeUpgrade_ClosedFaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeUpgrade_ClosedFaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_ClosedFaceDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_ClosedFaceDivide(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
       }

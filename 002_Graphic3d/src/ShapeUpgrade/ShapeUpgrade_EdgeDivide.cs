@@ -102,7 +102,8 @@ checkTransientInheritance();
       }
 
       public static ShapeUpgrade_EdgeDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_EdgeDivide ret = new ShapeUpgrade_EdgeDivide(OCCwrapCSharpPINVOKE.ShapeUpgrade_EdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.ShapeUpgrade_EdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_EdgeDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_EdgeDivide(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
       }

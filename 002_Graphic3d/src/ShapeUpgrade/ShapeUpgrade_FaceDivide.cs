@@ -95,7 +95,8 @@ public class ShapeUpgrade_FaceDivide : ShapeUpgrade_Tool {
   }
 
   public static new ShapeUpgrade_FaceDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FaceDivide ret = new ShapeUpgrade_FaceDivide(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FaceDivide ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_FaceDivide(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -35,9 +35,9 @@ public class ShapeUpgrade_FaceDivideArea : ShapeUpgrade_FaceDivide {
   }
 
   public static new ShapeUpgrade_FaceDivideArea DownCast(Standard.Standard_Transient T) {
-    // The result wraps whatever pointer the native cast returns, so a non-matching T can give a
-    // wrapper around a null handle rather than null.
-    ShapeUpgrade_FaceDivideArea ret = new ShapeUpgrade_FaceDivideArea(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivideArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivideArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FaceDivideArea ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_FaceDivideArea(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

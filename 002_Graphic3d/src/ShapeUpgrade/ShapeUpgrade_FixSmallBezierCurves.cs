@@ -26,7 +26,8 @@ public class ShapeUpgrade_FixSmallBezierCurves : ShapeUpgrade_FixSmallCurves {
 
   public static new ShapeUpgrade_FixSmallBezierCurves DownCast(Standard.Standard_Transient T) {
     // Built with ownership true, so disposal releases the wrapper's reference to the cast handle.
-    ShapeUpgrade_FixSmallBezierCurves ret = new ShapeUpgrade_FixSmallBezierCurves(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FixSmallBezierCurves_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FixSmallBezierCurves_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FixSmallBezierCurves ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_FixSmallBezierCurves(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -61,7 +61,8 @@ public class ShapeUpgrade_FixSmallCurves : ShapeUpgrade_Tool {
   }
 
   public static new ShapeUpgrade_FixSmallCurves DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FixSmallCurves ret = new ShapeUpgrade_FixSmallCurves(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FixSmallCurves_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FixSmallCurves_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FixSmallCurves ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_FixSmallCurves(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

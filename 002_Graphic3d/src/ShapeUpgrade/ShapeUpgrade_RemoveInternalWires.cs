@@ -86,7 +86,8 @@ public class ShapeUpgrade_RemoveInternalWires : ShapeUpgrade_Tool {
   }
 
   public static new ShapeUpgrade_RemoveInternalWires DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_RemoveInternalWires ret = new ShapeUpgrade_RemoveInternalWires(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_RemoveInternalWires_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_RemoveInternalWires_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_RemoveInternalWires ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_RemoveInternalWires(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

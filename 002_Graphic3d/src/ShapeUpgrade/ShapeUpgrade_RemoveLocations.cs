@@ -58,7 +58,8 @@ public class ShapeUpgrade_RemoveLocations : Standard.Standard_Transient {
   }
 
   public static new ShapeUpgrade_RemoveLocations DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_RemoveLocations ret = new ShapeUpgrade_RemoveLocations(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_RemoveLocations_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_RemoveLocations_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_RemoveLocations ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_RemoveLocations(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -66,10 +66,11 @@ namespace ShapeUpgrade { public class ShapeUpgrade_SplitCurve : Standard.Standar
   }
 
   /// <summary>
-  /// A failed cast still yields a wrapper, whose pointer is zero when T is not of this type.
+  /// A failed cast gives null.
   /// </summary>
   new public static ShapeUpgrade_SplitCurve DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve ret = new ShapeUpgrade_SplitCurve(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

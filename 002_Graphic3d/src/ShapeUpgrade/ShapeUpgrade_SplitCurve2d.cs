@@ -40,10 +40,11 @@ namespace ShapeUpgrade { public class ShapeUpgrade_SplitCurve2d : ShapeUpgrade_S
   }
 
   /// <summary>
-  /// A non-matching T gives a wrapper with a zero pointer, not an exception.
+  /// A failed cast gives null.
   /// </summary>
   new public static ShapeUpgrade_SplitCurve2d DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve2d ret = new ShapeUpgrade_SplitCurve2d(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve2d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

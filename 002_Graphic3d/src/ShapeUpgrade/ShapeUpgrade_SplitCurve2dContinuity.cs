@@ -31,10 +31,11 @@ namespace ShapeUpgrade { public class ShapeUpgrade_SplitCurve2dContinuity : Shap
   }
 
   /// <summary>
-  /// A non-matching T gives a wrapper with a zero pointer, not an exception.
+  /// A failed cast gives null.
   /// </summary>
   new public static ShapeUpgrade_SplitCurve2dContinuity DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve2dContinuity ret = new ShapeUpgrade_SplitCurve2dContinuity(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve2dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve2dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve2dContinuity ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve2dContinuity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -139,11 +139,11 @@ public class ShapeUpgrade_WireDivide : ShapeUpgrade_Tool {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when T is not a divider, so callers cannot test the
-  /// returned object for null to detect a failed cast.
+  /// A failed cast gives null.
   /// </summary>
   public static ShapeUpgrade_WireDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_WireDivide ret = new ShapeUpgrade_WireDivide(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_WireDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_WireDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_WireDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_WireDivide(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

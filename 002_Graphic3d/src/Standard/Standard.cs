@@ -150,11 +150,11 @@ checkTransientInheritance();
       }
 
       /// <summary>
-      /// The result is always a new owning wrapper and is never null, even when the native cast
-      /// fails; check IsNull on it before use.
+      /// The result is a new owning wrapper; a failed cast gives null.
       /// </summary>
       public static Standard_Transient DownCast(Standard_Transient T) {
-    Standard_Transient ret = new Standard_Transient(OCCwrapCSharpPINVOKE.Standard_Transient_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Standard_Transient_DownCast(Standard_Transient.getCPtr(T));
+    Standard_Transient ret = (cPtr == global::System.IntPtr.Zero) ? null : new Standard_Transient(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
       }
@@ -238,7 +238,8 @@ checkTransientInheritance();
       }
 
       public static Standard_Type DownCast(Standard_Transient T) {
-    Standard_Type ret = new Standard_Type(OCCwrapCSharpPINVOKE.Standard_Type_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Standard_Type_DownCast(Standard_Transient.getCPtr(T));
+    Standard_Type ret = (cPtr == global::System.IntPtr.Zero) ? null : new Standard_Type(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
       }

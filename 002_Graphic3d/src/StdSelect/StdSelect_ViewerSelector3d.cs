@@ -104,9 +104,9 @@ public class StdSelect_ViewerSelector3d : SelectMgr.SelectMgr_ViewerSelector {
   }
 
   public static StdSelect_ViewerSelector3d DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped with ownership even when the native cast fails, so callers must check
-    // the wrapped pointer rather than assume the cast matched.
-    StdSelect_ViewerSelector3d ret = new StdSelect_ViewerSelector3d(OCCwrapCSharpPINVOKE.StdSelect_ViewerSelector3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.StdSelect_ViewerSelector3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StdSelect_ViewerSelector3d ret = (cPtr == IntPtr.Zero) ? null : new StdSelect_ViewerSelector3d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

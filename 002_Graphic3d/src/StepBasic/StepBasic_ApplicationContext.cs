@@ -45,9 +45,9 @@ public class StepBasic_ApplicationContext : Standard.Standard_Transient {
   }
 
   public static StepBasic_ApplicationContext DownCast(Standard.Standard_Transient T) {
-    // The result is always a wrapper, so a failed downcast gives a null native handle instead of a
-    // null reference.
-    StepBasic_ApplicationContext ret = new StepBasic_ApplicationContext(OCCwrapCSharpPINVOKE.StepBasic_ApplicationContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.StepBasic_ApplicationContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_ApplicationContext ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_ApplicationContext(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

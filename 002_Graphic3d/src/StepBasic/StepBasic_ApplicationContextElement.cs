@@ -57,8 +57,9 @@ public class StepBasic_ApplicationContextElement : Standard.Standard_Transient {
   }
 
   public static StepBasic_ApplicationContextElement DownCast(Standard.Standard_Transient T) {
-    // A failed cast gives a wrapper holding a null handle, not a null reference.
-    StepBasic_ApplicationContextElement ret = new StepBasic_ApplicationContextElement(OCCwrapCSharpPINVOKE.StepBasic_ApplicationContextElement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.StepBasic_ApplicationContextElement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_ApplicationContextElement ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_ApplicationContextElement(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,11 +70,11 @@ public class StepBasic_CharacterizedObject : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not of this native type; the native pointer inside
-  /// may then be empty.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_CharacterizedObject DownCast(Standard.Standard_Transient T) {
-    StepBasic_CharacterizedObject ret = new StepBasic_CharacterizedObject(SWIG.OCCwrapCSharpPINVOKE.StepBasic_CharacterizedObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_CharacterizedObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_CharacterizedObject ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_CharacterizedObject(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

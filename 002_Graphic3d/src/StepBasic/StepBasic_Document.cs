@@ -81,11 +81,11 @@ public class StepBasic_Document : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast still yields an object of this class, so callers cannot test the result against
-  /// null to detect failure.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_Document DownCast(Standard.Standard_Transient T) {
-    StepBasic_Document ret = new StepBasic_Document(SWIG.OCCwrapCSharpPINVOKE.StepBasic_Document_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_Document_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_Document ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_Document(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,7 +48,8 @@ public class StepBasic_DocumentFile : StepBasic_Document {
   /// native cast.
   /// </summary>
   public new static StepBasic_DocumentFile DownCast(Standard.Standard_Transient T) {
-    StepBasic_DocumentFile ret = new StepBasic_DocumentFile(SWIG.OCCwrapCSharpPINVOKE.StepBasic_DocumentFile_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_DocumentFile_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_DocumentFile ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_DocumentFile(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,10 +43,11 @@ public class StepBasic_DocumentType : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Mismatched input still produces a wrapper rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_DocumentType DownCast(Standard.Standard_Transient T) {
-    StepBasic_DocumentType ret = new StepBasic_DocumentType(SWIG.OCCwrapCSharpPINVOKE.StepBasic_DocumentType_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_DocumentType_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_DocumentType ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_DocumentType(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

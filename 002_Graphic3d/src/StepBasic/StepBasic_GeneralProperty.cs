@@ -66,10 +66,11 @@ public class StepBasic_GeneralProperty : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The cast is done natively; the managed side always wraps whatever pointer comes back.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_GeneralProperty DownCast(Standard.Standard_Transient T) {
-    StepBasic_GeneralProperty ret = new StepBasic_GeneralProperty(SWIG.OCCwrapCSharpPINVOKE.StepBasic_GeneralProperty_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_GeneralProperty_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_GeneralProperty ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_GeneralProperty(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -86,7 +86,8 @@ public class StepBasic_HArray1OfProductContext : Standard.Standard_Transient {
   }
 
   public new static StepBasic_HArray1OfProductContext DownCast(Standard.Standard_Transient T) {
-    StepBasic_HArray1OfProductContext ret = new StepBasic_HArray1OfProductContext(SWIG.OCCwrapCSharpPINVOKE.StepBasic_HArray1OfProductContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_HArray1OfProductContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_HArray1OfProductContext ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_HArray1OfProductContext(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

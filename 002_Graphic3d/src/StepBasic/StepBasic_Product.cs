@@ -86,10 +86,11 @@ public class StepBasic_Product : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A non-product input still yields a wrapper; the native cast decides what pointer it holds.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_Product DownCast(Standard.Standard_Transient T) {
-    StepBasic_Product ret = new StepBasic_Product(SWIG.OCCwrapCSharpPINVOKE.StepBasic_Product_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_Product_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_Product ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_Product(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,10 +43,11 @@ public class StepBasic_ProductContext : StepBasic_ApplicationContextElement {
   }
 
   /// <summary>
-  /// A failed cast still produces a wrapper object rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepBasic_ProductContext DownCast(Standard.Standard_Transient T) {
-    StepBasic_ProductContext ret = new StepBasic_ProductContext(SWIG.OCCwrapCSharpPINVOKE.StepBasic_ProductContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepBasic_ProductContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepBasic_ProductContext ret = (cPtr == IntPtr.Zero) ? null : new StepBasic_ProductContext(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

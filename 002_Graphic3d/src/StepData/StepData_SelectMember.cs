@@ -166,10 +166,11 @@ public class StepData_SelectMember : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Returns a wrapper even when the native object is not a select member.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepData_SelectMember DownCast(Standard.Standard_Transient T) {
-    StepData_SelectMember ret = new StepData_SelectMember(SWIG.OCCwrapCSharpPINVOKE.StepData_SelectMember_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepData_SelectMember_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepData_SelectMember ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepData_SelectMember(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -126,9 +126,9 @@ public class StepData_StepModel : Interface.Interface_InterfaceModel {
   }
 
   public static StepData_StepModel DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped, even if the native cast fails, so a failed cast shows up as a
-    // wrapper with a null handle rather than as null.
-    StepData_StepModel ret = new StepData_StepModel(OCCwrapCSharpPINVOKE.StepData_StepModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.StepData_StepModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepData_StepModel ret = (cPtr == IntPtr.Zero) ? null : new StepData_StepModel(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -93,10 +93,11 @@ public class StepGeom_Axis1Placement : StepGeom_Placement {
   }
 
   /// <summary>
-  /// Returns a wrapper of this type around whatever the native cast yields for T.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_Axis1Placement DownCast(Standard.Standard_Transient T) {
-    StepGeom_Axis1Placement ret = new StepGeom_Axis1Placement(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Axis1Placement ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Axis1Placement(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

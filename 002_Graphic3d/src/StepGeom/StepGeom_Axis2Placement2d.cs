@@ -67,11 +67,11 @@ public class StepGeom_Axis2Placement2d : StepGeom_Placement {
   }
 
   /// <summary>
-  /// Returns a wrapper that owns its handle; the handle is null when T is not this type, so check
-  /// it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_Axis2Placement2d DownCast(Standard.Standard_Transient T) {
-    StepGeom_Axis2Placement2d ret = new StepGeom_Axis2Placement2d(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Axis2Placement2d ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Axis2Placement2d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

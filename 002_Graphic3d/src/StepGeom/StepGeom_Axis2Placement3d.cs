@@ -89,10 +89,11 @@ public class StepGeom_Axis2Placement3d : StepGeom_Placement {
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper around a null handle rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_Axis2Placement3d DownCast(Standard.Standard_Transient T) {
-    StepGeom_Axis2Placement3d ret = new StepGeom_Axis2Placement3d(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Axis2Placement3d ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Axis2Placement3d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

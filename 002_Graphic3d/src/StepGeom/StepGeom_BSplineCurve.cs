@@ -106,10 +106,11 @@ public class StepGeom_BSplineCurve : StepGeom_BoundedCurve {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper around a null handle, not null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_BSplineCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_BSplineCurve ret = new StepGeom_BSplineCurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BSplineCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

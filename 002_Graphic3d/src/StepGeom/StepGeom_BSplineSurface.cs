@@ -134,10 +134,11 @@ public class StepGeom_BSplineSurface : StepGeom_BoundedSurface {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper around a null handle, not null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_BSplineSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_BSplineSurface ret = new StepGeom_BSplineSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BSplineSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BSplineSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,10 +25,11 @@ public class StepGeom_BoundaryCurve : StepGeom_CompositeCurveOnSurface {
   }
 
   /// <summary>
-  /// Returns an owning wrapper whose handle is null when T is not this type, so test it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_BoundaryCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_BoundaryCurve ret = new StepGeom_BoundaryCurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundaryCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundaryCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BoundaryCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BoundaryCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,10 +25,11 @@ public class StepGeom_BoundedCurve : StepGeom_Curve {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper around a null handle, not null; check it before calling members.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_BoundedCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_BoundedCurve ret = new StepGeom_BoundedCurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BoundedCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BoundedCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,10 +25,11 @@ public class StepGeom_BoundedSurface : StepGeom_Surface {
   }
 
   /// <summary>
-  /// When T is not a bounded surface the result wraps a null handle instead of being null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_BoundedSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_BoundedSurface ret = new StepGeom_BoundedSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BoundedSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BoundedSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -78,7 +78,8 @@ public class StepGeom_CartesianPoint : StepGeom_Point {
   }
 
   public static StepGeom_CartesianPoint DownCast(Standard.Standard_Transient T) {
-    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CartesianPoint(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

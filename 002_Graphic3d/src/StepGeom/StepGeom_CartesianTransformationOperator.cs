@@ -107,11 +107,11 @@ public class StepGeom_CartesianTransformationOperator : StepGeom_GeometricRepres
   }
 
   /// <summary>
-  /// The wrapper is built even when the cast fails, so a handle that is not this type gives a
-  /// wrapper around whatever pointer the native cast returns.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_CartesianTransformationOperator DownCast(Standard.Standard_Transient T) {
-    StepGeom_CartesianTransformationOperator ret = new StepGeom_CartesianTransformationOperator(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianTransformationOperator ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -27,7 +27,8 @@ public class StepGeom_CartesianTransformationOperator2d : StepGeom_CartesianTran
   /// DownCast here.
   /// </summary>
   public static new StepGeom_CartesianTransformationOperator2d DownCast(Standard.Standard_Transient T) {
-    StepGeom_CartesianTransformationOperator2d ret = new StepGeom_CartesianTransformationOperator2d(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianTransformationOperator2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator2d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -52,7 +52,8 @@ public class StepGeom_CartesianTransformationOperator3d : StepGeom_CartesianTran
   }
 
   public static new StepGeom_CartesianTransformationOperator3d DownCast(Standard.Standard_Transient T) {
-    StepGeom_CartesianTransformationOperator3d ret = new StepGeom_CartesianTransformationOperator3d(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CartesianTransformationOperator3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianTransformationOperator3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator3d(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,7 +43,8 @@ public class StepGeom_Circle : StepGeom_Conic {
   }
 
   public static new StepGeom_Circle DownCast(Standard.Standard_Transient T) {
-    StepGeom_Circle ret = new StepGeom_Circle(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Circle ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Circle(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,7 +68,8 @@ public class StepGeom_CompositeCurve : StepGeom_BoundedCurve {
   }
 
   public static new StepGeom_CompositeCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_CompositeCurve ret = new StepGeom_CompositeCurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CompositeCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CompositeCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -23,7 +23,8 @@ public class StepGeom_CompositeCurveOnSurface : StepGeom_CompositeCurve {
   }
 
   public static new StepGeom_CompositeCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_CompositeCurveOnSurface ret = new StepGeom_CompositeCurveOnSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CompositeCurveOnSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CompositeCurveOnSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

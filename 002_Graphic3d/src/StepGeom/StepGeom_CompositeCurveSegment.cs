@@ -64,7 +64,8 @@ public class StepGeom_CompositeCurveSegment : Standard.Standard_Transient {
   }
 
   public static new StepGeom_CompositeCurveSegment DownCast(Standard.Standard_Transient T) {
-    StepGeom_CompositeCurveSegment ret = new StepGeom_CompositeCurveSegment(SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_CompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CompositeCurveSegment ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CompositeCurveSegment(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

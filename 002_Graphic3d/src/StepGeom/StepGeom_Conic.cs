@@ -42,7 +42,8 @@ public class StepGeom_Conic : StepGeom_Curve {
   }
 
   public static new StepGeom_Conic DownCast(Standard.Standard_Transient T) {
-    StepGeom_Conic ret = new StepGeom_Conic(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Conic ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Conic(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

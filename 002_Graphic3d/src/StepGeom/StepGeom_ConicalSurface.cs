@@ -52,7 +52,8 @@ public class StepGeom_ConicalSurface : StepGeom_ElementarySurface {
   }
 
   public static new StepGeom_ConicalSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_ConicalSurface ret = new StepGeom_ConicalSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_ConicalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_ConicalSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

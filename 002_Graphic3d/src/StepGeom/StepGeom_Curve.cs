@@ -22,11 +22,11 @@ public class StepGeom_Curve : StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// Casting a handle that is not a curve still returns a wrapper, so check the native pointer or
-  /// the type before use.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_Curve DownCast(Standard.Standard_Transient T) {
-    StepGeom_Curve ret = new StepGeom_Curve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Curve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Curve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

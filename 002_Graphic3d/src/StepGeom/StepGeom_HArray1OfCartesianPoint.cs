@@ -73,11 +73,11 @@ public StepGeom_HArray1OfCartesianPoint(int theLower, int theUpper, StepGeom_Car
   }
  
   /// <summary>
-  /// The native downcast yields a null handle when T is not this array type, so check the result
-  /// before use.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_HArray1OfCartesianPoint DownCast(global::Standard.Standard_Transient T) {
-    StepGeom_HArray1OfCartesianPoint ret = new StepGeom_HArray1OfCartesianPoint(OCCwrapCSharpPINVOKE.StepGeom_HArray1OfCartesianPoint_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.StepGeom_HArray1OfCartesianPoint_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    StepGeom_HArray1OfCartesianPoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_HArray1OfCartesianPoint(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -79,10 +79,11 @@ public StepGeom_HArray1OfCompositeCurveSegment(int theLower, int theUpper, StepG
   }
  
   /// <summary>
-  /// A T of another type gives a null native handle rather than a thrown cast error.
+  /// A failed cast gives null.
   /// </summary>
   public static StepGeom_HArray1OfCompositeCurveSegment DownCast(global::Standard.Standard_Transient T) {
-    StepGeom_HArray1OfCompositeCurveSegment ret = new StepGeom_HArray1OfCompositeCurveSegment(OCCwrapCSharpPINVOKE.StepGeom_HArray1OfCompositeCurveSegment_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.StepGeom_HArray1OfCompositeCurveSegment_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    StepGeom_HArray1OfCompositeCurveSegment ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_HArray1OfCompositeCurveSegment(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

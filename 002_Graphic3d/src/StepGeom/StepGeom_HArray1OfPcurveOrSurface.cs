@@ -82,8 +82,9 @@ namespace StepGeom {
     }
 
     public static StepGeom_HArray1OfPcurveOrSurface DownCast(Standard.Standard_Transient T) {
-      // The result owns its native reference. The pending check runs only after it is built.
-      StepGeom_HArray1OfPcurveOrSurface ret = new StepGeom_HArray1OfPcurveOrSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfPcurveOrSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // The result owns its native reference. A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfPcurveOrSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_HArray1OfPcurveOrSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfPcurveOrSurface(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -81,7 +81,8 @@ namespace StepGeom {
 
     public static StepGeom_HArray1OfSurfaceBoundary DownCast(Standard.Standard_Transient T) {
       // The returned wrapper owns its native reference.
-      StepGeom_HArray1OfSurfaceBoundary ret = new StepGeom_HArray1OfSurfaceBoundary(SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfSurfaceBoundary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfSurfaceBoundary_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_HArray1OfSurfaceBoundary ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfSurfaceBoundary(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -80,8 +80,9 @@ namespace StepGeom {
     }
 
     public static StepGeom_HArray1OfTrimmingSelect DownCast(Standard.Standard_Transient T) {
-      // The result owns its reference. The exception check follows its construction.
-      StepGeom_HArray1OfTrimmingSelect ret = new StepGeom_HArray1OfTrimmingSelect(SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfTrimmingSelect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // The result owns its reference. A failed cast gives null.
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray1OfTrimmingSelect_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_HArray1OfTrimmingSelect ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfTrimmingSelect(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -103,7 +103,8 @@ namespace StepGeom {
 
     public static StepGeom_HArray2OfCartesianPoint DownCast(Standard.Standard_Transient T) {
       // The returned wrapper owns its native reference.
-      StepGeom_HArray2OfCartesianPoint ret = new StepGeom_HArray2OfCartesianPoint(SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray2OfCartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_HArray2OfCartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_HArray2OfCartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray2OfCartesianPoint(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

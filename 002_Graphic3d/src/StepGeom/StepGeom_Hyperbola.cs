@@ -62,7 +62,8 @@ namespace StepGeom {
 
     public static StepGeom_Hyperbola DownCast(Standard.Standard_Transient T) {
       // The returned wrapper owns its native reference.
-      StepGeom_Hyperbola ret = new StepGeom_Hyperbola(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_Hyperbola ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Hyperbola(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

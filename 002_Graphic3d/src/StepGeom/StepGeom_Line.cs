@@ -67,11 +67,11 @@ namespace StepGeom
             return SWIG.OCCwrapCSharpPINVOKE.StepGeom_Line_get_type_name();
         }
         /// <summary>
-        /// The result is always a non-null wrapper; when T is not a line, the held native pointer
-        /// is what the kernel returned for a failed cast rather than a null reference.
+        /// A failed cast gives null.
         /// </summary>
         public static new StepGeom_Line DownCast(Standard.Standard_Transient T) {
-              StepGeom_Line ret = new StepGeom_Line(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+              global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+              StepGeom_Line ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Line(cPtr, true);
               if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) {
                   throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
               }

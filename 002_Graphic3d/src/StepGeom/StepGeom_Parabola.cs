@@ -52,11 +52,11 @@ namespace StepGeom
             return SWIG.OCCwrapCSharpPINVOKE.StepGeom_Parabola_get_type_name();
         }
         /// <summary>
-        /// A failed cast still returns a wrapper object, so callers must test what it holds rather
-        /// than comparing the result with null.
+        /// A failed cast gives null.
         /// </summary>
         public static new StepGeom_Parabola DownCast(Standard.Standard_Transient T) {
-              StepGeom_Parabola ret = new StepGeom_Parabola(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+              global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T));
+              StepGeom_Parabola ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Parabola(cPtr, true);
               if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) {
                   throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
               }

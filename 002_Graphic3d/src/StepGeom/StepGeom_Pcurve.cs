@@ -71,7 +71,8 @@ namespace StepGeom
         /// picked by the declared type and not the runtime type.
         /// </summary>
         public static new StepGeom_Pcurve DownCast(Standard.Standard_Transient T) {
-              StepGeom_Pcurve ret = new StepGeom_Pcurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Pcurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+              global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Pcurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+              StepGeom_Pcurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Pcurve(cPtr, true);
               if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) {
                   throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
               }

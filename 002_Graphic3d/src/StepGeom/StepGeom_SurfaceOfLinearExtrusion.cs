@@ -59,11 +59,11 @@ public class StepGeom_SurfaceOfLinearExtrusion : StepGeom_SweptSurface {
   }
 
   /// <summary>
-  /// The returned wrapper is never null on the managed side, even when the native cast fails; check
-  /// the pointer it holds instead.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_SurfaceOfLinearExtrusion DownCast(Standard.Standard_Transient T) {
-    StepGeom_SurfaceOfLinearExtrusion ret = new StepGeom_SurfaceOfLinearExtrusion(SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SurfaceOfLinearExtrusion ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_SurfaceOfLinearExtrusion(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,10 +55,11 @@ public class StepGeom_SurfaceOfRevolution : StepGeom_SweptSurface {
   }
 
   /// <summary>
-  /// Always returns a wrapper object; a failed native cast does not show up as a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_SurfaceOfRevolution DownCast(Standard.Standard_Transient T) {
-    StepGeom_SurfaceOfRevolution ret = new StepGeom_SurfaceOfRevolution(SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SurfaceOfRevolution ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_SurfaceOfRevolution(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,10 +60,11 @@ public class StepGeom_SweptSurface : StepGeom_Surface {
   }
 
   /// <summary>
-  /// The result is a wrapper even when the native object is not a swept surface.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_SweptSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_SweptSurface ret = new StepGeom_SweptSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SweptSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_SweptSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -64,10 +64,11 @@ public class StepGeom_ToroidalSurface : StepGeom_ElementarySurface {
   }
 
   /// <summary>
-  /// Returns a wrapper even when the cast fails natively, so a managed null check is not enough.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_ToroidalSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_ToroidalSurface ret = new StepGeom_ToroidalSurface(SWIG.OCCwrapCSharpPINVOKE.StepGeom_ToroidalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_ToroidalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_ToroidalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_ToroidalSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -129,7 +129,8 @@ public class StepGeom_TrimmedCurve : StepGeom_BoundedCurve {
   }
 
   public static new StepGeom_TrimmedCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_TrimmedCurve ret = new StepGeom_TrimmedCurve(SWIG.OCCwrapCSharpPINVOKE.StepGeom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_TrimmedCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_TrimmedCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -65,10 +65,11 @@ public class StepGeom_Vector : StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// A failed cast still yields a wrapper object rather than a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepGeom_Vector DownCast(Standard.Standard_Transient T) {
-    StepGeom_Vector ret = new StepGeom_Vector(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepGeom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Vector ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Vector(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -24,11 +24,11 @@ public class StepRepr_DefinitionalRepresentation : StepRepr_Representation {
   }
 
   /// <summary>
-  /// Wraps the native downcast result as an owned object. Callers should check the handle before
-  /// use, since a failed cast has no native object.
+  /// Wraps the native downcast result as an owned object. A failed cast gives null.
   /// </summary>
   public static StepRepr_DefinitionalRepresentation DownCast(Standard.Standard_Transient T) {
-    StepRepr_DefinitionalRepresentation ret = new StepRepr_DefinitionalRepresentation(SWIG.OCCwrapCSharpPINVOKE.StepRepr_DefinitionalRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_DefinitionalRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_DefinitionalRepresentation ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_DefinitionalRepresentation(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

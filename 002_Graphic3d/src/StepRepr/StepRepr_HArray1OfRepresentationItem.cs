@@ -92,7 +92,8 @@ public class StepRepr_HArray1OfRepresentationItem : Standard.Standard_Transient 
   }
 
   public static StepRepr_HArray1OfRepresentationItem DownCast(Standard.Standard_Transient T) {
-    StepRepr_HArray1OfRepresentationItem ret = new StepRepr_HArray1OfRepresentationItem(SWIG.OCCwrapCSharpPINVOKE.StepRepr_HArray1OfRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_HArray1OfRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_HArray1OfRepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_HArray1OfRepresentationItem(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,11 +55,11 @@ public class StepRepr_MappedItem : StepRepr_RepresentationItem {
   }
 
   /// <summary>
-  /// The native downcast result is wrapped as owned. A failed cast leaves a wrapper with no native
-  /// object behind it.
+  /// The native downcast result is wrapped as owned. A failed cast gives null.
   /// </summary>
   public static StepRepr_MappedItem DownCast(Standard.Standard_Transient T) {
-    StepRepr_MappedItem ret = new StepRepr_MappedItem(SWIG.OCCwrapCSharpPINVOKE.StepRepr_MappedItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_MappedItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_MappedItem ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_MappedItem(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -24,10 +24,11 @@ public class StepRepr_ProductDefinitionShape : StepRepr_PropertyDefinition {
   }
 
   /// <summary>
-  /// Non-matching input comes back as a wrapper with no native object, not as a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepRepr_ProductDefinitionShape DownCast(Standard.Standard_Transient T) {
-    StepRepr_ProductDefinitionShape ret = new StepRepr_ProductDefinitionShape(SWIG.OCCwrapCSharpPINVOKE.StepRepr_ProductDefinitionShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_ProductDefinitionShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_ProductDefinitionShape ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_ProductDefinitionShape(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -74,7 +74,8 @@ public class StepRepr_PropertyDefinition : Standard.Standard_Transient {
   }
 
   public static StepRepr_PropertyDefinition DownCast(Standard.Standard_Transient T) {
-    StepRepr_PropertyDefinition ret = new StepRepr_PropertyDefinition(SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinition_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinition_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_PropertyDefinition ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_PropertyDefinition(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

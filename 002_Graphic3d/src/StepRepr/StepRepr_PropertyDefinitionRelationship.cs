@@ -84,10 +84,11 @@ public class StepRepr_PropertyDefinitionRelationship : Standard.Standard_Transie
   }
 
   /// <summary>
-  /// Non-matching input is returned as a wrapper with no native object, not as a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public static StepRepr_PropertyDefinitionRelationship DownCast(Standard.Standard_Transient T) {
-    StepRepr_PropertyDefinitionRelationship ret = new StepRepr_PropertyDefinitionRelationship(SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinitionRelationship_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinitionRelationship_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_PropertyDefinitionRelationship ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_PropertyDefinitionRelationship(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

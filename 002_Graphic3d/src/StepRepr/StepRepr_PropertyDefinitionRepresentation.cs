@@ -63,11 +63,11 @@ public class StepRepr_PropertyDefinitionRepresentation : Standard.Standard_Trans
   }
 
   /// <summary>
-  /// When T is not of this native type the wrapper holds a null pointer rather than throwing, so
-  /// test the handle before use.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_PropertyDefinitionRepresentation DownCast(Standard.Standard_Transient T) {
-    StepRepr_PropertyDefinitionRepresentation ret = new StepRepr_PropertyDefinitionRepresentation(SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinitionRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_PropertyDefinitionRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_PropertyDefinitionRepresentation ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_PropertyDefinitionRepresentation(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,11 +84,11 @@ public class StepRepr_Representation : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper around a null pointer, not null, so check the result before
-  /// calling members.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_Representation DownCast(Standard.Standard_Transient T) {
-    StepRepr_Representation ret = new StepRepr_Representation(SWIG.OCCwrapCSharpPINVOKE.StepRepr_Representation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_Representation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_Representation ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_Representation(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

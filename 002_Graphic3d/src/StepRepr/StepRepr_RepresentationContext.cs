@@ -60,10 +60,11 @@ public class StepRepr_RepresentationContext : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Casting an object of another type yields a wrapper over a null pointer rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_RepresentationContext DownCast(Standard.Standard_Transient T) {
-    StepRepr_RepresentationContext ret = new StepRepr_RepresentationContext(SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationContext ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_RepresentationContext(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

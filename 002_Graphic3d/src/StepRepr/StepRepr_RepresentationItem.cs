@@ -47,10 +47,11 @@ public class StepRepr_RepresentationItem : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// An item of another type produces a wrapper over a null pointer, so test before use.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_RepresentationItem DownCast(Standard.Standard_Transient T) {
-    StepRepr_RepresentationItem ret = new StepRepr_RepresentationItem(SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_RepresentationItem(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,10 +60,11 @@ public class StepRepr_RepresentationMap : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Another type yields a wrapper holding a null pointer instead of throwing or returning null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_RepresentationMap DownCast(Standard.Standard_Transient T) {
-    StepRepr_RepresentationMap ret = new StepRepr_RepresentationMap(SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_RepresentationMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationMap ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_RepresentationMap(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

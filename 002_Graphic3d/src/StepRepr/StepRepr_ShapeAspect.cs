@@ -81,10 +81,11 @@ public class StepRepr_ShapeAspect : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A mismatched type gives a wrapper over a null pointer rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_ShapeAspect DownCast(Standard.Standard_Transient T) {
-    StepRepr_ShapeAspect ret = new StepRepr_ShapeAspect(SWIG.OCCwrapCSharpPINVOKE.StepRepr_ShapeAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_ShapeAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_ShapeAspect ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_ShapeAspect(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,10 +90,11 @@ public class StepRepr_ShapeAspectRelationship : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Another type yields a wrapper over a null pointer, not null, so check before use.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepRepr_ShapeAspectRelationship DownCast(Standard.Standard_Transient T) {
-    StepRepr_ShapeAspectRelationship ret = new StepRepr_ShapeAspectRelationship(SWIG.OCCwrapCSharpPINVOKE.StepRepr_ShapeAspectRelationship_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepRepr_ShapeAspectRelationship_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_ShapeAspectRelationship ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_ShapeAspectRelationship(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

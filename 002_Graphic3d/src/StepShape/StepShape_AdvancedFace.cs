@@ -28,11 +28,11 @@ public class StepShape_AdvancedFace : StepShape_FaceSurface {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when the native cast fails and returns a null
-  /// pointer. Callers should check the handle rather than compare the result to null.
+  /// A failed cast gives null.
   /// </summary>
   public static new StepShape_AdvancedFace DownCast(Standard_Transient T) {
-    StepShape_AdvancedFace ret = new StepShape_AdvancedFace(OCCwrapCSharpPINVOKE.StepShape_AdvancedFace_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.StepShape_AdvancedFace_DownCast(Standard_Transient.getCPtr(T));
+    StepShape_AdvancedFace ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_AdvancedFace(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -59,9 +59,9 @@ public class StepShape_BrepWithVoids : StepShape_ManifoldSolidBrep {
   }
 
   public static new StepShape_BrepWithVoids DownCast(Standard.Standard_Transient T) {
-    // When T is not a brep with voids, the native cast yields a null handle; the wrapper is still
-    // built, just over a null pointer.
-    StepShape_BrepWithVoids ret = new StepShape_BrepWithVoids(SWIG.OCCwrapCSharpPINVOKE.StepShape_BrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_BrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_BrepWithVoids ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_BrepWithVoids(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

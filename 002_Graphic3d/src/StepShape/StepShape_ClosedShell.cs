@@ -27,8 +27,9 @@ public class StepShape_ClosedShell : StepShape_ConnectedFaceSet {
   }
 
   public static new StepShape_ClosedShell DownCast(Standard.Standard_Transient T) {
-    // A failed cast yields a wrapper over a null handle, not a managed null.
-    StepShape_ClosedShell ret = new StepShape_ClosedShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_ClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ClosedShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ClosedShell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

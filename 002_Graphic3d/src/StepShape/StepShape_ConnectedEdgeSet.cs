@@ -42,8 +42,9 @@ public class StepShape_ConnectedEdgeSet : StepShape_TopologicalRepresentationIte
   }
 
   public static new StepShape_ConnectedEdgeSet DownCast(Standard.Standard_Transient T) {
-    // A failed cast yields a wrapper over a null handle, not a managed null.
-    StepShape_ConnectedEdgeSet ret = new StepShape_ConnectedEdgeSet(SWIG.OCCwrapCSharpPINVOKE.StepShape_ConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ConnectedEdgeSet ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ConnectedEdgeSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

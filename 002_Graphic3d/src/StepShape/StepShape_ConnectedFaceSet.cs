@@ -64,11 +64,11 @@ public StepShape_ConnectedFaceSet() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepSha
   }
 
   /// <summary>
-  /// The result wraps whatever pointer the native cast returns, so a mismatched type gives a
-  /// wrapper around that pointer rather than a managed null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_ConnectedFaceSet DownCast(Standard.Standard_Transient T) {
-    StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(SWIG.OCCwrapCSharpPINVOKE.StepShape_ConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ConnectedFaceSet ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ConnectedFaceSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -56,11 +56,11 @@ public StepShape_Edge() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Edge(), t
   }
 
   /// <summary>
-  /// Wraps the native cast result as is; test the result before use instead of relying on a managed
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_Edge DownCast(Standard.Standard_Transient T) {
-    StepShape_Edge ret = new StepShape_Edge(SWIG.OCCwrapCSharpPINVOKE.StepShape_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Edge ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Edge(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

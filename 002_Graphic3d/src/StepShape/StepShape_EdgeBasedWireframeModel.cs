@@ -49,10 +49,11 @@ public StepShape_EdgeBasedWireframeModel() : this(SWIG.OCCwrapCSharpPINVOKE.new_
   }
 
   /// <summary>
-  /// Wraps the native cast result without a managed null check.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_EdgeBasedWireframeModel DownCast(Standard.Standard_Transient T) {
-    StepShape_EdgeBasedWireframeModel ret = new StepShape_EdgeBasedWireframeModel(SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeBasedWireframeModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeBasedWireframeModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_EdgeBasedWireframeModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_EdgeBasedWireframeModel(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

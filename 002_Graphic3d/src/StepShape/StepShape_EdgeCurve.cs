@@ -59,10 +59,11 @@ public StepShape_EdgeCurve() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Edge
   }
 
   /// <summary>
-  /// Wraps the native cast result; check it before calling members.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_EdgeCurve DownCast(Standard.Standard_Transient T) {
-    StepShape_EdgeCurve ret = new StepShape_EdgeCurve(SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_EdgeCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_EdgeCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

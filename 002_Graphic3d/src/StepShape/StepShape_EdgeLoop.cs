@@ -58,10 +58,11 @@ public StepShape_EdgeLoop() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_EdgeL
   }
 
   /// <summary>
-  /// Wraps the native cast result without a managed null check.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_EdgeLoop DownCast(Standard.Standard_Transient T) {
-    StepShape_EdgeLoop ret = new StepShape_EdgeLoop(SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_EdgeLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_EdgeLoop ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_EdgeLoop(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -56,10 +56,11 @@ public StepShape_Face() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Face(), t
   }
 
   /// <summary>
-  /// The result wraps whatever the native cast yields, even when the types do not match.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_Face DownCast(Standard.Standard_Transient T) {
-    StepShape_Face ret = new StepShape_Face(SWIG.OCCwrapCSharpPINVOKE.StepShape_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Face ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Face(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

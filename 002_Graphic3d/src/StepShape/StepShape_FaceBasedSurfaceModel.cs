@@ -45,10 +45,11 @@ public StepShape_FaceBasedSurfaceModel() : this(SWIG.OCCwrapCSharpPINVOKE.new_St
   }
 
   /// <summary>
-  /// Wraps the native cast result; check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_FaceBasedSurfaceModel DownCast(Standard.Standard_Transient T) {
-    StepShape_FaceBasedSurfaceModel ret = new StepShape_FaceBasedSurfaceModel(SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FaceBasedSurfaceModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_FaceBasedSurfaceModel(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,10 +57,11 @@ public StepShape_FaceBound() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Face
   }
 
   /// <summary>
-  /// Wraps the native cast result without a managed null check.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_FaceBound DownCast(Standard.Standard_Transient T) {
-    StepShape_FaceBound ret = new StepShape_FaceBound(SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FaceBound ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_FaceBound(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,10 +57,11 @@ public StepShape_FaceSurface() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Fa
   }
 
   /// <summary>
-  /// Wraps the native cast result; check it before calling members.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_FaceSurface DownCast(Standard.Standard_Transient T) {
-    StepShape_FaceSurface ret = new StepShape_FaceSurface(SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_FaceSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FaceSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_FaceSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -27,10 +27,11 @@ public StepShape_FacetedBrep() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Fa
   }
 
   /// <summary>
-  /// Returns a wrapper around the native cast result, with no managed null check.
+  /// A failed cast gives null.
   /// </summary>
   public new static StepShape_FacetedBrep DownCast(Standard.Standard_Transient T) {
-    StepShape_FacetedBrep ret = new StepShape_FacetedBrep(SWIG.OCCwrapCSharpPINVOKE.StepShape_FacetedBrep_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_FacetedBrep_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FacetedBrep ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_FacetedBrep(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -103,11 +103,11 @@ public class StepShape_FacetedBrepAndBrepWithVoids : StepShape_ManifoldSolidBrep
   }
 
   /// <summary>
-  /// Wraps whatever the native cast returns; when T is not of this type the wrapper holds a null
-  /// native handle instead of being null itself.
+  /// A failed cast gives null.
   /// </summary>
   public static StepShape_FacetedBrepAndBrepWithVoids DownCast(Standard.Standard_Transient T) {
-    StepShape_FacetedBrepAndBrepWithVoids ret = new StepShape_FacetedBrepAndBrepWithVoids(SWIG.OCCwrapCSharpPINVOKE.StepShape_FacetedBrepAndBrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_FacetedBrepAndBrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FacetedBrepAndBrepWithVoids ret = (cPtr == IntPtr.Zero) ? null : new StepShape_FacetedBrepAndBrepWithVoids(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -56,11 +56,11 @@ public class StepShape_GeometricSet : StepGeom.StepGeom_GeometricRepresentationI
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper over a null handle, not a null reference; test the handle
-  /// before use.
+  /// A failed cast gives null.
   /// </summary>
   public static StepShape_GeometricSet DownCast(Standard.Standard_Transient T) {
-    StepShape_GeometricSet ret = new StepShape_GeometricSet(SWIG.OCCwrapCSharpPINVOKE.StepShape_GeometricSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_GeometricSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_GeometricSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_GeometricSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

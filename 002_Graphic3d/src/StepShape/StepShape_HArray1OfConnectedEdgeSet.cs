@@ -93,7 +93,8 @@ public class StepShape_HArray1OfConnectedEdgeSet : Standard.Standard_Transient {
   }
 
   public static StepShape_HArray1OfConnectedEdgeSet DownCast(Standard.Standard_Transient T) {
-    StepShape_HArray1OfConnectedEdgeSet ret = new StepShape_HArray1OfConnectedEdgeSet(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfConnectedEdgeSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfConnectedEdgeSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -93,7 +93,8 @@ public class StepShape_HArray1OfConnectedFaceSet : Standard.Standard_Transient {
   }
 
   public static StepShape_HArray1OfConnectedFaceSet DownCast(Standard.Standard_Transient T) {
-    StepShape_HArray1OfConnectedFaceSet ret = new StepShape_HArray1OfConnectedFaceSet(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfConnectedFaceSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfConnectedFaceSet(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -86,10 +86,11 @@ public class StepShape_HArray1OfEdge : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper over a null handle, not a null reference.
+  /// A failed cast gives null.
   /// </summary>
   public static StepShape_HArray1OfEdge DownCast(Standard.Standard_Transient T) {
-    StepShape_HArray1OfEdge ret = new StepShape_HArray1OfEdge(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfEdge ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfEdge(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,9 +84,9 @@ public class StepShape_HArray1OfFaceBound : Standard.Standard_Transient {
   }
 
   public static StepShape_HArray1OfFaceBound DownCast(Standard.Standard_Transient T) {
-    // DownCast returns a wrapper even when T is not this type; callers must check the result
-    // before use.
-    StepShape_HArray1OfFaceBound ret = new StepShape_HArray1OfFaceBound(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfFaceBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfFaceBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfFaceBound ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfFaceBound(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

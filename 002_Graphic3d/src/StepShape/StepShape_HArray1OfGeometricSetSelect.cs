@@ -80,8 +80,9 @@ public class StepShape_HArray1OfGeometricSetSelect : Standard.Standard_Transient
   }
 
   public static StepShape_HArray1OfGeometricSetSelect DownCast(Standard.Standard_Transient T) {
-    // A failed cast still yields a wrapper, so check it before use.
-    StepShape_HArray1OfGeometricSetSelect ret = new StepShape_HArray1OfGeometricSetSelect(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfGeometricSetSelect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfGeometricSetSelect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfGeometricSetSelect ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfGeometricSetSelect(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,8 +84,9 @@ public class StepShape_HArray1OfOrientedClosedShell : Standard.Standard_Transien
   }
 
   public static StepShape_HArray1OfOrientedClosedShell DownCast(Standard.Standard_Transient T) {
-    // The result may be an empty wrapper when T is of another type.
-    StepShape_HArray1OfOrientedClosedShell ret = new StepShape_HArray1OfOrientedClosedShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfOrientedClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfOrientedClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfOrientedClosedShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfOrientedClosedShell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

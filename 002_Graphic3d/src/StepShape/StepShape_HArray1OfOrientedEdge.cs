@@ -78,8 +78,9 @@ public class StepShape_HArray1OfOrientedEdge : Standard.Standard_Transient {
   }
 
   public static StepShape_HArray1OfOrientedEdge DownCast(Standard.Standard_Transient T) {
-    // A type mismatch gives an empty wrapper rather than an exception.
-    StepShape_HArray1OfOrientedEdge ret = new StepShape_HArray1OfOrientedEdge(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfOrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfOrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfOrientedEdge ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfOrientedEdge(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

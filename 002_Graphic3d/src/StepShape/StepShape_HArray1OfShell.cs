@@ -77,8 +77,9 @@ public class StepShape_HArray1OfShell : Standard.Standard_Transient {
   }
 
   public static StepShape_HArray1OfShell DownCast(Standard.Standard_Transient T) {
-    // A wrong type yields an empty wrapper; check it before use.
-    StepShape_HArray1OfShell ret = new StepShape_HArray1OfShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfShell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

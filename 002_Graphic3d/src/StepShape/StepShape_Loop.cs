@@ -22,8 +22,9 @@ public class StepShape_Loop : StepShape_TopologicalRepresentationItem {
   }
 
   public static new StepShape_Loop DownCast(Standard.Standard_Transient T) {
-    // If T is not a loop, the wrapper is empty and must be checked.
-    StepShape_Loop ret = new StepShape_Loop(SWIG.OCCwrapCSharpPINVOKE.StepShape_Loop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_Loop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Loop ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Loop(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

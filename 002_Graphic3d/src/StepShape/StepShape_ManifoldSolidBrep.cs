@@ -51,8 +51,9 @@ public class StepShape_ManifoldSolidBrep : StepShape_SolidModel {
   }
 
   public static new StepShape_ManifoldSolidBrep DownCast(Standard.Standard_Transient T) {
-    // A non-matching T yields an empty wrapper.
-    StepShape_ManifoldSolidBrep ret = new StepShape_ManifoldSolidBrep(SWIG.OCCwrapCSharpPINVOKE.StepShape_ManifoldSolidBrep_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ManifoldSolidBrep_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ManifoldSolidBrep ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ManifoldSolidBrep(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

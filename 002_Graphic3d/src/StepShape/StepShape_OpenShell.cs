@@ -22,8 +22,9 @@ public class StepShape_OpenShell : StepShape_ConnectedFaceSet {
   }
 
   public static new StepShape_OpenShell DownCast(Standard.Standard_Transient T) {
-    // The wrapper is empty when T is not an open shell.
-    StepShape_OpenShell ret = new StepShape_OpenShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_OpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_OpenShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_OpenShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_OpenShell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

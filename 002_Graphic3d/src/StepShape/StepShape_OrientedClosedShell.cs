@@ -52,8 +52,9 @@ public class StepShape_OrientedClosedShell : StepShape_ClosedShell {
   }
 
   public static new StepShape_OrientedClosedShell DownCast(Standard.Standard_Transient T) {
-    // The wrapper is empty if T has another type.
-    StepShape_OrientedClosedShell ret = new StepShape_OrientedClosedShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_OrientedClosedShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_OrientedClosedShell(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

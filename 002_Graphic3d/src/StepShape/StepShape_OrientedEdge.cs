@@ -48,11 +48,11 @@ public class StepShape_OrientedEdge : StepShape_Edge {
   }
 
 	/// <summary>
-	/// The wrapper is built before the pending check, so a native failure throws after the object
-	/// exists; that wrapper is simply left for collection.
+	/// A failed cast gives null.
 	/// </summary>
 	public static StepShape_OrientedEdge DownCast(Standard.Standard_Transient T) {
-	  StepShape_OrientedEdge ret = new StepShape_OrientedEdge(SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_OrientedEdge ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_OrientedEdge(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

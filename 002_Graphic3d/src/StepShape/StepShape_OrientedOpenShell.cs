@@ -48,11 +48,11 @@ public class StepShape_OrientedOpenShell : StepShape_OpenShell {
   }
 
 	/// <summary>
-	/// Asks native code for the typed handle; the wrapper is created before any pending error is
-	/// thrown.
+	/// A failed cast gives null.
 	/// </summary>
 	public static StepShape_OrientedOpenShell DownCast(Standard.Standard_Transient T) {
-	  StepShape_OrientedOpenShell ret = new StepShape_OrientedOpenShell(SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedOpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_OrientedOpenShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_OrientedOpenShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_OrientedOpenShell(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

@@ -50,10 +50,11 @@ public class StepShape_PolyLoop : StepShape_Loop {
   }
 
 	/// <summary>
-	/// The wrapper is created before the pending-exception check runs.
+	/// A failed cast gives null.
 	/// </summary>
 	public static StepShape_PolyLoop DownCast(Standard.Standard_Transient T) {
-	  StepShape_PolyLoop ret = new StepShape_PolyLoop(SWIG.OCCwrapCSharpPINVOKE.StepShape_PolyLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_PolyLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_PolyLoop ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_PolyLoop(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

@@ -20,7 +20,8 @@ public class StepShape_ShapeDefinitionRepresentation : StepRepr.StepRepr_Propert
 	/// Asks native code for the typed handle; any native error is rethrown after the call.
 	/// </summary>
 	public static StepShape_ShapeDefinitionRepresentation DownCast(Standard.Standard_Transient T) {
-	  StepShape_ShapeDefinitionRepresentation ret = new StepShape_ShapeDefinitionRepresentation(SWIG.OCCwrapCSharpPINVOKE.StepShape_ShapeDefinitionRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ShapeDefinitionRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_ShapeDefinitionRepresentation ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ShapeDefinitionRepresentation(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

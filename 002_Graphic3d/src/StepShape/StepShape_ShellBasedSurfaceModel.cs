@@ -52,7 +52,8 @@ public class StepShape_ShellBasedSurfaceModel : StepGeom.StepGeom_GeometricRepre
 	/// Asks native code for the typed handle; any native error is rethrown after the call.
 	/// </summary>
 	public static StepShape_ShellBasedSurfaceModel DownCast(Standard.Standard_Transient T) {
-	  StepShape_ShellBasedSurfaceModel ret = new StepShape_ShellBasedSurfaceModel(SWIG.OCCwrapCSharpPINVOKE.StepShape_ShellBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_ShellBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_ShellBasedSurfaceModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ShellBasedSurfaceModel(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

@@ -16,10 +16,11 @@ public class StepShape_SolidModel : StepGeom.StepGeom_GeometricRepresentationIte
   }
 
 	/// <summary>
-	/// Any native error is rethrown after the wrapper has been created.
+	/// A failed cast gives null.
 	/// </summary>
 	public static StepShape_SolidModel DownCast(Standard.Standard_Transient T) {
-	  StepShape_SolidModel ret = new StepShape_SolidModel(SWIG.OCCwrapCSharpPINVOKE.StepShape_SolidModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_SolidModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_SolidModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_SolidModel(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

@@ -19,7 +19,8 @@ public class StepShape_TopologicalRepresentationItem : StepRepr.StepRepr_Represe
 	/// Asks native code for the typed handle; any native error is rethrown after the call.
 	/// </summary>
 	public static StepShape_TopologicalRepresentationItem DownCast(Standard.Standard_Transient T) {
-	  StepShape_TopologicalRepresentationItem ret = new StepShape_TopologicalRepresentationItem(SWIG.OCCwrapCSharpPINVOKE.StepShape_TopologicalRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_TopologicalRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_TopologicalRepresentationItem ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_TopologicalRepresentationItem(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

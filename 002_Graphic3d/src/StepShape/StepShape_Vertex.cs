@@ -19,7 +19,8 @@ public class StepShape_Vertex : StepShape_TopologicalRepresentationItem {
 	/// Asks native code for the typed handle; any native error is rethrown after the call.
 	/// </summary>
 	public static StepShape_Vertex DownCast(Standard.Standard_Transient T) {
-	  StepShape_Vertex ret = new StepShape_Vertex(SWIG.OCCwrapCSharpPINVOKE.StepShape_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_Vertex ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Vertex(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

@@ -39,10 +39,11 @@ public class StepShape_VertexLoop : StepShape_Loop {
   }
 
 	/// <summary>
-	/// The wrapper is built before any pending native error is thrown.
+	/// A failed cast gives null.
 	/// </summary>
 	public static StepShape_VertexLoop DownCast(Standard.Standard_Transient T) {
-	  StepShape_VertexLoop ret = new StepShape_VertexLoop(SWIG.OCCwrapCSharpPINVOKE.StepShape_VertexLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+	  global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StepShape_VertexLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+	  StepShape_VertexLoop ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_VertexLoop(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
   }

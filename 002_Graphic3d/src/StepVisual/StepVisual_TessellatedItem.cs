@@ -29,7 +29,8 @@ namespace StepVisual {
 
     public new static StepVisual_TessellatedItem DownCast(Standard.Standard_Transient T) {
       // Wraps the native cast result as an owning object.
-      StepVisual_TessellatedItem ret = new StepVisual_TessellatedItem(OCCwrapCSharpPINVOKE.StepVisual_TessellatedItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.StepVisual_TessellatedItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepVisual_TessellatedItem ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepVisual_TessellatedItem(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

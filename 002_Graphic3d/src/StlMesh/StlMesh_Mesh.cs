@@ -132,9 +132,9 @@ public class StlMesh_Mesh : Standard.Standard_Transient {
   }
 
   public static new StlMesh_Mesh DownCast(Standard.Standard_Transient T) {
-    // The result owns its native handle (true); a failed native check is rethrown after the
-    // wrapper is built.
-    StlMesh_Mesh ret = new StlMesh_Mesh(SWIG.OCCwrapCSharpPINVOKE.StlMesh_Mesh_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StlMesh_Mesh_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StlMesh_Mesh ret = (cPtr == IntPtr.Zero) ? null : new StlMesh_Mesh(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -45,9 +45,9 @@ public class StlMesh_MeshTriangle : Standard.Standard_Transient {
   }
 
   new public static StlMesh_MeshTriangle DownCast(Standard.Standard_Transient T) {
-    // The result is always a new wrapper that owns its pointer, even when the native cast does not
-    // match.
-    StlMesh_MeshTriangle ret = new StlMesh_MeshTriangle(SWIG.OCCwrapCSharpPINVOKE.StlMesh_MeshTriangle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.StlMesh_MeshTriangle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StlMesh_MeshTriangle ret = (cPtr == IntPtr.Zero) ? null : new StlMesh_MeshTriangle(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,9 +84,9 @@ checkTransientInheritance();
   }
 
   public new static TColGeom_HArray1OfBSplineCurve DownCast(Standard.Standard_Transient T) {
-    // The result wraps whatever handle the native downcast returns; check it before use when T may
-    // be of another type.
-    TColGeom_HArray1OfBSplineCurve ret = new TColGeom_HArray1OfBSplineCurve(SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfBSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfBSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColGeom_HArray1OfBSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new TColGeom_HArray1OfBSplineCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -81,11 +81,11 @@ public class TColGeom_HArray1OfCurve : global::Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Wraps the downcast result as owning; when T is not of this type the native side yields an
-  /// empty handle rather than a managed exception.
+  /// A failed cast gives null.
   /// </summary>
   public static TColGeom_HArray1OfCurve DownCast(global::Standard.Standard_Transient T) {
-    TColGeom_HArray1OfCurve ret = new TColGeom_HArray1OfCurve(SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfCurve_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfCurve_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    TColGeom_HArray1OfCurve ret = (cPtr == IntPtr.Zero) ? null : new TColGeom_HArray1OfCurve(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,10 +77,11 @@ public class TColGeom_HArray1OfSurface : global::Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Downcast result is wrapped as owning and may hold an empty handle if T is another type.
+  /// A failed cast gives null.
   /// </summary>
   public static TColGeom_HArray1OfSurface DownCast(global::Standard.Standard_Transient T) {
-    TColGeom_HArray1OfSurface ret = new TColGeom_HArray1OfSurface(SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfSurface_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray1OfSurface_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    TColGeom_HArray1OfSurface ret = (cPtr == IntPtr.Zero) ? null : new TColGeom_HArray1OfSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

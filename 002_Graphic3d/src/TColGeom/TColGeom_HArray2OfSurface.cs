@@ -97,10 +97,11 @@ public class TColGeom_HArray2OfSurface : global::Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Wraps the downcast result as owning; a mismatched type yields an empty handle.
+  /// A failed cast gives null.
   /// </summary>
   public static TColGeom_HArray2OfSurface DownCast(global::Standard.Standard_Transient T) {
-    TColGeom_HArray2OfSurface ret = new TColGeom_HArray2OfSurface(SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray2OfSurface_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColGeom_HArray2OfSurface_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    TColGeom_HArray2OfSurface ret = (cPtr == IntPtr.Zero) ? null : new TColGeom_HArray2OfSurface(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -118,9 +118,9 @@ namespace TColGeom2d {
 /// Downcast to this type
     /// </summary>
     public new static TColGeom2d_HArray1OfBSplineCurve DownCast(Standard.Standard_Transient T) {
-      // Wraps the native cast result; if T is not of this type, the wrapped pointer is whatever
-      // the native cast returns.
-      TColGeom2d_HArray1OfBSplineCurve ret = new TColGeom2d_HArray1OfBSplineCurve(OCCwrapCSharpPINVOKE.TColGeom2d_HArray1OfBSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TColGeom2d_HArray1OfBSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+      TColGeom2d_HArray1OfBSplineCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColGeom2d_HArray1OfBSplineCurve(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

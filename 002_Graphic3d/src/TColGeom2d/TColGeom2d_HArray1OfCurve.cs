@@ -113,8 +113,9 @@ namespace TColGeom2d {
 /// Downcast to this type
     /// </summary>
     public new static TColGeom2d_HArray1OfCurve DownCast(Standard.Standard_Transient T) {
-      // Wraps whatever the native downcast returns as an owning object.
-      TColGeom2d_HArray1OfCurve ret = new TColGeom2d_HArray1OfCurve(OCCwrapCSharpPINVOKE.TColGeom2d_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TColGeom2d_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+      TColGeom2d_HArray1OfCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColGeom2d_HArray1OfCurve(cPtr, true);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

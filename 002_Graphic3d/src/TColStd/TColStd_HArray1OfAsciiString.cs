@@ -86,9 +86,9 @@ public class TColStd_HArray1OfAsciiString : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfAsciiString DownCast(Standard.Standard_Transient T) {
-    // When T is not of this type the native cast yields a null handle, and the returned wrapper
-    // holds a zero pointer instead of being null.
-    TColStd_HArray1OfAsciiString ret = new TColStd_HArray1OfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfAsciiString ret = (cPtr == IntPtr.Zero) ? null : new TColStd_HArray1OfAsciiString(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

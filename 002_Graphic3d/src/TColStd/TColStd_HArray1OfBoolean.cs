@@ -77,8 +77,9 @@ public class TColStd_HArray1OfBoolean : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfBoolean DownCast(Standard.Standard_Transient T) {
-    // A type mismatch produces a wrapper over a zero pointer, not a managed null.
-    TColStd_HArray1OfBoolean ret = new TColStd_HArray1OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfBoolean ret = (cPtr == IntPtr.Zero) ? null : new TColStd_HArray1OfBoolean(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

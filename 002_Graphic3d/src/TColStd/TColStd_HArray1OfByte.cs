@@ -76,8 +76,9 @@ public class TColStd_HArray1OfByte : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfByte DownCast(Standard.Standard_Transient T) {
-    // A type mismatch produces a wrapper over a zero pointer, not a managed null.
-    TColStd_HArray1OfByte ret = new TColStd_HArray1OfByte(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfByte_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfByte_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfByte ret = (cPtr == IntPtr.Zero) ? null : new TColStd_HArray1OfByte(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -83,8 +83,9 @@ public class TColStd_HArray1OfExtendedString : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfExtendedString DownCast(Standard.Standard_Transient T) {
-    // When T is not of this type, the result wraps a zero pointer instead of being a managed null.
-    TColStd_HArray1OfExtendedString ret = new TColStd_HArray1OfExtendedString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfExtendedString ret = (cPtr == IntPtr.Zero) ? null : new TColStd_HArray1OfExtendedString(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -75,9 +75,9 @@ public class TColStd_HArray1OfListOfInteger : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfListOfInteger DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; it wraps whatever pointer the native downcast returns, so check
-    // it before use.
-    TColStd_HArray1OfListOfInteger ret = new TColStd_HArray1OfListOfInteger(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfListOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfListOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfListOfInteger ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray1OfListOfInteger(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -66,8 +66,9 @@ public class TColStd_HArray1OfReal : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfReal DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; if T is not this array type the wrapped pointer may be null.
-    TColStd_HArray1OfReal ret = new TColStd_HArray1OfReal(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray1OfReal(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

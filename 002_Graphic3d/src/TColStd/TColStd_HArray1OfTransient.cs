@@ -70,9 +70,9 @@ public class TColStd_HArray1OfTransient : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray1OfTransient DownCast(Standard.Standard_Transient T) {
-    // The result wraps whatever the native downcast returns; a failed cast can leave it holding a
-    // null handle.
-    TColStd_HArray1OfTransient ret = new TColStd_HArray1OfTransient(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray1OfTransient ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray1OfTransient(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

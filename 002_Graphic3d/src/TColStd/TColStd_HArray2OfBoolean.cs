@@ -85,8 +85,9 @@ public class TColStd_HArray2OfBoolean : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray2OfBoolean DownCast(Standard.Standard_Transient T) {
-    // Check the result before use, since a failed cast yields a null handle.
-    TColStd_HArray2OfBoolean ret = new TColStd_HArray2OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfBoolean_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfBoolean_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray2OfBoolean ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray2OfBoolean(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,8 +84,9 @@ public class TColStd_HArray2OfInteger : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray2OfInteger DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle and may wrap null if T is of another type.
-    TColStd_HArray2OfInteger ret = new TColStd_HArray2OfInteger(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfInteger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfInteger_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray2OfInteger ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray2OfInteger(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

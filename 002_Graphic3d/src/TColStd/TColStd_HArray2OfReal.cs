@@ -85,8 +85,9 @@ public class TColStd_HArray2OfReal : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray2OfReal DownCast(Standard.Standard_Transient T) {
-    // Check for a null handle after a failed downcast.
-    TColStd_HArray2OfReal ret = new TColStd_HArray2OfReal(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray2OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray2OfReal(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

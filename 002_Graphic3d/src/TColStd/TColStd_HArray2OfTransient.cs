@@ -92,8 +92,9 @@ public class TColStd_HArray2OfTransient : Standard.Standard_Transient {
   }
 
   public static TColStd_HArray2OfTransient DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; if T is not this type it may be null.
-    TColStd_HArray2OfTransient ret = new TColStd_HArray2OfTransient(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray2OfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HArray2OfTransient ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd_HArray2OfTransient(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,9 +48,9 @@ public class TColStd_HPackedMapOfInteger : Standard.Standard_Transient {
   }
 
   public new static TColStd_HPackedMapOfInteger DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer even if the native cast finds another type; a pending native
-    // error is rethrown before returning.
-    TColStd_HPackedMapOfInteger ret = new TColStd_HPackedMapOfInteger(SWIG.OCCwrapCSharpPINVOKE.TColStd_HPackedMapOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HPackedMapOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HPackedMapOfInteger ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HPackedMapOfInteger(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -150,7 +150,8 @@ public class TColStd_HSequenceOfAsciiString : Standard.Standard_Transient {
   public new static TColStd_HSequenceOfAsciiString DownCast(Standard.Standard_Transient T) {
     // The cast result is wrapped as owning; a pending native error is thrown before the wrapper is
     // returned.
-    TColStd_HSequenceOfAsciiString ret = new TColStd_HSequenceOfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HSequenceOfAsciiString ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfAsciiString(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

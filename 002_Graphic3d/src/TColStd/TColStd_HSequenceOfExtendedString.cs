@@ -146,7 +146,8 @@ public class TColStd_HSequenceOfExtendedString : Standard.Standard_Transient {
 
   public new static TColStd_HSequenceOfExtendedString DownCast(Standard.Standard_Transient T) {
     // The cast result is wrapped as owning; any pending native error is thrown before returning.
-    TColStd_HSequenceOfExtendedString ret = new TColStd_HSequenceOfExtendedString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HSequenceOfExtendedString ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfExtendedString(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -144,7 +144,8 @@ public class TColStd_HSequenceOfHAsciiString : Standard.Standard_Transient {
 
   public new static TColStd_HSequenceOfHAsciiString DownCast(Standard.Standard_Transient T) {
     // The cast result is wrapped as owning; a pending native error is thrown before returning.
-    TColStd_HSequenceOfHAsciiString ret = new TColStd_HSequenceOfHAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfHAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfHAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColStd_HSequenceOfHAsciiString ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfHAsciiString(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -181,10 +181,9 @@ namespace TColStd
 
         public static new TColStd_HSequenceOfHExtendedString DownCast(Standard.Standard_Transient T)
         {
-            // If T is not of this type, the native cast produces a null handle. The result is
-            // still wrapped, so callers must check the wrapped pointer rather than test for a C#
-            // null.
-            TColStd_HSequenceOfHExtendedString ret = new TColStd_HSequenceOfHExtendedString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfHExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfHExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColStd_HSequenceOfHExtendedString ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfHExtendedString(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -149,8 +149,9 @@ namespace TColStd
 
         public static new TColStd_HSequenceOfInteger DownCast(Standard.Standard_Transient T)
         {
-            // If T is of another type, the result wraps a null native handle and is not a C# null.
-            TColStd_HSequenceOfInteger ret = new TColStd_HSequenceOfInteger(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfInteger_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColStd_HSequenceOfInteger ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfInteger(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -150,8 +150,9 @@ namespace TColStd
 
         public static new TColStd_HSequenceOfReal DownCast(Standard.Standard_Transient T)
         {
-            // A failed cast gives a wrapper around a null handle rather than a C# null.
-            TColStd_HSequenceOfReal ret = new TColStd_HSequenceOfReal(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColStd_HSequenceOfReal ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfReal(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -157,9 +157,9 @@ namespace TColStd
 
         public static new TColStd_HSequenceOfTransient DownCast(Standard.Standard_Transient T)
         {
-            // The result wraps a null handle when T is not a sequence of this type, so check the
-            // native pointer rather than testing for a C# null.
-            TColStd_HSequenceOfTransient ret = new TColStd_HSequenceOfTransient(SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColStd_HSequenceOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColStd_HSequenceOfTransient ret = (cPtr == System.IntPtr.Zero) ? null : new TColStd_HSequenceOfTransient(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

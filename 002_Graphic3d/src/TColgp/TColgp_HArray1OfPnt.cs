@@ -71,11 +71,11 @@ namespace TColgp {
     }
 
     /// <summary>
-    /// The result is owned; when T is not of this type the wrapped pointer is null rather than an
-    /// exception being raised.
+    /// A failed cast gives null.
     /// </summary>
     public static TColgp_HArray1OfPnt DownCast(Standard.Standard_Transient T) {
-      TColgp_HArray1OfPnt ret = new TColgp_HArray1OfPnt(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+      TColgp_HArray1OfPnt ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray1OfPnt(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

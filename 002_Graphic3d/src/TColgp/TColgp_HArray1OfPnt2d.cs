@@ -78,9 +78,9 @@ public class TColgp_HArray1OfPnt2d : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray1OfPnt2d DownCast(Standard.Standard_Transient T) {
-    // The result owns a new handle reference; the pending-exception check turns a failed native
-    // cast into a managed exception.
-    TColgp_HArray1OfPnt2d ret = new TColgp_HArray1OfPnt2d(OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfPnt2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfPnt2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,9 +77,9 @@ public class TColgp_HArray1OfVec : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray1OfVec DownCast(Standard.Standard_Transient T) {
-    // A failed native cast is reported through the pending exception rather than by returning a
-    // half-valid wrapper.
-    TColgp_HArray1OfVec ret = new TColgp_HArray1OfVec(OCCwrapCSharpPINVOKE.TColgp_HArray1OfVec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray1OfVec_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfVec ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfVec(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

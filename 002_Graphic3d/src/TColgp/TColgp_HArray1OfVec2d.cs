@@ -76,7 +76,8 @@ public class TColgp_HArray1OfVec2d : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray1OfVec2d DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfVec2d ret = new TColgp_HArray1OfVec2d(OCCwrapCSharpPINVOKE.TColgp_HArray1OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray1OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfVec2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfVec2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -74,7 +74,8 @@ public class TColgp_HArray1OfXY : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray1OfXY DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfXY ret = new TColgp_HArray1OfXY(OCCwrapCSharpPINVOKE.TColgp_HArray1OfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray1OfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfXY ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfXY(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

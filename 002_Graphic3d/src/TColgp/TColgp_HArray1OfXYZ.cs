@@ -75,7 +75,8 @@ public class TColgp_HArray1OfXYZ : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray1OfXYZ DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfXYZ ret = new TColgp_HArray1OfXYZ(OCCwrapCSharpPINVOKE.TColgp_HArray1OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray1OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfXYZ ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfXYZ(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -99,8 +99,9 @@ public class TColgp_HArray2OfPnt : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfPnt DownCast(Standard.Standard_Transient T) {
-    // A failed native cast is turned into a managed exception rather than returned.
-    TColgp_HArray2OfPnt ret = new TColgp_HArray2OfPnt(OCCwrapCSharpPINVOKE.TColgp_HArray2OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfPnt ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfPnt(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -92,9 +92,9 @@ public class TColgp_HArray2OfPnt2d : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfPnt2d DownCast(Standard.Standard_Transient T) {
-    // The native result is checked for a pending error before use; when T is not this grid type
-    // the kernel cast yields no object rather than throwing.
-    TColgp_HArray2OfPnt2d ret = new TColgp_HArray2OfPnt2d(OCCwrapCSharpPINVOKE.TColgp_HArray2OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfPnt2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfPnt2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -89,9 +89,9 @@ public class TColgp_HArray2OfVec : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfVec DownCast(Standard.Standard_Transient T) {
-    // The pending native error is checked before the result is returned; a failed cast yields no
-    // object rather than an exception.
-    TColgp_HArray2OfVec ret = new TColgp_HArray2OfVec(OCCwrapCSharpPINVOKE.TColgp_HArray2OfVec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfVec_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfVec ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfVec(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

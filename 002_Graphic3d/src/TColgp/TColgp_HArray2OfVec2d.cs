@@ -89,9 +89,9 @@ public class TColgp_HArray2OfVec2d : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfVec2d DownCast(Standard.Standard_Transient T) {
-    // Any native error is rethrown before returning; when T is another type the cast gives no
-    // object instead of throwing.
-    TColgp_HArray2OfVec2d ret = new TColgp_HArray2OfVec2d(OCCwrapCSharpPINVOKE.TColgp_HArray2OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfVec2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfVec2d(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,9 +87,9 @@ public class TColgp_HArray2OfXY : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfXY DownCast(Standard.Standard_Transient T) {
-    // Pending native errors are rethrown before returning; a type mismatch gives no object rather
-    // than an exception.
-    TColgp_HArray2OfXY ret = new TColgp_HArray2OfXY(OCCwrapCSharpPINVOKE.TColgp_HArray2OfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfXY ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfXY(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -89,9 +89,9 @@ public class TColgp_HArray2OfXYZ : Standard.Standard_Transient {
   }
 
   public static TColgp_HArray2OfXYZ DownCast(Standard.Standard_Transient T) {
-    // The pending native error is rethrown before returning; when T is not this type the cast
-    // yields no object rather than throwing.
-    TColgp_HArray2OfXYZ ret = new TColgp_HArray2OfXYZ(OCCwrapCSharpPINVOKE.TColgp_HArray2OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TColgp_HArray2OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfXYZ ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfXYZ(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

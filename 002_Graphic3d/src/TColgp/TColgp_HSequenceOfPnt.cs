@@ -136,9 +136,9 @@ namespace TColgp {
         }
         
         public static TColgp_HSequenceOfPnt DownCast(Standard.Standard_Transient T) {
-            // The result owns its pointer even when the cast target is a different type. Pending
-            // errors are checked before returning.
-            TColgp_HSequenceOfPnt ret = new TColgp_HSequenceOfPnt(SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColgp_HSequenceOfPnt ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HSequenceOfPnt(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -132,9 +132,9 @@ namespace TColgp {
         }
         
         public static TColgp_HSequenceOfPnt2d DownCast(Standard.Standard_Transient T) {
-            // The returned wrapper always claims ownership of whatever pointer the native cast
-            // yields.
-            TColgp_HSequenceOfPnt2d ret = new TColgp_HSequenceOfPnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColgp_HSequenceOfPnt2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HSequenceOfPnt2d(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -129,7 +129,8 @@ namespace TColgp {
         public static TColgp_HSequenceOfXY DownCast(Standard.Standard_Transient T) {
             // The result owns its pointer. Any pending native error is thrown before it is
             // returned.
-            TColgp_HSequenceOfXY ret = new TColgp_HSequenceOfXY(SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColgp_HSequenceOfXY ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HSequenceOfXY(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

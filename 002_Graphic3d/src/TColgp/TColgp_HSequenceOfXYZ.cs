@@ -130,7 +130,8 @@ namespace TColgp {
         
         public static TColgp_HSequenceOfXYZ DownCast(Standard.Standard_Transient T) {
             // The returned wrapper takes ownership of the pointer from the native cast.
-            TColgp_HSequenceOfXYZ ret = new TColgp_HSequenceOfXYZ(SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TColgp_HSequenceOfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColgp_HSequenceOfXYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HSequenceOfXYZ(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

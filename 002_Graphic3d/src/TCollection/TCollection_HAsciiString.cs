@@ -462,12 +462,12 @@ namespace TCollection
 	  }
 
 	  /// <summary>
-	  /// Wraps the cast result with ownership even when the native cast fails; callers must check
-	  /// the native pointer before use rather than testing the wrapper for null.
+	  /// A failed cast gives null.
 	  /// </summary>
 	  public static new TCollection_HAsciiString DownCast(Standard_Transient T)
 	  {
-		TCollection_HAsciiString ret = new TCollection_HAsciiString(OCCwrapCSharpPINVOKE.TCollection_HAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TCollection_HAsciiString_DownCast(Standard.Standard_Transient.getCPtr(T));
+		TCollection_HAsciiString ret = (cPtr == global::System.IntPtr.Zero) ? null : new TCollection_HAsciiString(cPtr, true);
 		if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	  }

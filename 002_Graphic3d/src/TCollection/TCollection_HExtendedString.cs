@@ -221,12 +221,12 @@ namespace TCollection
             return SWIG.OCCwrapCSharpPINVOKE.TCollection_HExtendedString_ToString(swigCPtr);
         }
         /// <summary>
-        /// Always returns a new wrapper, even when the cast fails, so callers cannot test the
-        /// result against null; the wrapper may hold a zero pointer instead.
+        /// A failed cast gives null.
         /// </summary>
         public static TCollection_HExtendedString DownCast(Standard.Standard_Transient T)
         {
-            TCollection_HExtendedString ret = new TCollection_HExtendedString(SWIG.OCCwrapCSharpPINVOKE.TCollection_HExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TCollection_HExtendedString_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TCollection_HExtendedString ret = (cPtr == IntPtr.Zero) ? null : new TCollection_HExtendedString(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

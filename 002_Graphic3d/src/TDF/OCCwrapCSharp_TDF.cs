@@ -298,11 +298,11 @@ namespace TDF {
   }
 
   /// <summary>
-  /// Always returns a wrapper object; the pointer inside is whatever the native downcast gives back
-  /// for T.
+  /// A failed cast gives null.
   /// </summary>
   public static TDF_AttributeDelta DownCast(Standard.Standard_Transient T) {
-    TDF_AttributeDelta ret = new TDF_AttributeDelta(OCCwrapCSharpPINVOKE.TDF_AttributeDelta_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_AttributeDelta_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDF_AttributeDelta ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_AttributeDelta(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

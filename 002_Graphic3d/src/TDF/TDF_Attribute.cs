@@ -265,10 +265,11 @@ public class TDF_Attribute : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// A failed cast still yields a wrapper, so test its native pointer before using the result.
+  /// A failed cast gives null.
   /// </summary>
   public static TDF_Attribute DownCast(Standard.Standard_Transient T) {
-    TDF_Attribute ret = new TDF_Attribute(SWIG.OCCwrapCSharpPINVOKE.TDF_Attribute_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_Attribute_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDF_Attribute ret = (cPtr == IntPtr.Zero) ? null : new TDF_Attribute(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

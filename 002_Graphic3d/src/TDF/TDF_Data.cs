@@ -130,11 +130,11 @@ namespace TDF {
         }
         
         /// <summary>
-        /// Owning wrapper over the cast result; if T is not a TDF_Data the handle is expected to be
-        /// null.
+        /// A failed cast gives null.
         /// </summary>
         public static global::TDF.TDF_Data DownCast(Standard.Standard_Transient T) {
-            global::TDF.TDF_Data ret = new global::TDF.TDF_Data(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_Data_DownCast(Standard.Standard_Transient.getCPtr(T));
+            global::TDF.TDF_Data ret = (cPtr == IntPtr.Zero) ? null : new global::TDF.TDF_Data(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -86,11 +86,11 @@ namespace TDF {
         }
         
         /// <summary>
-        /// Owning wrapper over the cast result; if T is not a TDF_DataSet the handle is expected to
-        /// be null.
+        /// A failed cast gives null.
         /// </summary>
         public static global::TDF.TDF_DataSet DownCast(Standard.Standard_Transient T) {
-            global::TDF.TDF_DataSet ret = new global::TDF.TDF_DataSet(SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_DataSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+            global::TDF.TDF_DataSet ret = (cPtr == IntPtr.Zero) ? null : new global::TDF.TDF_DataSet(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

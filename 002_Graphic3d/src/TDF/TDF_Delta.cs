@@ -86,11 +86,11 @@ checkTransientInheritance();
     return ret;
   }
   /// <summary>
-  /// The result always owns its handle, and a failed native check is rethrown after the call
-  /// returns.
+  /// A failed cast gives null.
   /// </summary>
   public static new TDF_Delta DownCast(Standard_Transient T) {
-    TDF_Delta ret = new TDF_Delta(OCCwrapCSharpPINVOKE.TDF_Delta_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_Delta_DownCast(Standard_Transient.getCPtr(T));
+    TDF_Delta ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_Delta(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

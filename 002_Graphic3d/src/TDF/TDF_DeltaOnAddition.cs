@@ -28,10 +28,11 @@ checkTransientInheritance();
     return ret;
   }
   /// <summary>
-  /// The result always owns its handle. A native failure raised during the cast is rethrown here.
+  /// A failed cast gives null.
   /// </summary>
   public static new TDF_DeltaOnAddition DownCast(Standard_Transient T) {
-    TDF_DeltaOnAddition ret = new TDF_DeltaOnAddition(OCCwrapCSharpPINVOKE.TDF_DeltaOnAddition_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_DeltaOnAddition_DownCast(Standard_Transient.getCPtr(T));
+    TDF_DeltaOnAddition ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_DeltaOnAddition(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -31,7 +31,8 @@ checkTransientInheritance();
   /// Wraps the native cast result with ownership and rethrows any pending native error.
   /// </summary>
   public static new TDF_DeltaOnForget DownCast(Standard_Transient T) {
-    TDF_DeltaOnForget ret = new TDF_DeltaOnForget(OCCwrapCSharpPINVOKE.TDF_DeltaOnForget_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_DeltaOnForget_DownCast(Standard_Transient.getCPtr(T));
+    TDF_DeltaOnForget ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_DeltaOnForget(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -22,10 +22,11 @@ checkTransientInheritance();
     return ret;
   }
   /// <summary>
-  /// The result always owns its handle. Errors raised during the cast are rethrown after the call.
+  /// A failed cast gives null. Errors raised during the cast are rethrown after the call.
   /// </summary>
   public static new TDF_DeltaOnModification DownCast(Standard_Transient T) {
-    TDF_DeltaOnModification ret = new TDF_DeltaOnModification(OCCwrapCSharpPINVOKE.TDF_DeltaOnModification_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_DeltaOnModification_DownCast(Standard_Transient.getCPtr(T));
+    TDF_DeltaOnModification ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_DeltaOnModification(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -21,10 +21,11 @@ checkTransientInheritance();
     return ret;
   }
   /// <summary>
-  /// The cast result is always wrapped with ownership, and a pending native error is rethrown.
+  /// A failed cast gives null.
   /// </summary>
   public static new TDF_DeltaOnRemoval DownCast(Standard_Transient T) {
-    TDF_DeltaOnRemoval ret = new TDF_DeltaOnRemoval(OCCwrapCSharpPINVOKE.TDF_DeltaOnRemoval_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_DeltaOnRemoval_DownCast(Standard_Transient.getCPtr(T));
+    TDF_DeltaOnRemoval ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_DeltaOnRemoval(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -73,11 +73,11 @@ public class TDF_Reference : TDF_Attribute {
   }
 
   /// <summary>
-  /// The type check is done natively. The result is always a new owning wrapper, so check it before
-  /// use.
+  /// The type check is done natively. A failed cast gives null.
   /// </summary>
   public static TDF_Reference DownCast(Standard.Standard_Transient T) {
-    TDF_Reference ret = new TDF_Reference(SWIG.OCCwrapCSharpPINVOKE.TDF_Reference_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_Reference_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDF_Reference ret = (cPtr == IntPtr.Zero) ? null : new TDF_Reference(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -102,9 +102,9 @@ public class TDF_RelocationTable : Standard.Standard_Transient {
   }
 
   public static TDF_RelocationTable DownCast(Standard.Standard_Transient T) {
-    // A failed cast still gives back a wrapper, and its native handle may be null, so check it
-    // before use.
-    TDF_RelocationTable ret = new TDF_RelocationTable(SWIG.OCCwrapCSharpPINVOKE.TDF_RelocationTable_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_RelocationTable_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDF_RelocationTable ret = (cPtr == System.IntPtr.Zero) ? null : new TDF_RelocationTable(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -75,10 +75,11 @@ public class TDF_TagSource : TDF_Attribute {
   }
 
   /// <summary>
-  /// The result may wrap a null native handle when T is not a tag source.
+  /// A failed cast gives null.
   /// </summary>
   public static new TDF_TagSource DownCast(Standard.Standard_Transient T) {
-    TDF_TagSource ret = new TDF_TagSource(SWIG.OCCwrapCSharpPINVOKE.TDF_TagSource_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TDF_TagSource_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDF_TagSource ret = (cPtr == System.IntPtr.Zero) ? null : new TDF_TagSource(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,7 +68,8 @@ public class TDataStd_Comment : TDataStd_GenericExtString {
   }
 
   public static TDataStd_Comment DownCast(Standard.Standard_Transient T) {
-    TDataStd_Comment ret = new TDataStd_Comment(OCCwrapCSharpPINVOKE.TDataStd_Comment_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Comment_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Comment ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Comment(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

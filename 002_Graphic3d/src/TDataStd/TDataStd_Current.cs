@@ -78,7 +78,8 @@ public class TDataStd_Current : TDF.TDF_Attribute {
   }
 
   public static TDataStd_Current DownCast(Standard.Standard_Transient T) {
-    TDataStd_Current ret = new TDataStd_Current(OCCwrapCSharpPINVOKE.TDataStd_Current_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Current_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Current ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Current(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

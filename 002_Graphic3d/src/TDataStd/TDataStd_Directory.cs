@@ -62,7 +62,8 @@ public class TDataStd_Directory : TDataStd_GenericEmpty {
   }
 
   public static TDataStd_Directory DownCast(Standard.Standard_Transient T) {
-    TDataStd_Directory ret = new TDataStd_Directory(OCCwrapCSharpPINVOKE.TDataStd_Directory_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Directory_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Directory ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Directory(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

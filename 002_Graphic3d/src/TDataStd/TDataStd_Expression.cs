@@ -78,7 +78,8 @@ public class TDataStd_Expression : TDF.TDF_Attribute {
   }
 
   public static TDataStd_Expression DownCast(Standard.Standard_Transient T) {
-    TDataStd_Expression ret = new TDataStd_Expression(OCCwrapCSharpPINVOKE.TDataStd_Expression_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Expression_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Expression ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Expression(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

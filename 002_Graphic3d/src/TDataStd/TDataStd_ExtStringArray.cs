@@ -155,7 +155,8 @@ public class TDataStd_ExtStringArray : TDF.TDF_Attribute {
   }
 
   public static TDataStd_ExtStringArray DownCast(Standard.Standard_Transient T) {
-    TDataStd_ExtStringArray ret = new TDataStd_ExtStringArray(OCCwrapCSharpPINVOKE.TDataStd_ExtStringArray_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_ExtStringArray_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_ExtStringArray ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_ExtStringArray(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

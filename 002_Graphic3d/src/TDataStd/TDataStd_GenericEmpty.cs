@@ -38,9 +38,9 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   public static TDataStd_GenericEmpty DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built whatever the native cast returned and claims ownership of the pointer
-    // it got.
-    TDataStd_GenericEmpty ret = new TDataStd_GenericEmpty(OCCwrapCSharpPINVOKE.TDataStd_GenericEmpty_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_GenericEmpty_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_GenericEmpty ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_GenericEmpty(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,9 +48,9 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   public static TDataStd_GenericExtString DownCast(Standard.Standard_Transient T) {
-    // The wrapper is made even when the native cast finds a different type; ownership of the
-    // result passes to it.
-    TDataStd_GenericExtString ret = new TDataStd_GenericExtString(OCCwrapCSharpPINVOKE.TDataStd_GenericExtString_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_GenericExtString_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_GenericExtString ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_GenericExtString(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

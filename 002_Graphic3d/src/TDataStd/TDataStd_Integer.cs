@@ -95,7 +95,8 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   public static TDataStd_Integer DownCast(Standard.Standard_Transient T) {
-    TDataStd_Integer ret = new TDataStd_Integer(OCCwrapCSharpPINVOKE.TDataStd_Integer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Integer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Integer ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Integer(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -147,7 +147,8 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   public static TDataStd_IntegerArray DownCast(Standard.Standard_Transient T) {
-    TDataStd_IntegerArray ret = new TDataStd_IntegerArray(OCCwrapCSharpPINVOKE.TDataStd_IntegerArray_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_IntegerArray_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_IntegerArray ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_IntegerArray(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,7 +68,8 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   public static TDataStd_Name DownCast(Standard.Standard_Transient T) {
-    TDataStd_Name ret = new TDataStd_Name(OCCwrapCSharpPINVOKE.TDataStd_Name_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Name_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Name ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Name(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -97,11 +97,11 @@ if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOK
   }
 
   /// <summary>
-  /// A new owning wrapper is made from whatever the native cast returns, matching the pattern of
-  /// the other attribute classes.
+  /// A failed cast gives null.
   /// </summary>
   public static TDataStd_Real DownCast(Standard.Standard_Transient T) {
-    TDataStd_Real ret = new TDataStd_Real(OCCwrapCSharpPINVOKE.TDataStd_Real_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Real_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Real ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Real(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

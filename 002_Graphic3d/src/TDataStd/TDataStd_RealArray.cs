@@ -151,11 +151,11 @@ namespace TDataStd {
     }
 
     /// <summary>
-    /// Yields a wrapper over a null handle, not a C# null, when T is not a real array; check the
-    /// result before use.
+    /// A failed cast gives null.
     /// </summary>
     public static TDataStd_RealArray DownCast(Standard_Transient T) {
-      TDataStd_RealArray ret = new TDataStd_RealArray(OCCwrapCSharpPINVOKE.TDataStd_RealArray_DownCast(Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_RealArray_DownCast(Standard_Transient.getCPtr(T));
+      TDataStd_RealArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDataStd_RealArray(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

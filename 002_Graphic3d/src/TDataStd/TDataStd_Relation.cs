@@ -64,10 +64,11 @@ namespace TDataStd {
     }
 
     /// <summary>
-    /// When T is not a relation, the result wraps a null handle instead of being a C# null.
+    /// A failed cast gives null.
     /// </summary>
     public static TDataStd_Relation DownCast(Standard_Transient T) {
-      TDataStd_Relation ret = new TDataStd_Relation(OCCwrapCSharpPINVOKE.TDataStd_Relation_DownCast(Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_Relation_DownCast(Standard_Transient.getCPtr(T));
+      TDataStd_Relation ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDataStd_Relation(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -244,10 +244,11 @@ namespace TDataStd {
     }
 
     /// <summary>
-    /// When T is not a tree node, this returns a wrapper over a null handle.
+    /// A failed cast gives null.
     /// </summary>
     public static TDataStd_TreeNode DownCast(Standard_Transient T) {
-      TDataStd_TreeNode ret = new TDataStd_TreeNode(OCCwrapCSharpPINVOKE.TDataStd_TreeNode_DownCast(Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_TreeNode_DownCast(Standard_Transient.getCPtr(T));
+      TDataStd_TreeNode ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDataStd_TreeNode(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -43,10 +43,11 @@ namespace TDataStd {
     }
 
     /// <summary>
-    /// If T is not this attribute type, the wrapper holds a null handle, not a C# null.
+    /// A failed cast gives null.
     /// </summary>
     public static TDataStd_UAttribute DownCast(Standard_Transient T) {
-      TDataStd_UAttribute ret = new TDataStd_UAttribute(OCCwrapCSharpPINVOKE.TDataStd_UAttribute_DownCast(Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+      global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataStd_UAttribute_DownCast(Standard_Transient.getCPtr(T));
+      TDataStd_UAttribute ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDataStd_UAttribute(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

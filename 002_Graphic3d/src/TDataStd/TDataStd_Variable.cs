@@ -134,11 +134,11 @@ public class TDataStd_Variable : TDF.TDF_Attribute {
   }
 
   /// <summary>
-  /// The wrapper is created even when the native cast fails, so the result must be checked for a
-  /// null native pointer rather than for a null reference.
+  /// A failed cast gives null.
   /// </summary>
   public static TDataStd_Variable DownCast(Standard.Standard_Transient T) {
-    TDataStd_Variable ret = new TDataStd_Variable(SWIG.OCCwrapCSharpPINVOKE.TDataStd_Variable_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDataStd_Variable_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataStd_Variable ret = (cPtr == IntPtr.Zero) ? null : new TDataStd_Variable(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

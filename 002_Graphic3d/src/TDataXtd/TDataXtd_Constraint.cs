@@ -154,9 +154,9 @@ public class TDataXtd_Constraint : TDF.TDF_Attribute {
   }
 
   public static TDataXtd_Constraint DownCast(Standard.Standard_Transient T) {
-    // The cast result is wrapped as owning whether or not it succeeded, so check its native
-    // pointer before use.
-    TDataXtd_Constraint ret = new TDataXtd_Constraint(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataXtd_Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataXtd_Constraint ret = (cPtr == IntPtr.Zero) ? null : new TDataXtd_Constraint(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

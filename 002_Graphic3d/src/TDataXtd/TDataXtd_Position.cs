@@ -67,11 +67,11 @@ public class TDataXtd_Position : TDF.TDF_Attribute {
   }
 
   /// <summary>
-  /// The wrapper is created as owning even when the cast yields no native object, so callers should
-  /// check the result before use.
+  /// A failed cast gives null.
   /// </summary>
   public static TDataXtd_Position DownCast(Standard.Standard_Transient T) {
-    TDataXtd_Position ret = new TDataXtd_Position(OCCwrapCSharpPINVOKE.TDataXtd_Position_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataXtd_Position_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataXtd_Position ret = (cPtr == IntPtr.Zero) ? null : new TDataXtd_Position(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

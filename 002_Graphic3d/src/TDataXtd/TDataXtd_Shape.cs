@@ -63,7 +63,8 @@ public class TDataXtd_Shape : TDataStd.TDataStd_GenericEmpty {
   }
 
   public static TDataXtd_Shape DownCast(Standard.Standard_Transient T) {
-    TDataXtd_Shape ret = new TDataXtd_Shape(OCCwrapCSharpPINVOKE.TDataXtd_Shape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDataXtd_Shape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDataXtd_Shape ret = (cPtr == IntPtr.Zero) ? null : new TDataXtd_Shape(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -333,10 +333,9 @@ public class TDocStd_Application : CDF.CDF_Application {
   }
 
   public static TDocStd_Application DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built with ownership true even when the native DownCast finds the object is
-    // not a TDocStd_Application, so the caller gets an object in either case and must check it
-    // rather than expect an exception.
-    TDocStd_Application ret = new TDocStd_Application(SWIG.OCCwrapCSharpPINVOKE.TDocStd_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDocStd_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TDocStd_Application ret = (cPtr == IntPtr.Zero) ? null : new TDocStd_Application(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

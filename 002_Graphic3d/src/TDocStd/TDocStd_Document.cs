@@ -143,11 +143,11 @@ public class TDocStd_Document : CDM.CDM_Document {
 
   public static string get_type_name()=>OCCwrapCSharpPINVOKE.TDocStd_Document_get_type_name();
   /// <summary>
-  /// When T is not a document the result still wraps whatever pointer native code returns, so
-  /// callers should check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static TDocStd_Document DownCast(Standard_Transient T) {
-    TDocStd_Document ret = new TDocStd_Document(OCCwrapCSharpPINVOKE.TDocStd_Document_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDocStd_Document_DownCast(Standard_Transient.getCPtr(T));
+    TDocStd_Document ret = (cPtr == IntPtr.Zero) ? null : new TDocStd_Document(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -79,9 +79,9 @@ public class TDocStd_MultiTransactionManager : Standard_Transient {
   public void ClearRedos()=>OCCwrapCSharpPINVOKE.TDocStd_MultiTransactionManager_ClearRedos(swigCPtr);
   public static string get_type_name()=>OCCwrapCSharpPINVOKE.TDocStd_MultiTransactionManager_get_type_name();
   public static TDocStd_MultiTransactionManager DownCast(Standard_Transient T) {
-    // The wrapper takes ownership of whatever native pointer the downcast returns, even when T was
-    // of another type.
-    TDocStd_MultiTransactionManager ret = new TDocStd_MultiTransactionManager(OCCwrapCSharpPINVOKE.TDocStd_MultiTransactionManager_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TDocStd_MultiTransactionManager_DownCast(Standard_Transient.getCPtr(T));
+    TDocStd_MultiTransactionManager ret = (cPtr == IntPtr.Zero) ? null : new TDocStd_MultiTransactionManager(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -114,11 +114,11 @@ namespace TDocStd {
     }
 
     /// <summary>
-    /// If T is not a link attribute, the result wraps a null native pointer; the method does not
-    /// return a null wrapper.
+    /// A failed cast gives null.
     /// </summary>
     public static TDocStd_XLink DownCast(Standard.Standard_Transient T) {
-      TDocStd_XLink ret = new TDocStd_XLink(SWIG.OCCwrapCSharpPINVOKE.TDocStd_XLink_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TDocStd_XLink_DownCast(Standard.Standard_Transient.getCPtr(T));
+      TDocStd_XLink ret = (cPtr == IntPtr.Zero) ? null : new TDocStd_XLink(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

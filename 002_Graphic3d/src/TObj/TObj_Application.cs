@@ -127,8 +127,9 @@ public class TObj_Application : TDocStd.TDocStd_Application {
   }
 
   public static new TObj_Application DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper even if T is not an application; check its pointer before use.
-    TObj_Application ret = new TObj_Application(OCCwrapCSharpPINVOKE.TObj_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TObj_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TObj_Application ret = (cPtr == global::System.IntPtr.Zero) ? null : new TObj_Application(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

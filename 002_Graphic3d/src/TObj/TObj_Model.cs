@@ -247,7 +247,8 @@ public class TObj_Model : Standard.Standard_Transient {
   }
 
   public static new TObj_Model DownCast(Standard.Standard_Transient T) {
-    TObj_Model ret = new TObj_Model(OCCwrapCSharpPINVOKE.TObj_Model_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TObj_Model_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TObj_Model ret = (cPtr == global::System.IntPtr.Zero) ? null : new TObj_Model(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -404,8 +404,9 @@ namespace TObj {
         }
 
         public static TObj_Object DownCast(Standard.Standard_Transient T) {
-            // The wrapper is built even when the cast fails, so it may hold a null native handle.
-            TObj_Object ret = new TObj_Object(SWIG.OCCwrapCSharpPINVOKE.TObj_Object_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // A failed cast gives null.
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TObj_Object_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TObj_Object ret = (cPtr == System.IntPtr.Zero) ? null : new TObj_Object(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -31,7 +31,8 @@ namespace TObj {
         }
 
         public static TObj_ObjectIterator DownCast(Standard.Standard_Transient T) {
-            TObj_ObjectIterator ret = new TObj_ObjectIterator(SWIG.OCCwrapCSharpPINVOKE.TObj_ObjectIterator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TObj_ObjectIterator_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TObj_ObjectIterator ret = (cPtr == System.IntPtr.Zero) ? null : new TObj_ObjectIterator(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -89,7 +89,8 @@ namespace TObj {
         }
 
         public static TObj_Partition DownCast(Standard.Standard_Transient T) {
-            TObj_Partition ret = new TObj_Partition(SWIG.OCCwrapCSharpPINVOKE.TObj_Partition_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.TObj_Partition_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TObj_Partition ret = (cPtr == System.IntPtr.Zero) ? null : new TObj_Partition(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

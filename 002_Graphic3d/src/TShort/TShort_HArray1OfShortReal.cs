@@ -88,9 +88,9 @@ public class TShort_HArray1OfShortReal : Standard.Standard_Transient {
   }
 
   public static new TShort_HArray1OfShortReal DownCast(Standard.Standard_Transient T) {
-    // The result is always a new wrapper, even when the cast fails, so callers must check the
-    // native pointer rather than compare against null.
-    TShort_HArray1OfShortReal ret = new TShort_HArray1OfShortReal(OCCwrapCSharpPINVOKE.TShort_HArray1OfShortReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TShort_HArray1OfShortReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TShort_HArray1OfShortReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TShort_HArray1OfShortReal(cPtr, true);if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -95,7 +95,8 @@ public class TopTools_HArray1OfShape : Standard.Standard_Transient {
   /// The result is an owning wrapper for the native pointer the cast returns.
   /// </summary>
   public static TopTools_HArray1OfShape DownCast(Standard.Standard_Transient T) {
-    TopTools_HArray1OfShape ret = new TopTools_HArray1OfShape(OCCwrapCSharpPINVOKE.TopTools_HArray1OfShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TopTools_HArray1OfShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TopTools_HArray1OfShape ret = (cPtr == IntPtr.Zero) ? null : new TopTools_HArray1OfShape(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -140,7 +140,8 @@ public class TopTools_HSequenceOfShape : Standard.Standard_Transient {
   /// The result is an owning wrapper for the native pointer the cast returns.
   /// </summary>
   public static TopTools_HSequenceOfShape DownCast(Standard.Standard_Transient T) {
-    TopTools_HSequenceOfShape ret = new TopTools_HSequenceOfShape(OCCwrapCSharpPINVOKE.TopTools_HSequenceOfShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TopTools_HSequenceOfShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TopTools_HSequenceOfShape ret = (cPtr == IntPtr.Zero) ? null : new TopTools_HSequenceOfShape(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,9 +90,9 @@ namespace Transfer {
     }
 
     public static Transfer_ActorOfProcessForFinder DownCast(Standard.Standard_Transient T) {
-      // A failed cast still yields a wrapper, possibly around a zero pointer, never a null
-      // reference.
-      Transfer_ActorOfProcessForFinder ret = new Transfer_ActorOfProcessForFinder(SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfProcessForFinder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfProcessForFinder_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Transfer_ActorOfProcessForFinder ret = (cPtr == System.IntPtr.Zero) ? null : new Transfer_ActorOfProcessForFinder(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -91,9 +91,9 @@ namespace Transfer {
     }
 
     public static Transfer_ActorOfProcessForTransient DownCast(Standard.Standard_Transient T) {
-      // The cast result is never a null reference. Check the wrapped pointer to see whether it
-      // failed.
-      Transfer_ActorOfProcessForTransient ret = new Transfer_ActorOfProcessForTransient(SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Transfer_ActorOfProcessForTransient ret = (cPtr == System.IntPtr.Zero) ? null : new Transfer_ActorOfProcessForTransient(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -88,11 +88,11 @@ public class Transfer_ActorOfTransientProcess : Transfer_ActorOfProcessForTransi
   }
 
   /// <summary>
-  /// The wrapper is always created, even when the native downcast does not match. Callers must test
-  /// the wrapped pointer before use, because a failed cast is not turned into a C# null here.
+  /// A failed cast gives null.
   /// </summary>
   new public static Transfer_ActorOfTransientProcess DownCast(Standard.Standard_Transient T) {
-    Transfer_ActorOfTransientProcess ret = new Transfer_ActorOfTransientProcess(SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfTransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_ActorOfTransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ActorOfTransientProcess ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ActorOfTransientProcess(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

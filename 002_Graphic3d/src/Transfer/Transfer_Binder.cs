@@ -118,10 +118,11 @@ public class Transfer_Binder : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// As with other DownCast methods, a wrapper is returned even when the cast fails natively.
+  /// A failed cast gives null.
   /// </summary>
   new public static Transfer_Binder DownCast(Standard.Standard_Transient T) {
-    Transfer_Binder ret = new Transfer_Binder(SWIG.OCCwrapCSharpPINVOKE.Transfer_Binder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_Binder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_Binder ret = (cPtr == IntPtr.Zero) ? null : new Transfer_Binder(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

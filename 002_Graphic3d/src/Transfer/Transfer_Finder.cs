@@ -159,7 +159,8 @@ public class Transfer_Finder : Standard.Standard_Transient {
   }
 
   new public static Transfer_Finder DownCast(Standard.Standard_Transient T) {
-    Transfer_Finder ret = new Transfer_Finder(SWIG.OCCwrapCSharpPINVOKE.Transfer_Finder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_Finder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_Finder ret = (cPtr == IntPtr.Zero) ? null : new Transfer_Finder(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -64,7 +64,8 @@ public class Transfer_FinderProcess : Transfer_ProcessForFinder {
   }
 
   new public static Transfer_FinderProcess DownCast(Standard.Standard_Transient T) {
-    Transfer_FinderProcess ret = new Transfer_FinderProcess(SWIG.OCCwrapCSharpPINVOKE.Transfer_FinderProcess_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_FinderProcess_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_FinderProcess ret = (cPtr == IntPtr.Zero) ? null : new Transfer_FinderProcess(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

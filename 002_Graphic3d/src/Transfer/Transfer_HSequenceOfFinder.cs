@@ -150,7 +150,8 @@ public class Transfer_HSequenceOfFinder : Standard.Standard_Transient {
   }
 
   new public static Transfer_HSequenceOfFinder DownCast(Standard.Standard_Transient T) {
-    Transfer_HSequenceOfFinder ret = new Transfer_HSequenceOfFinder(SWIG.OCCwrapCSharpPINVOKE.Transfer_HSequenceOfFinder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_HSequenceOfFinder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_HSequenceOfFinder ret = (cPtr == IntPtr.Zero) ? null : new Transfer_HSequenceOfFinder(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -491,14 +491,14 @@ public class Transfer_ProcessForFinder : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Declared with new so it hides the base DownCast and returns this type. The result is always a
-  /// new wrapper that owns its pointer, even when the native cast gives nothing back. Callers
-  /// should check the underlying pointer rather than test the reference for null.
+  /// Declared with new so it hides the base DownCast and returns this type. A failed cast gives
+  /// null.
   /// </summary>
   public new static Transfer_ProcessForFinder DownCast(Standard.Standard_Transient T) {
     // Ownership is passed as true, the same as in every other factory in this class.
-    Transfer_ProcessForFinder ret = new Transfer_ProcessForFinder(OCCwrapCSharpPINVOKE.Transfer_ProcessForFinder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
-    // A native failure during the cast is rethrown here, after the wrapper has been built.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Transfer_ProcessForFinder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ProcessForFinder ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ProcessForFinder(cPtr, true);
+    // A failed cast gives null.
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

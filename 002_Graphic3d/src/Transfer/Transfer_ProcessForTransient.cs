@@ -523,11 +523,11 @@ public class Transfer_ProcessForTransient : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Native down-cast. When T is not of this type, the wrapper holds a null native handle rather
-  /// than being null itself.
+  /// Native down-cast. A failed cast gives null.
   /// </summary>
   public static Transfer_ProcessForTransient DownCast(Standard.Standard_Transient T) {
-    Transfer_ProcessForTransient ret = new Transfer_ProcessForTransient(SWIG.OCCwrapCSharpPINVOKE.Transfer_ProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_ProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ProcessForTransient ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ProcessForTransient(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

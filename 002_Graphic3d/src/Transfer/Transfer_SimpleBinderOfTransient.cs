@@ -37,7 +37,8 @@ public class Transfer_SimpleBinderOfTransient : Transfer_Binder {
         return SWIG.OCCwrapCSharpPINVOKE.Transfer_SimpleBinderOfTransient_get_type_name();
     }
   public new static Transfer_SimpleBinderOfTransient DownCast(Standard.Standard_Transient T) {
-    Transfer_SimpleBinderOfTransient ret = new Transfer_SimpleBinderOfTransient(SWIG.OCCwrapCSharpPINVOKE.Transfer_SimpleBinderOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_SimpleBinderOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_SimpleBinderOfTransient ret = (cPtr == IntPtr.Zero) ? null : new Transfer_SimpleBinderOfTransient(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

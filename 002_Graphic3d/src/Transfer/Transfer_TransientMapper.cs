@@ -27,7 +27,8 @@ public class Transfer_TransientMapper : Transfer_Finder {
         return SWIG.OCCwrapCSharpPINVOKE.Transfer_TransientMapper_get_type_name();
     }
   public new static Transfer_TransientMapper DownCast(Standard.Standard_Transient T) {
-    Transfer_TransientMapper ret = new Transfer_TransientMapper(SWIG.OCCwrapCSharpPINVOKE.Transfer_TransientMapper_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Transfer_TransientMapper_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_TransientMapper ret = (cPtr == IntPtr.Zero) ? null : new Transfer_TransientMapper(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,11 +100,11 @@ private void ensureTransientInheritance() { checkTransientInheritance(); }
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the cast fails; the native pointer inside may then be
-  /// null, so callers must check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static Transfer_TransientProcess DownCast(Standard.Standard_Transient T) {
-    Transfer_TransientProcess ret = new Transfer_TransientProcess(OCCwrapCSharpPINVOKE.Transfer_TransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.Transfer_TransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_TransientProcess ret = (cPtr == IntPtr.Zero) ? null : new Transfer_TransientProcess(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

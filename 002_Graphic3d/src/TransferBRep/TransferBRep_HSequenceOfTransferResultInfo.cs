@@ -132,11 +132,11 @@ private void ensureTransientInheritance() { checkTransientInheritance(); }
   }
 
   /// <summary>
-  /// The result is always a wrapper, even when the cast fails; check the native pointer inside
-  /// before use.
+  /// A failed cast gives null.
   /// </summary>
   public static TransferBRep_HSequenceOfTransferResultInfo DownCast(Standard.Standard_Transient T) {
-    TransferBRep_HSequenceOfTransferResultInfo ret = new TransferBRep_HSequenceOfTransferResultInfo(OCCwrapCSharpPINVOKE.TransferBRep_HSequenceOfTransferResultInfo_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TransferBRep_HSequenceOfTransferResultInfo_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TransferBRep_HSequenceOfTransferResultInfo ret = (cPtr == IntPtr.Zero) ? null : new TransferBRep_HSequenceOfTransferResultInfo(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -37,10 +37,11 @@ private void ensureTransientInheritance() { checkTransientInheritance(); }
   }
 
   /// <summary>
-  /// The result is always a wrapper, even when the cast fails; check its native pointer before use.
+  /// A failed cast gives null.
   /// </summary>
   public static TransferBRep_OrientedShapeMapper DownCast(Standard.Standard_Transient T) {
-    TransferBRep_OrientedShapeMapper ret = new TransferBRep_OrientedShapeMapper(OCCwrapCSharpPINVOKE.TransferBRep_OrientedShapeMapper_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.TransferBRep_OrientedShapeMapper_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TransferBRep_OrientedShapeMapper ret = (cPtr == IntPtr.Zero) ? null : new TransferBRep_OrientedShapeMapper(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

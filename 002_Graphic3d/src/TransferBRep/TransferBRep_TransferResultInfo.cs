@@ -63,11 +63,11 @@ public class TransferBRep_TransferResultInfo : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Wraps the native downcast result as an owning wrapper. A stored native error is rethrown after
-  /// construction.
+  /// Wraps the native downcast result as an owning wrapper. A failed cast gives null.
   /// </summary>
   new public static TransferBRep_TransferResultInfo DownCast(Standard.Standard_Transient T) {
-    TransferBRep_TransferResultInfo ret = new TransferBRep_TransferResultInfo(SWIG.OCCwrapCSharpPINVOKE.TransferBRep_TransferResultInfo_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TransferBRep_TransferResultInfo_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TransferBRep_TransferResultInfo ret = (cPtr == IntPtr.Zero) ? null : new TransferBRep_TransferResultInfo(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

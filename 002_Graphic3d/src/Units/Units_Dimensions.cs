@@ -176,9 +176,9 @@ namespace Units {
     }
 
     public static Units_Dimensions DownCast(Standard.Standard_Transient T) {
-      // The result is always a new wrapper, even when the cast fails. Callers get an object that
-      // may hold a zero pointer instead of a null reference.
-      Units_Dimensions ret = new Units_Dimensions(SWIG.OCCwrapCSharpPINVOKE.Units_Dimensions_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      // A failed cast gives null.
+      System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Units_Dimensions_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Units_Dimensions ret = (cPtr == System.IntPtr.Zero) ? null : new Units_Dimensions(cPtr, true);
       if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

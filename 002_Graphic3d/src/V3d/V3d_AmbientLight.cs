@@ -30,10 +30,11 @@ public class V3d_AmbientLight : Graphic3d.Graphic3d_CLight {
   }
 
   /// <summary>
-  /// A failed cast still returns a proxy, wrapping a zero pointer.
+  /// A failed cast gives null.
   /// </summary>
   public static V3d_AmbientLight DownCast(Standard.Standard_Transient T) {
-    V3d_AmbientLight ret = new V3d_AmbientLight(SWIG.OCCwrapCSharpPINVOKE.V3d_AmbientLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_AmbientLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_AmbientLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_AmbientLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -95,11 +95,11 @@ namespace V3d {
   }
 
   /// <summary>
-  /// Hides the base DownCast so callers get the V3d type; the result still needs a pointer check
-  /// when the cast fails.
+  /// A failed cast gives null.
   /// </summary>
   new public static V3d_ColorScale DownCast(Standard.Standard_Transient T) {
-    V3d_ColorScale ret = new V3d_ColorScale(OCCwrapCSharpPINVOKE.V3d_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    System.IntPtr cPtr = OCCwrapCSharpPINVOKE.V3d_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_ColorScale ret = (cPtr == System.IntPtr.Zero) ? null : new V3d_ColorScale(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

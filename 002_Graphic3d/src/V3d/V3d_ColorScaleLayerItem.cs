@@ -52,8 +52,9 @@ namespace V3d {
       }
 
       public new static V3d_ColorScaleLayerItem DownCast(Standard_Transient T) {
-        // A mismatched type can produce a wrapper around a null handle, so check it before use.
-        V3d_ColorScaleLayerItem ret = new V3d_ColorScaleLayerItem(OCCwrapCSharpPINVOKE.V3d_ColorScaleLayerItem_DownCast(Standard_Transient.getCPtr(T)), true);
+        // A failed cast gives null.
+        System.IntPtr cPtr = OCCwrapCSharpPINVOKE.V3d_ColorScaleLayerItem_DownCast(Standard_Transient.getCPtr(T));
+        V3d_ColorScaleLayerItem ret = (cPtr == System.IntPtr.Zero) ? null : new V3d_ColorScaleLayerItem(cPtr, true);
         if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

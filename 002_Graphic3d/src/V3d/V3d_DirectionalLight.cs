@@ -75,10 +75,11 @@ public class V3d_DirectionalLight : V3d_PositionLight {
   }
 
   /// <summary>
-  /// A proxy is returned even when the cast fails, wrapping a zero pointer.
+  /// A failed cast gives null.
   /// </summary>
   public static V3d_DirectionalLight DownCast(Standard.Standard_Transient T) {
-    V3d_DirectionalLight ret = new V3d_DirectionalLight(SWIG.OCCwrapCSharpPINVOKE.V3d_DirectionalLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_DirectionalLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_DirectionalLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_DirectionalLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

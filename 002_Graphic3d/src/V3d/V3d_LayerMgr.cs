@@ -78,8 +78,9 @@ public class V3d_LayerMgr : Standard.Standard_Transient {
   }
 
   public static V3d_LayerMgr DownCast(Standard.Standard_Transient T) {
-    // Always returns a wrapper; a failed downcast shows up as a zero native pointer, not as null.
-    V3d_LayerMgr ret = new V3d_LayerMgr(OCCwrapCSharpPINVOKE.V3d_LayerMgr_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.V3d_LayerMgr_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_LayerMgr ret = (cPtr == IntPtr.Zero) ? null : new V3d_LayerMgr(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -83,7 +83,8 @@ public class V3d_Plane : Standard.Standard_Transient {
   }
 
   public static V3d_Plane DownCast(Standard.Standard_Transient T) {
-    V3d_Plane ret = new V3d_Plane(SWIG.OCCwrapCSharpPINVOKE.V3d_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_Plane ret = (cPtr == IntPtr.Zero) ? null : new V3d_Plane(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

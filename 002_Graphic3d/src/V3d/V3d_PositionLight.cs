@@ -21,10 +21,11 @@ public class V3d_PositionLight : Graphic3d.Graphic3d_CLight {
   }
 
   /// <summary>
-  /// A proxy is returned even when the cast fails, so test its native pointer.
+  /// A failed cast gives null.
   /// </summary>
   public static V3d_PositionLight DownCast(Standard.Standard_Transient T) {
-    V3d_PositionLight ret = new V3d_PositionLight(SWIG.OCCwrapCSharpPINVOKE.V3d_PositionLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_PositionLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_PositionLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_PositionLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,9 +68,9 @@ public class V3d_PositionalLight : V3d_PositionLight {
   }
 
   public new static V3d_PositionalLight DownCast(Standard.Standard_Transient T) {
-    // The result is always a new wrapper, even when the native cast does not match, so callers
-    // must not treat a non-null return as proof of the type.
-    V3d_PositionalLight ret = new V3d_PositionalLight(SWIG.OCCwrapCSharpPINVOKE.V3d_PositionalLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_PositionalLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_PositionalLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_PositionalLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1400,11 +1400,11 @@ public class V3d_View : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always wrapped with ownership true, whatever pointer the native downcast
-  /// returns.
+  /// A failed cast gives null.
   /// </summary>
   public static V3d_View DownCast(Standard.Standard_Transient T) {
-    V3d_View ret = new V3d_View(SWIG.OCCwrapCSharpPINVOKE.V3d_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_View_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_View ret = (cPtr == IntPtr.Zero) ? null : new V3d_View(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

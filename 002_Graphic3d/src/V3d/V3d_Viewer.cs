@@ -600,12 +600,11 @@ namespace V3d {
         }
 
         /// <summary>
-        /// Hides the base DownCast so the result is typed as V3d_Viewer. If T's native object is of
-        /// another type, the native cast's result is wrapped unchanged rather than producing a
-        /// managed cast error.
+        /// Hides the base DownCast so the result is typed as V3d_Viewer. A failed cast gives null.
         /// </summary>
         public static new V3d_Viewer DownCast(Standard.Standard_Transient T) {
-            V3d_Viewer ret = new V3d_Viewer(SWIG.OCCwrapCSharpPINVOKE.V3d_Viewer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            nint cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_Viewer_DownCast(Standard.Standard_Transient.getCPtr(T));
+            V3d_Viewer ret = (cPtr == System.IntPtr.Zero) ? null : new V3d_Viewer(cPtr, true);
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

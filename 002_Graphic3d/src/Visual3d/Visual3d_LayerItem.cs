@@ -76,8 +76,9 @@ namespace Visual3d {
       }
 
       public new static Visual3d_LayerItem DownCast(Standard_Transient T) {
-        // A failed downcast still yields a wrapper, and its handle may be null.
-        Visual3d_LayerItem ret = new Visual3d_LayerItem(OCCwrapCSharpPINVOKE.Visual3d_LayerItem_DownCast(Standard_Transient.getCPtr(T)), true);
+        // A failed cast gives null.
+        System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Visual3d_LayerItem_DownCast(Standard_Transient.getCPtr(T));
+        Visual3d_LayerItem ret = (cPtr == System.IntPtr.Zero) ? null : new Visual3d_LayerItem(cPtr, true);
         if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

@@ -609,12 +609,11 @@ public class Visual3d_View : Graphic3d.Graphic3d_DataStructureManager {
   }
 
   /// <summary>
-  /// A wrapper is constructed around whatever pointer the native downcast returns. This method
-  /// therefore never yields a managed null, so callers cannot detect a failed cast by checking for
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public static Visual3d_View DownCast(Standard.Standard_Transient T) {
-    Visual3d_View ret = new Visual3d_View(SWIG.OCCwrapCSharpPINVOKE.Visual3d_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Visual3d_View_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Visual3d_View ret = (cPtr == IntPtr.Zero) ? null : new Visual3d_View(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

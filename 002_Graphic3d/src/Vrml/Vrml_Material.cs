@@ -111,11 +111,11 @@ public class Vrml_Material : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a new proxy even when the cast fails, so check its native pointer rather
-  /// than the reference against null.
+  /// A failed cast gives null.
   /// </summary>
   public static Vrml_Material DownCast(Standard.Standard_Transient T) {
-    Vrml_Material ret = new Vrml_Material(SWIG.OCCwrapCSharpPINVOKE.Vrml_Material_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Vrml_Material_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Vrml_Material ret = (cPtr == IntPtr.Zero) ? null : new Vrml_Material(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

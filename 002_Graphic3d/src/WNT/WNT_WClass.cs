@@ -63,7 +63,8 @@ public class WNT_WClass : Standard.Standard_Transient {
   }
 
   public static WNT_WClass DownCast(Standard.Standard_Transient T) {
-    WNT_WClass ret = new WNT_WClass(SWIG.OCCwrapCSharpPINVOKE.WNT_WClass_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.WNT_WClass_DownCast(Standard.Standard_Transient.getCPtr(T));
+    WNT_WClass ret = (cPtr == IntPtr.Zero) ? null : new WNT_WClass(cPtr, true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

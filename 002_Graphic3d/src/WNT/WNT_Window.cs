@@ -146,7 +146,8 @@ public class WNT_Window : Aspect.Aspect_Window {
   }
 
   public static WNT_Window DownCast(Standard.Standard_Transient T) {
-    WNT_Window ret = new WNT_Window(SWIG.OCCwrapCSharpPINVOKE.WNT_Window_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.WNT_Window_DownCast(Standard.Standard_Transient.getCPtr(T));
+    WNT_Window ret = (cPtr == IntPtr.Zero) ? null : new WNT_Window(cPtr, true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -41,7 +41,8 @@ public class XCAFApp_Application : TDocStd.TDocStd_Application {
   }
 
   public static XCAFApp_Application DownCast(Standard.Standard_Transient T) {
-    XCAFApp_Application ret = new XCAFApp_Application(SWIG.OCCwrapCSharpPINVOKE.XCAFApp_Application_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFApp_Application_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFApp_Application ret = (cPtr == IntPtr.Zero) ? null : new XCAFApp_Application(cPtr, true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -166,9 +166,9 @@ public class XCAFDoc_AssemblyItemRef : global::TDF.TDF_Attribute {
   }
 
   public static XCAFDoc_AssemblyItemRef DownCast(Standard_Transient T) {
-    // If the object is not of this type, the native cast yields a null handle, and the wrapper
-    // holds a zero pointer rather than throwing.
-    XCAFDoc_AssemblyItemRef ret = new XCAFDoc_AssemblyItemRef(OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.XCAFDoc_AssemblyItemRef_DownCast(Standard_Transient.getCPtr(T));
+    XCAFDoc_AssemblyItemRef ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_AssemblyItemRef(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -141,11 +141,11 @@ public class XCAFDoc_ClippingPlaneTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// The result is wrapped with ownership even when the cast does not apply, so check the wrapped
-  /// pointer before using it as this type.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_ClippingPlaneTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_ClippingPlaneTool ret = new XCAFDoc_ClippingPlaneTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ClippingPlaneTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ClippingPlaneTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_ClippingPlaneTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_ClippingPlaneTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -345,11 +345,11 @@ public class XCAFDoc_ColorTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Always wraps the result with ownership, even when the cast fails, so callers must check the
-  /// wrapped pointer before use rather than compare against null.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_ColorTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_ColorTool ret = new XCAFDoc_ColorTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ColorTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ColorTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_ColorTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_ColorTool(cPtr, true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -357,10 +357,9 @@ public class XCAFDoc_DimTolTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   public static XCAFDoc_DimTolTool DownCast(Standard_Transient T) {
-    // DownCast builds an owning wrapper from whatever the native cast returns. The
-    // pending-exception check only catches thrown errors, so a failed cast that returns no
-    // exception still yields a wrapper object here.
-    XCAFDoc_DimTolTool ret = new XCAFDoc_DimTolTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_DownCast(Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DimTolTool_DownCast(Standard_Transient.getCPtr(T));
+    XCAFDoc_DimTolTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_DimTolTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -452,10 +452,11 @@ public class XCAFDoc_DocumentTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Returns a wrapper even when the cast fails, so test its native pointer before use.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_DocumentTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_DocumentTool ret = new XCAFDoc_DocumentTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DocumentTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_DocumentTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_DocumentTool ret = (cPtr == global::System.IntPtr.Zero) ? null : new XCAFDoc_DocumentTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -228,10 +228,11 @@ public class XCAFDoc_GraphNode : TDF.TDF_Attribute {
   }
 
   /// <summary>
-  /// Returns a wrapper even when the cast fails; check its native pointer before use.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_GraphNode DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_GraphNode ret = new XCAFDoc_GraphNode(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_GraphNode_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_GraphNode_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_GraphNode ret = (cPtr == global::System.IntPtr.Zero) ? null : new XCAFDoc_GraphNode(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -363,11 +363,11 @@ public class XCAFDoc_LayerTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Wraps whatever pointer the native cast returns, with ownership taken and no managed null test.
-  /// Callers must check the result before use when T may not be a layer tool.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_LayerTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_LayerTool ret = new XCAFDoc_LayerTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_LayerTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_LayerTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_LayerTool ret = (cPtr == global::System.IntPtr.Zero) ? null : new XCAFDoc_LayerTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -126,11 +126,11 @@ public class XCAFDoc_MaterialTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Always wraps whatever pointer the native cast returns, so a failed cast still yields a wrapper
-  /// object rather than null.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_MaterialTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_MaterialTool ret = new XCAFDoc_MaterialTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_MaterialTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_MaterialTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_MaterialTool ret = (cPtr == global::System.IntPtr.Zero) ? null : new XCAFDoc_MaterialTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -86,8 +86,9 @@ public class XCAFDoc_Note : TDF.TDF_Attribute {
   }
 
   public static XCAFDoc_Note DownCast(Standard.Standard_Transient T) {
-    // Produces a wrapper even when T is not a note, so a failed cast does not return null.
-    XCAFDoc_Note ret = new XCAFDoc_Note(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_Note_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_Note_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_Note ret = (cPtr == global::System.IntPtr.Zero) ? null : new XCAFDoc_Note(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

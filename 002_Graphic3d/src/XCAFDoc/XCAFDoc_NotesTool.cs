@@ -523,11 +523,11 @@ public class XCAFDoc_NotesTool : TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Casts a transient to this type. If T is not a notes tool, the result wraps a null handle
-  /// rather than throwing, so check it before use.
+  /// Casts a transient to this type. A failed cast gives null.
   /// </summary>
   public new static XCAFDoc_NotesTool DownCast(Standard_Transient T) {
-    XCAFDoc_NotesTool ret = new XCAFDoc_NotesTool(OCCwrapCSharpPINVOKE.XCAFDoc_NotesTool_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = OCCwrapCSharpPINVOKE.XCAFDoc_NotesTool_DownCast(Standard_Transient.getCPtr(T));
+    XCAFDoc_NotesTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_NotesTool(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

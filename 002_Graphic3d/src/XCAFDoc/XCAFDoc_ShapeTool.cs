@@ -669,10 +669,11 @@ public class XCAFDoc_ShapeTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Returns a proxy that may wrap a null handle when T is not this type, so check it before use.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_ShapeTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_ShapeTool ret = new XCAFDoc_ShapeTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ShapeTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ShapeTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_ShapeTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_ShapeTool(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -189,11 +189,11 @@ public class XCAFDoc_ViewTool : TDataStd.TDataStd_GenericEmpty {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, even when the native cast fails. Check the result rather
-  /// than testing it for null.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFDoc_ViewTool DownCast(Standard.Standard_Transient T) {
-    XCAFDoc_ViewTool ret = new XCAFDoc_ViewTool(SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ViewTool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFDoc_ViewTool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFDoc_ViewTool ret = (cPtr == IntPtr.Zero) ? null : new XCAFDoc_ViewTool(cPtr, true);if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -49,11 +49,11 @@ public class XCAFPrs_AISObject : AIS.AIS_ColoredShape {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native cast fails, so check the wrapped pointer before
-  /// use.
+  /// A failed cast gives null.
   /// </summary>
   public static XCAFPrs_AISObject DownCast(Standard.Standard_Transient T) {
-    XCAFPrs_AISObject ret = new XCAFPrs_AISObject(SWIG.OCCwrapCSharpPINVOKE.XCAFPrs_AISObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XCAFPrs_AISObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XCAFPrs_AISObject ret = (cPtr == IntPtr.Zero) ? null : new XCAFPrs_AISObject(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -189,11 +189,11 @@ public class XSControl_Controller : global::Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always wrapped, so a failed downcast gives a wrapper with a zero pointer, not
-  /// null.
+  /// A failed cast gives null.
   /// </summary>
   public static new XSControl_Controller DownCast(global::Standard.Standard_Transient T) {
-    XSControl_Controller ret = new XSControl_Controller(SWIG.OCCwrapCSharpPINVOKE.XSControl_Controller_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XSControl_Controller_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    XSControl_Controller ret = (cPtr == IntPtr.Zero) ? null : new XSControl_Controller(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

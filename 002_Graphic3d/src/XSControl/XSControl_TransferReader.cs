@@ -457,9 +457,9 @@ public class XSControl_TransferReader : Standard.Standard_Transient {
   }
 
   public static XSControl_TransferReader DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped as owning; when T is not an XSControl_TransferReader, the
-    // wrapper holds whatever the native DownCast returns, so check the native handle before use.
-    XSControl_TransferReader ret = new XSControl_TransferReader(SWIG.OCCwrapCSharpPINVOKE.XSControl_TransferReader_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // A failed cast gives null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XSControl_TransferReader_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XSControl_TransferReader ret = (cPtr == global::System.IntPtr.Zero) ? null : new XSControl_TransferReader(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

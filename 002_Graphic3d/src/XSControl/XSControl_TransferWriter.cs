@@ -143,11 +143,11 @@ public class XSControl_TransferWriter : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native cast fails, so test the wrapped pointer before
-  /// use.
+  /// A failed cast gives null.
   /// </summary>
   public static XSControl_TransferWriter DownCast(Standard.Standard_Transient T) {
-    XSControl_TransferWriter ret = new XSControl_TransferWriter(SWIG.OCCwrapCSharpPINVOKE.XSControl_TransferWriter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XSControl_TransferWriter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XSControl_TransferWriter ret = (cPtr == IntPtr.Zero) ? null : new XSControl_TransferWriter(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -170,11 +170,11 @@ public class XSControl_WorkSession : IFSelect.IFSelect_WorkSession {
   }
 
   /// <summary>
-  /// Always builds a wrapper even when the native cast fails, so check the wrapped pointer before
-  /// use.
+  /// A failed cast gives null.
   /// </summary>
   public static XSControl_WorkSession DownCast(Standard.Standard_Transient T) {
-    XSControl_WorkSession ret = new XSControl_WorkSession(SWIG.OCCwrapCSharpPINVOKE.XSControl_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XSControl_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T));
+    XSControl_WorkSession ret = (cPtr == IntPtr.Zero) ? null : new XSControl_WorkSession(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -34,11 +34,11 @@ public class XSDRAWSTLVRML_DataSource : global::MeshVS.MeshVS_DataSource {
   }
 
   /// <summary>
-  /// Wraps whatever the native downcast returns as an owning wrapper; a wrong type can therefore
-  /// give a wrapper whose pointer is zero.
+  /// A failed cast gives null.
   /// </summary>
   public static new XSDRAWSTLVRML_DataSource DownCast(global::Standard.Standard_Transient T) {
-    XSDRAWSTLVRML_DataSource ret = new XSDRAWSTLVRML_DataSource(SWIG.OCCwrapCSharpPINVOKE.XSDRAWSTLVRML_DataSource_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.XSDRAWSTLVRML_DataSource_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    XSDRAWSTLVRML_DataSource ret = (cPtr == IntPtr.Zero) ? null : new XSDRAWSTLVRML_DataSource(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
