@@ -36,8 +36,8 @@ public class Geom_Circle : Geom_Conic {
   }
 
   public void SetRadius(double R) {
-    // No pending-exception check follows, so an invalid radius is not rethrown at this call.
     SWIG.OCCwrapCSharpPINVOKE.Geom_Circle_SetRadius(swigCPtr, R);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Circ Circ() {

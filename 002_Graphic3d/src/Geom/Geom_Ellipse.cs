@@ -36,16 +36,14 @@ public class Geom_Ellipse : Geom_Conic {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// Unlike SetElips, this call and SetMinorRadius do not check the pending-exception flag, so a
-  /// native error raised here is thrown only by the next call that does check.
-  /// </summary>
   public void SetMajorRadius(double MajorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom_Ellipse_SetMajorRadius(swigCPtr, MajorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double MinorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom_Ellipse_SetMinorRadius(swigCPtr, MinorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -36,15 +36,17 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   /// <summary>
-  /// The radius setters skip the pending-exception check, so a native error raised by a bad radius
-  /// surfaces only at the next call that checks the flag.
+  /// The radius setters check the pending-exception flag, so a native error raised by a bad radius
+  /// surfaces from the setter itself.
   /// </summary>
   public void SetMajorRadius(double MajorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom_Hyperbola_SetMajorRadius(swigCPtr, MajorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double MinorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom_Hyperbola_SetMinorRadius(swigCPtr, MinorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Hypr Hypr() {

@@ -50,12 +50,9 @@ public class Geom2d_Circle : Geom2d_Conic {
   }
 
 
-  /// <summary>
-  /// No pending-exception check follows, so a radius the kernel rejects, such as a negative one,
-  /// does not come back as a managed exception here.
-  /// </summary>
   public void SetRadius(double R) {
     OCCwrapCSharpPINVOKE.Geom2d_Circle_SetRadius(swigCPtr, R);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 

@@ -41,16 +41,14 @@ public class Geom2d_Ellipse : Geom2d_Conic {
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// Unlike SetElips2d, the radius setters do not check for a pending native error, so a rejected
-  /// radius may only surface on a later call.
-  /// </summary>
   public void SetMajorRadius(double MajorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom2d_Ellipse_SetMajorRadius(swigCPtr, MajorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double MinorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.Geom2d_Ellipse_SetMinorRadius(swigCPtr, MinorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Elips2d Elips2d() {

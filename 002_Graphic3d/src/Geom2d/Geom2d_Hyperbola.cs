@@ -54,16 +54,14 @@ public class Geom2d_Hyperbola : Geom2d_Conic {
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// This setter, like SetMinorRadius, never checks for a pending native exception, so a native
-  /// error raised here is not rethrown at this point.
-  /// </summary>
   public void SetMajorRadius(double MajorRadius) {
     OCCwrapCSharpPINVOKE.Geom2d_Hyperbola_SetMajorRadius(swigCPtr, MajorRadius);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double MinorRadius) {
     OCCwrapCSharpPINVOKE.Geom2d_Hyperbola_SetMinorRadius(swigCPtr, MinorRadius);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp_Hypr2d Hypr2d() {

@@ -41,11 +41,9 @@ public class Geom2d_Parabola : Geom2d_Conic {
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// No pending-exception check follows this call, so a native error raised here is not rethrown.
-  /// </summary>
   public void SetFocal(double Focal) {
     OCCwrapCSharpPINVOKE.Geom2d_Parabola_SetFocal(swigCPtr, Focal);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetParab2d(gp_Parab2d Prb) {
