@@ -43,6 +43,7 @@ public class Geom_Parabola : Geom_Conic {
 	/// </summary>
 	public void SetFocal(double Focal) {
     SWIG.OCCwrapCSharpPINVOKE.Geom_Parabola_SetFocal(swigCPtr, Focal);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
