@@ -360,9 +360,9 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
 
   public TColStd.TColStd_Array1OfReal Weights() {
     IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BSplineCurve_Weights__SWIG_1(swigCPtr);
-    // Unlike Knots and Poles, a zero pointer maps to null here and the wrapper holds no reference
-    // to this curve, so callers must handle null and keep the curve alive themselves.
-    TColStd.TColStd_Array1OfReal ret = (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false);
+    // Unlike Knots and Poles, a zero pointer maps to null here, so callers must handle null; like
+    // them, the wrapper holds this curve as parent.
+    TColStd.TColStd_Array1OfReal ret = (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false, this);
     return ret;
   }
 

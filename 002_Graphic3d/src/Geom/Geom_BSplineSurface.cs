@@ -597,12 +597,12 @@ public class Geom_BSplineSurface : Geom_BoundedSurface {
 
   /// <summary>
   /// Unlike the other array getters, this can return null when the native pointer is zero, so
-  /// callers must test for null. The wrapper it returns is non-owning and is not handed this
-  /// surface.
+  /// callers must test for null. Like them, the wrapper it returns is non-owning and holds this
+  /// surface as parent.
   /// </summary>
   public TColStd.TColStd_Array2OfReal Weights() {
     IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_BSplineSurface_Weights__SWIG_1(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array2OfReal(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array2OfReal(cPtr, false, this);
 }
 
   /// <summary>

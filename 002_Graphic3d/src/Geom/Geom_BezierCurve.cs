@@ -106,7 +106,7 @@ namespace Geom {
   public TColStd.TColStd_Array1OfReal Weights() {
     global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom_BezierCurve_Weights__SWIG_1(swigCPtr);
     // A zero pointer becomes null, so callers must handle a null result here.
-    TColStd.TColStd_Array1OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false);
+    TColStd.TColStd_Array1OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false, this);
     return ret;
   }
   public static int MaxDegree() {

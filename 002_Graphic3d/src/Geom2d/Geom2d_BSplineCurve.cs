@@ -387,14 +387,13 @@ public class Geom2d_BSplineCurve : Geom2d_BoundedCurve {
   }
 
   /// <summary>
-  /// Unlike Knots, Poles and Multiplicities, this wrapper does not pass this curve as parent, so
-  /// keeping only the returned array does not keep the curve alive; hold the curve as long as the
-  /// array is read.
+  /// Like Knots, Poles and Multiplicities, this wrapper passes this curve as parent, so keeping
+  /// the returned array keeps the curve alive while the array is read.
   /// </summary>
   public TColStd.TColStd_Array1OfReal Weights() {
     IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_BSplineCurve_Weights__SWIG_1(swigCPtr);
     // A zero pointer maps to null, so callers must check for null before use.
-    TColStd.TColStd_Array1OfReal ret = (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false);
+    TColStd.TColStd_Array1OfReal ret = (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false, this);
     return ret;
   }
 
@@ -434,13 +433,12 @@ public class Geom2d_BSplineCurve : Geom2d_BoundedCurve {
   }
 
   /// <summary>
-  /// The wrapper is built from whatever pointer the native cast returns and always owns it, so a
-  /// failed cast still yields an object rather than null.
+  /// The wrapper owns the pointer the native cast returns; a failed cast yields null.
   /// </summary>
   public static Geom2d_BSplineCurve DownCast(Standard.Standard_Transient T) {
-    Geom2d_BSplineCurve ret = new Geom2d_BSplineCurve(SWIG.OCCwrapCSharpPINVOKE.Geom2d_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
-    // The pending check runs after construction, so a native error surfaces here even though an
-    // object was already created.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom2d_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_BSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BSplineCurve(cPtr, true);
+    // A native error leaves a zero pointer, so no wrapper is made before the pending check throws.
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -162,11 +162,11 @@ public class Geom2d_BezierCurve : Geom2d_BoundedCurve {
 
   /// <summary>
   /// Null means the kernel gave no weight array, so callers must check before use; the array is not
-  /// owned by the wrapper.
+  /// owned by the wrapper, which keeps this curve alive.
   /// </summary>
   public TColStd.TColStd_Array1OfReal Weights() {
     IntPtr cPtr = OCCwrapCSharpPINVOKE.Geom2d_BezierCurve_Weights__SWIG_1(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new TColStd.TColStd_Array1OfReal(cPtr, false, this);
   }
 
 
