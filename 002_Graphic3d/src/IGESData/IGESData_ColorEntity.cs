@@ -20,9 +20,10 @@ public class IGESData_ColorEntity : IGESData.IGESData_IGESEntity {
   }
 
   public new static IGESData_ColorEntity DownCast(Standard.Standard_Transient T) {
-    // Like the other DownCast wrappers, this always creates an owning wrapper, even when the
-    // native cast gives no object.
-    IGESData_ColorEntity ret = new IGESData_ColorEntity(SWIG.OCCwrapCSharpPINVOKE.IGESData_ColorEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // This creates an owning wrapper only when the native cast gives an object; otherwise it
+    // returns null.
+    global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.IGESData_ColorEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_ColorEntity ret = (cPtr == global::System.IntPtr.Zero) ? null : new IGESData_ColorEntity(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
