@@ -77,11 +77,12 @@ checkTransientInheritance();
     }
 
     /// <summary>
-    /// This goes straight to native code and does not touch swigCMemOwn, so a later Dispose on an
-    /// owning wrapper still issues its own delete.
+    /// This goes straight to native code and clears swigCMemOwn, so a later Dispose on an
+    /// owning wrapper does not issue a second delete.
     /// </summary>
     public virtual void Delete() {
       OCCwrapCSharpPINVOKE.Standard_Transient_Delete(swigCPtr);
+      swigCMemOwn = false;
     }
 
       public static string get_type_name() {
