@@ -389,10 +389,11 @@ namespace TColStd
         }
     }
   /// <summary>
-  /// The iterator begins at the first element of arg0. It refers to that collection without keeping
-  /// it alive.
+  /// The iterator begins at the first element of arg0. It keeps that collection alive while the
+  /// iterator is in use.
   /// </summary>
   public TColStd_SequenceOfTransient_Iterator(TColStd_SequenceOfTransient arg0) : this(SWIG.OCCwrapCSharpPINVOKE.new_TColStd_SequenceOfTransient_Iterator(TColStd_SequenceOfTransient.getCPtr(arg0)), true) {
+    this.swigParent = arg0;
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
