@@ -45,7 +45,8 @@ checkTransientInheritance();
   /// The result always owns its handle, and any pending native error is rethrown.
   /// </summary>
   public static new TDF_DeltaOnResume DownCast(Standard_Transient T) {
-    TDF_DeltaOnResume ret = new TDF_DeltaOnResume(OCCwrapCSharpPINVOKE.TDF_DeltaOnResume_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.TDF_DeltaOnResume_DownCast(Standard_Transient.getCPtr(T));
+    TDF_DeltaOnResume ret = (cPtr == global::System.IntPtr.Zero) ? null : new TDF_DeltaOnResume(cPtr, true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
