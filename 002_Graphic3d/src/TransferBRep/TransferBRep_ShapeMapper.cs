@@ -32,11 +32,12 @@ public class TransferBRep_ShapeMapper : Transfer.Transfer_Finder {
   }
 
   /// <summary>
-  /// Wraps whatever pointer the native downcast returns as an owning wrapper. A native error is
-  /// rethrown after the wrapper is built.
+  /// Wraps the pointer the native downcast returns as an owning wrapper; a zero pointer gives null.
+  /// A native error is rethrown.
   /// </summary>
   new public static TransferBRep_ShapeMapper DownCast(Standard.Standard_Transient T) {
-    TransferBRep_ShapeMapper ret = new TransferBRep_ShapeMapper(SWIG.OCCwrapCSharpPINVOKE.TransferBRep_ShapeMapper_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.TransferBRep_ShapeMapper_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TransferBRep_ShapeMapper ret = (cPtr == IntPtr.Zero) ? null : new TransferBRep_ShapeMapper(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
