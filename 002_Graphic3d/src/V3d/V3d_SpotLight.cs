@@ -97,9 +97,10 @@ public class V3d_SpotLight : V3d_PositionLight {
   }
 
   public new static V3d_SpotLight DownCast(Standard.Standard_Transient T) {
-    // Always builds a wrapper with ownership, whatever the native cast returns, so a failed cast
-    // still produces an object.
-    V3d_SpotLight ret = new V3d_SpotLight(SWIG.OCCwrapCSharpPINVOKE.V3d_SpotLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // Builds a wrapper with ownership only when the native cast succeeds; a failed cast yields
+    // null.
+    IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.V3d_SpotLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_SpotLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_SpotLight(cPtr, true);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
