@@ -82,12 +82,9 @@ namespace gp {
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    /// <summary>
-    /// No pending-exception check follows this call, so a native error it queues surfaces at the
-    /// next call that does check.
-    /// </summary>
     public void SetRadius(double theRadius) {
       OCCwrapCSharpPINVOKE.gp_Circ_SetRadius(swigCPtr, theRadius);
+      if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>

@@ -113,11 +113,12 @@ public class gp_Circ2d : IDisposable {
   }
 
   /// <summary>
-  /// No pending-exception check follows this call, so any error from the native setter is not
-  /// raised here.
+  /// A pending-exception check follows this call, so any error from the native setter is raised
+  /// here.
   /// </summary>
   public void SetRadius(double theRadius) {
     OCCwrapCSharpPINVOKE.gp_Circ2d_SetRadius(swigCPtr, theRadius);
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double Area() {

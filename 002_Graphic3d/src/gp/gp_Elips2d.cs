@@ -104,16 +104,14 @@ namespace gp {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        /// <summary>
-        /// No pending-exception check follows this call, so a native error from an invalid radius
-        /// is not raised here.
-        /// </summary>
         public void SetMajorRadius(double theMajorRadius) {
             SWIG.OCCwrapCSharpPINVOKE.gp_Elips2d_SetMajorRadius(swigCPtr, theMajorRadius);
+            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void SetMinorRadius(double theMinorRadius) {
             SWIG.OCCwrapCSharpPINVOKE.gp_Elips2d_SetMinorRadius(swigCPtr, theMinorRadius);
+            if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void SetAxis(gp_Ax22d theA) {

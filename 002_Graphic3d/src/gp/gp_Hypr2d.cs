@@ -89,10 +89,12 @@ public class gp_Hypr2d : IDisposable {
 
   public void SetMajorRadius(double theMajorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.gp_Hypr2d_SetMajorRadius(swigCPtr, theMajorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double theMinorRadius) {
     SWIG.OCCwrapCSharpPINVOKE.gp_Hypr2d_SetMinorRadius(swigCPtr, theMinorRadius);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetAxis(gp_Ax22d theA) {

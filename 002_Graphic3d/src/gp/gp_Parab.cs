@@ -73,9 +73,8 @@ public class gp_Parab : System.IDisposable {
   }
 
   public void SetFocal(double theFocal) {
-    // This call does no pending-exception check, so any native error recorded here surfaces at the
-    // next call that does check.
     SWIG.OCCwrapCSharpPINVOKE.gp_Parab_SetFocal(swigCPtr, theFocal);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetLocation(gp_Pnt theP) {
