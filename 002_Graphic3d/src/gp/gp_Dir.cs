@@ -440,10 +440,10 @@ using System.Runtime.InteropServices;
             get
             {
                 IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Dir_xyz_get(swigCPtr);
-                // The returned gp_XYZ does not own its pointer and records no parent. Disposing it
-                // never frees native memory, and it must not be used after this gp_Dir is disposed
-                // or collected.
-                return (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+                // The returned gp_XYZ does not own its pointer and holds this gp_Dir as parent, so
+                // it keeps this direction alive. Disposing it never frees native memory, and it
+                // must not be used after this gp_Dir is disposed.
+                return (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
             } 
         }
 

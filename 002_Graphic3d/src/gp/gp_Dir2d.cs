@@ -256,7 +256,7 @@ public override string ToString(){ return X().ToString()+" "+Y().ToString(); }
       IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Dir2d_xy_get(swigCPtr);
       // This wrapper does not own its memory, so disposing it frees nothing. The pointer comes
       // from this direction's native object, so do not use it after this direction is disposed.
-      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
       return ret;
     } 
   }

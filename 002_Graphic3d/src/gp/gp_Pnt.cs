@@ -358,7 +358,7 @@ public class gp_Pnt : IDisposable {
     } 
     get {
       IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Pnt_xyz_get(swigCPtr);
-      gp_XYZ ret = (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+      gp_XYZ ret = (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
       return ret;
     } 
   }

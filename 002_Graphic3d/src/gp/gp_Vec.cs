@@ -482,7 +482,7 @@ public class gp_Vec : IDisposable {
     // comes back as null rather than as a wrapper around a null handle.
     get {
       global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Vec_xyz_get(swigCPtr);
-      return (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+      return (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
     } 
   }
 

@@ -390,7 +390,7 @@ public class gp_Vec2d : IDisposable {
       // The property getter returns a view into this vector's native storage, not a copy: the
       // gp_XY does not own the memory and stays valid only while this vector is alive.
       IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Vec2d_xy_get(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
     } 
   }
 
