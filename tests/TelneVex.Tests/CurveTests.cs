@@ -507,5 +507,75 @@ namespace TelneVex.Tests
             double dist;
             Assert.Null(new Obj3D_PointAr1().GetNearestComponent(P(0, 0, 0), out dist));
         }
+
+        [Fact]
+        public void Edge2DTangentialOverlapGivesSegmentsWithCurves()
+        {
+            var a = Line2D(Q(0, 0), Q(4, 0));
+            var b = Line2D(Q(2, 0), Q(6, 0));
+            Obj2D_PointAr1 points;
+            Obj2D_EdgeAr1 onA, onB;
+            Assert.True(a.IntersectionAndTangentialSegments(b, out points, out onA, out onB, Tol));
+            foreach (var segment in new[] { onA[0], onB[0] })
+            {
+                double x0 = segment.GetPointNormalized(0).X, x1 = segment.GetPointNormalized(1).X;
+                Assert.Equal(2.0, Math.Min(x0, x1), 6);
+                Assert.Equal(4.0, Math.Max(x0, x1), 6);
+            }
+        }
+
+        [Fact]
+        public void SplineEndTangentTakenForOneCurveDoesNotBindTheNext()
+        {
+            var first2D = Ar2D(Q(0, 0), Q(1, 1), Q(2, 0));
+            var next2D = Ar2D(Q(0, 0), Q(1, -1), Q(2, 0), Q(3, 2));
+            var reused2D = new Obj2D_Spline();
+            reused2D.LoadTangents(Q(0, 1), null);
+            reused2D.SetData(first2D);
+            reused2D.SetData(next2D);
+            var fresh2D = new Obj2D_Spline();
+            fresh2D.LoadTangents(Q(0, 1), null);
+            fresh2D.SetData(next2D);
+            Assert.True(reused2D.GetPointNormalized(0.9).Distance(fresh2D.GetPointNormalized(0.9)) < Tol);
+
+            var first = Ar1(P(0, 0, 0), P(1, 1, 0), P(2, 0, 0));
+            var next = Ar1(P(0, 0, 0), P(1, -1, 0), P(2, 0, 0), P(3, 2, 0));
+            var reused = new Obj3D_Spline();
+            reused.LoadTangents(P(0, 1, 0), null);
+            reused.SetData(first);
+            reused.SetData(next);
+            var fresh = new Obj3D_Spline();
+            fresh.LoadTangents(P(0, 1, 0), null);
+            fresh.SetData(next);
+            Assert.Equal(fresh.CalcLength(), reused.CalcLength(), 6);
+        }
+
+        [Fact]
+        public void SettingAnExistingRowReplacesIt()
+        {
+            var grid2D = new Obj2D_PointAr2();
+            grid2D.AddPointAr1(Ar2D(Q(0, 0), Q(1, 0)));
+            grid2D.AddPointAr1(Ar2D(Q(1, 0), Q(2, 0)));
+            var row2D = Ar2D(Q(5, 5), Q(1, 0));
+            grid2D[0] = row2D;
+            Assert.Same(row2D, grid2D[0]);
+            // rows of 2 and 2 points concatenate to 3
+            Assert.Equal(3, grid2D.ConcatPoints().PointCount);
+
+            var grid = new Obj3D_PointAr2();
+            grid.AddPointAr1(Ar1(P(0, 0, 0)));
+            grid.AddPointAr1(Ar1(P(1, 0, 0)));
+            var row = Ar1(P(5, 5, 0));
+            grid[0] = row;
+            Assert.Same(row, grid[0]);
+            Assert.Equal(2, grid.ComponentCount);
+
+            var grids = new Obj3D_PointAr3();
+            grids.AddComponent(new Obj3D_PointAr2());
+            grids.AddComponent(new Obj3D_PointAr2());
+            grids[1] = grid;
+            Assert.Same(grid, grids[1]);
+            Assert.Equal(2, grids.ComponentCount);
+        }
     }
 }

@@ -262,5 +262,31 @@ namespace TelneVex.Tests
                 mesher.Dispose();
             }
         }
+
+        [Fact]
+        public void NetgenMesherDropsFacesSmallerThanTheTolerance()
+        {
+            var face = new Obj3D_Face();
+            face.SetDataPlaneUnbound(Build.Ar1(Build.P(0, 0, 0), Build.P(1, 0, 0), Build.P(0, 1, 0)));
+            face.Trim(0, 1, 0, 1, false);
+            var spot = new Obj3D_Face();
+            spot.SetDataPlaneUnbound(Build.Ar1(Build.P(5, 5, 0), Build.P(6, 5, 0), Build.P(5, 6, 0)));
+            spot.Trim(0, 1e-9, 0, 1e-9, false);
+            var faces = new Obj3D();
+            faces.AddComponent(face);
+            faces.AddComponent(spot);
+            Obj3D compound = faces.CreateCompoundObj(false, true);
+            var mesher = new NetgenMesher();
+            try
+            {
+                mesher.Add(compound);
+                Assert.True(mesher.Mesh(Resolution(), Granularity.Moderate, 0.1, 4, false, false));
+                Assert.Single(Topology.DeriveFaces(compound));
+            }
+            finally
+            {
+                mesher.Dispose();
+            }
+        }
     }
 }

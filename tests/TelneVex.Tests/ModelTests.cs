@@ -638,5 +638,90 @@ namespace TelneVex.Tests
             Assert.Contains("TopAbs_SOLID", listener.Lines[2]);
             Assert.Contains("error: ", listener.Lines[3]);
         }
+
+        [Fact]
+        public void MinDistFaceParametersOnALocatedFaceLeaveItsSurfaceInPlace()
+        {
+            var plane = new Obj3D_Face();
+            plane.SetDataPlaneUnbound(Points(0, 0, 0, 1, 0, 0, 0, 1, 0));
+            var face = plane.GetTrimmedCopy(0, 2, 0, 3, false);
+            var t = new SceneTransformation();
+            t.SetTranslation(0, 0, 5);
+            var copy = new Obj3D_Copy();
+            copy.SetData(face, t);
+            // the nearest point lies on the copy's edge x = 2, so it is projected onto the surface
+            var md1 = new MinDist();
+            Assert.True(md1.SetData(copy, new Obj3D_Point(3, 1, 5)));
+            var md2 = new MinDist();
+            Assert.True(md2.SetData(new Obj3D_Point(3, 1, 5), copy));
+            for (int call = 0; call < 2; call++)
+            {
+                double u = 0, v = 0;
+                md1.GetParamOnFace1(1, ref u, ref v);
+                Assert.InRange(u, 2 - 1e-4, 2 + 1e-4);
+                Assert.InRange(v, 1 - 1e-4, 1 + 1e-4);
+                md2.GetParamOnFace2(1, ref u, ref v);
+                Assert.InRange(u, 2 - 1e-4, 2 + 1e-4);
+                Assert.InRange(v, 1 - 1e-4, 1 + 1e-4);
+            }
+            Assert.InRange(face.CalcMinDistance(new Obj3D_Point(1, 1, 0)), 0, Tol);
+        }
+
+        [Fact]
+        public void CopiesAreNamedByTheirIndexAsRenamingNamesThem()
+        {
+            var original = new Obj3D_Point(1, 0, 0);
+            original.SetName("P", "p", null);
+            var t = new SceneTransformation();
+            var first = new Obj3D_Copy();
+            first.SetData(original, t);
+            var second = new Obj3D_Copy();
+            second.SetData(original, t);
+            Assert.Equal(new[] { "P 0", "P 1" }, new[] { first.Name, second.Name });
+            original.Name = "P";
+            Assert.Equal(new[] { "P 0", "P 1" }, new[] { first.Name, second.Name });
+        }
+
+        [Fact]
+        public void DisposingACopyLeavesTheGivenTransformationUsable()
+        {
+            var original = new Obj3D_Point(1, 0, 0);
+            original.AddComponent(new Obj3D_Point(2, 0, 0));
+            var t = new SceneTransformation();
+            t.SetTranslation(0, 0, 5);
+            var copy = new Obj3D_Copy();
+            copy.SetData(original, t);
+            copy.Dispose();
+            double x = 1, y = 0, z = 0;
+            t.Transforms(ref x, ref y, ref z);
+            Assert.InRange(z, 5 - Tol, 5 + Tol);
+        }
+
+        [Fact]
+        public void RemovingANestedComponentByNameLeavesTheTreeAsItWas()
+        {
+            var root = new Obj3D("Root", "R");
+            var a = new Obj3D("A", "a");
+            var c = new Obj3D("C", "c");
+            root.AddComponent(a);
+            a.AddComponent(c);
+            Assert.False(root.RemoveComponentByName("C", false, false));
+            Assert.Same(a, c.Parent);
+            Assert.Equal(new[] { c }, a.Components);
+        }
+
+        [Fact]
+        public void ReadingADynamicGroupLeavesAPlainDomainAsItWas()
+        {
+            var domain = new Obj3DContainer();
+            domain.AddComponent(new Obj3D("X", "x"));
+            var own = new Obj3DContainer();
+            own.AddComponent(new Obj3D("Y", "y"));
+            var group = new Obj3D_DynamicGroup { Domain = domain };
+            group.CopyComponentsShallow(own);
+            Assert.Equal(2, group.Components.Count);
+            Assert.Equal(2, group.Components.Count);
+            Assert.Equal(1, domain.ComponentCount);
+        }
     }
 }

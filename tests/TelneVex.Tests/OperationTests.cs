@@ -569,5 +569,78 @@ namespace TelneVex.Tests
             Assert.Equal(2, face.UKnotCt());
             Assert.Equal(16.0, face.CalcArea(), 6);
         }
+
+        [Fact]
+        public void IntersectionCurvesAreGivenOnceOnEveryCall()
+        {
+            var wall = Quad(P(1, -1, -1), P(1, 5, -1), P(1, 5, 1), P(1, -1, 1));
+            var cutting = new Cutting();
+            Assert.Single(Edges(cutting.CalcIntersectionCurves(Square4(), wall)));
+            Assert.Single(Edges(cutting.CalcIntersectionCurves(Square4(), wall)));
+        }
+
+        [Fact]
+        public void ACuttingUsedTwiceCutsAlongTheSecondCutter()
+        {
+            var wall1 = Quad(P(1, -1, -1), P(1, 5, -1), P(1, 5, 1), P(1, -1, 1));
+            var wall3 = Quad(P(3, -1, -1), P(3, 5, -1), P(3, 5, 1), P(3, -1, 1));
+            var cutting = new Cutting();
+            cutting.CutSurfaces(Square4(), wall1, null);
+            Assert.Equal(new Cutting().CutSurfaces(Square4(), wall3, null).CalcArea(), cutting.CutSurfaces(Square4(), wall3, null).CalcArea(), 6);
+            cutting.CutSurfaceBySolid(Square4(), Box(1, -1, -1, 5, 5, 1), null);
+            Assert.Equal(new Cutting().CutSurfaceBySolid(Square4(), Box(3, -1, -1, 5, 5, 1), null).CalcArea(), cutting.CutSurfaceBySolid(Square4(), Box(3, -1, -1, 5, 5, 1), null).CalcArea(), 6);
+        }
+
+        [Fact]
+        public void IncrementalSewingKeepsItsToleranceForTheNextPerform()
+        {
+            var sewing = new Sewing { IncrementalSewing = true };
+            sewing.Add(Quad(P(0, 0, 0), P(2, 0, 0), P(2, 2, 0), P(0, 2, 0)));
+            sewing.Add(Quad(P(2, 0, 0), P(4, 0, 0), P(4, 2, 0), P(2, 2, 0)));
+            Assert.IsType<Obj3D_Shell>(sewing.Perform());
+            // a gap of 0.005: within the 0.01 the sewing was made with
+            sewing.Add(Quad(P(4.005, 0, 0), P(6, 0, 0), P(6, 2, 0), P(4.005, 2, 0)));
+            Obj3D sewn = sewing.Perform();
+            Assert.IsType<Obj3D_Shell>(sewn);
+            Assert.Equal(3, Topology.DeriveFaces(sewn).Count);
+        }
+
+        [Fact]
+        public void FilletTooLargeForTheSurfacesLeavesThemSewnButUnfilleted()
+        {
+            // the radius exceeds both faces; the message boxes are closed as in the test above
+            var floor = Quad(P(0, 0, 0), P(40, 0, 0), P(40, 40, 0), P(0, 40, 0));
+            var walls = new Obj3D();
+            walls.AddComponent(Quad(P(0, 0, 0), P(0, 40, 0), P(0, 40, 40), P(0, 0, 40)));
+            Obj3D result;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (var form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        form.Close();
+                };
+                timer.Start();
+                result = new Filleting { Radius = 100 }.CreateFillet(floor, walls);
+                timer.Stop();
+            }
+            Obj3D sewn = Assert.Single(result.Components);
+            Assert.Equal(2, Topology.DeriveFaces(sewn).Count);
+            Assert.Equal(2 * 40 * 40, FacesArea(sewn), 6);
+        }
+
+        [Fact]
+        public void SweepingALonePointFailsInBuildAndLeavesNothingPending()
+        {
+            var sweeping = new Sweeping();
+            sweeping.InitSpine(Wire(false, P(0, 0, 0), P(0, 0, 5)));
+            sweeping.AddProfile(P(0, 0, 0));
+            Assert.ThrowsAny<Exception>(() => sweeping.Build());
+
+            sweeping = new Sweeping();
+            sweeping.InitSpine(Wire(false, P(0, 0, 0), P(0, 0, 5)));
+            sweeping.AddProfile(UnitSquare());
+            Assert.Equal(4 * 5.0, FacesArea(sweeping.Build()), 6);
+        }
     }
 }

@@ -569,5 +569,89 @@ namespace TelneVex.Tests
             Assert.Same(solid.Solid.Faces, solid.Faces);
             Assert.Equal(8.0, solid.Solid.CalcVolume(), 6);
         }
+
+        [Fact]
+        public void FaceReadsTheSurfaceOfItsNewShape()
+        {
+            var face = new Obj3D_Face();
+            face.SetDataPlaneUnbound(Ar1(P(0, 0, 5), P(1, 0, 5), P(0, 1, 5)));
+            Assert.Throws<Exception>(() => face.UKnotCt());
+            var outline = Ar1(P(0, 0, 0), P(1, 0, 0), P(1, 1, 0), P(0, 1, 0));
+            outline.Close();
+            var wire = new Obj3D_Polyline();
+            wire.SetData(outline);
+            var bspline = BSplinePlane();
+            face.SetData(bspline, wire);
+            Assert.Equal(bspline.UKnotCt(), face.UKnotCt());
+        }
+
+        [Fact]
+        public void ProjectingOntoAMovedFaceLeavesTheFaceInPlace()
+        {
+            var face = Quad(P(0, 0, 0), P(2, 0, 0), P(2, 2, 0), P(0, 2, 0));
+            var t = new SceneTransformation();
+            t.SetTranslation(0, 0, 5);
+            face.TransformGeometry(t, false, false);
+            var p = P(1, 1, 5);
+            for (int i = 0; i < 2; i++)
+            {
+                double u = 0, v = 0;
+                Assert.True(face.GetProjectedPointParam(p, ref u, ref v, ExtAlgo.Grad));
+                Assert.True(face.GetPointIso(u, v).Distance(p) < Tol);
+            }
+        }
+
+        [Fact]
+        public void MergedLoftThroughA3DGridAttachesEveryFace()
+        {
+            var loft = new Obj3D_LoftSurf { IsAddFacesSeparately = false };
+            Assert.True(loft.SetData(TwoPatches()));
+            Assert.Equal(2, loft.Surfaces.ComponentCount);
+            Assert.True(loft.Contains(loft.Surfaces[0]));
+            Assert.True(loft.Contains(loft.Surfaces[1]));
+        }
+
+        [Fact]
+        public void ShellFromTwoFacesOrientsThemAlike()
+        {
+            var sewn = (Obj3D_Shell)new TelneVex.Operations.Sewing().SewObjects(Quad(P(0, 0, 0), P(2, 0, 0), P(2, 2, 0), P(0, 2, 0)), Quad(P(2, 0, 0), P(4, 0, 0), P(4, 2, 0), P(2, 2, 0)));
+            var f2 = (Obj3D_Face)sewn.Faces[1];
+            f2.ReverseShapeOrientation();
+            var shell = new Obj3D_Shell();
+            shell.SetData((Obj3D_Face)sewn.Faces[0], f2);
+            Assert.Equal(2, shell.Faces.ComponentCount);
+            Assert.Equal(shell.Faces[0].ShapeOrientation, shell.Faces[1].ShapeOrientation);
+        }
+
+        [Fact]
+        public void PeriodicWireOfReorderedCurvesIsClosed()
+        {
+            var curves = new Obj3D_CurveAr1();
+            curves.AddCurve(Line(P(0, 0, 0), P(2, 0, 0)));
+            curves.AddCurve(Line(P(2, 2, 0), P(0, 2, 0)));
+            curves.AddCurve(Line(P(2, 0, 0), P(2, 2, 0)));
+            var wire = new Obj3D_Wire { Periodic = true };
+            wire.SetData(curves, true);
+            Assert.True(wire.Closed);
+            Assert.Equal(8.0, wire.CalcLength(), 6);
+        }
+
+        [Fact]
+        public void SurfaceDownCastOfAPointGivesNull()
+        {
+            var point = new global::Geom.Geom_CartesianPoint(1, 2, 3);
+            Assert.Null(global::Geom.Geom_BSplineSurface.DownCast(point));
+        }
+
+        [Fact]
+        public void ThruSectionsThroughTwoSinglePointsFails()
+        {
+            var grid = new Obj3D_PointAr2();
+            grid.AddPointAr1(Ar1(P(0, 0, 0)));
+            grid.AddPointAr1(Ar1(P(0, 0, 1)));
+            var loft = new Obj3D_ThruSections();
+            Assert.Throws<Exception>(() => loft.SetData(grid));
+            Assert.True(loft.Surfaces[0].Error);
+        }
     }
 }

@@ -960,5 +960,16 @@ namespace TelneVex.Tests
                 Assert.Equal(7.6, host.Viewer.GetVersion(), 6);
             }
         }
+
+        [Fact]
+        public void DefaultAntialiasingIsOffWithAShadedSolid()
+        {
+            using (var host = new Host())
+            {
+                host.RedSphere();
+                host.Viewer.Update(true);
+                Assert.False(host.Viewer.Antialiasing);
+            }
+        }
     }
 }
