@@ -1,5 +1,5 @@
 // TKAPIDOTNET stand-in: this file stands in for the binding's native half (which isn't available).
-// Generated from the C# proxies' own calls (002_Graphic3d/src) by the glue generator; do not edit.
+// Generated from the C# proxies' own calls (Graphic3d/src) by the glue generator; do not edit.
 // Each entry hands its call on to the OCCT member it names (Debian's OCCT 7.6.3). Package TCollection.
 
 #include "swig_glue.hxx"
