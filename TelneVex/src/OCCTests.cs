@@ -190,8 +190,8 @@ namespace TelneVex
 
 
             // The face covers the whole sphere.
-            BRepBuilderAPI.BRepBuilderAPI_MakeFace aaaa = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(sphere);
-            TopoDS.TopoDS_Shape shape = aaaa.Shape();
+            BRepBuilderAPI.BRepBuilderAPI_MakeFace faceMaker = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(sphere);
+            TopoDS.TopoDS_Shape shape = faceMaker.Shape();
 
             mBuilder.Add(ref shapeToAdd, shape);
             
@@ -246,10 +246,10 @@ namespace TelneVex
             gp.gp_Pnt p1 = new gp.gp_Pnt(10, 100, 10);
 
             // Opposite corners (10,10,10) and (100,100,100) give a cube with 90-unit sides.
-            BRepPrimAPI.BRepPrimAPI_MakeBox anot = new BRepPrimAPI.BRepPrimAPI_MakeBox(p2,
+            BRepPrimAPI.BRepPrimAPI_MakeBox boxMaker = new BRepPrimAPI.BRepPrimAPI_MakeBox(p2,
                                                       p3);
 
-            ObjectManager.Display(anot.Shape());
+            ObjectManager.Display(boxMaker.Shape());
 
         }
     }
