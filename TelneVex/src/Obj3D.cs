@@ -1650,15 +1650,15 @@ namespace TelneVex {
         /// </summary>
         public virtual Obj3D GetFarestComponent(Obj3D farFromObj, out double maxDist) {
             maxDist = 0d;
-            Obj3D farest = null;
+            Obj3D farthest = null;
             foreach (Obj3D component in Components) {
                 double dist = component.CalcMinDistance(farFromObj);
                 if (dist > maxDist) {
                     maxDist = dist;
-                    farest = component;
+                    farthest = component;
                 }
             }
-            return farest;
+            return farthest;
         }
 
         public bool GetToleranceMax(out double result) {

@@ -745,14 +745,14 @@ namespace TelneVex
             {
                 if (obj is Obj3D_PointAr1)
                 {
-                    Obj3D_PointAr1 p2u = (Obj3D_PointAr1)obj;
-                    points.AddRange(p2u.Points);
+                    Obj3D_PointAr1 pointArray = (Obj3D_PointAr1)obj;
+                    points.AddRange(pointArray.Points);
 
-                    if (p2u.HasCopies())
+                    if (pointArray.HasCopies())
                     {
-                        foreach (Obj3D_Copy copy in p2u.Copies)
+                        foreach (Obj3D_Copy copy in pointArray.Copies)
                         {
-                            foreach (Obj3D_Point point in p2u.Points)
+                            foreach (Obj3D_Point point in pointArray.Points)
                             {
                                 double x = point.X;
                                 double y = point.Y;
@@ -957,9 +957,9 @@ namespace TelneVex
             {
                 for (int i = 0; i < ComponentCount; i++)
                 {
-                    Obj3D cbd = this[i];
+                    Obj3D component = this[i];
                     Obj3D orig = originalComposite[i];
-                    cbd.RenameBy(orig);
+                    component.RenameBy(orig);
                 }
             }
             else
@@ -977,17 +977,17 @@ namespace TelneVex
             {
                 for (int i = 0; i < ComponentCount; i++)
                 {
-                    Obj3D cbd = this[i];
+                    Obj3D component = this[i];
                     Obj3D orig = originalComposite[i];
                     // find same component in another order
                     for (int j = 0; j < ComponentCount; j++)
-                        if (originalComposite[j].IsShapeSame(cbd))
+                        if (originalComposite[j].IsShapeSame(component))
                         {
                             orig = originalComposite[j];
                             break;
                         }
 
-                    cbd.RenameBy(orig);
+                    component.RenameBy(orig);
                 }
             }
             else
@@ -1000,9 +1000,9 @@ namespace TelneVex
         public void RenameComponentsAddingIndex(string newComponentName)
         {
             int index = 1;
-            foreach (Obj3D cbd in components)
+            foreach (Obj3D component in components)
             {
-                cbd.SetName(newComponentName + index, "", null);
+                component.SetName(newComponentName + index, "", null);
                 index++;
             }
         }
@@ -1017,11 +1017,11 @@ namespace TelneVex
                 if (g.Count() > 1)
                 {
                     int index = 1;
-                    foreach (Obj3D cbd in g)
+                    foreach (Obj3D component in g)
                     {
                         // Every member of a duplicate group gets a suffix, starting at 1, so "A",
                         // "A" becomes "A 1", "A 2". Unique names stay unchanged.
-                        cbd.SetName(cbd.Name + " " + index, "", null);
+                        component.SetName(component.Name + " " + index, "", null);
                         index++;
                     }
                 }

@@ -56,29 +56,29 @@ namespace TelneVex
             List<Obj3D> obj = new List<Obj3D>();
             if (Domain != null)
             {
-                Obj3DContainer dom = null;
+                Obj3DContainer domain = null;
                 Obj3DContainer Filter = new Obj3DContainer();
                 // A domain that is itself an Obj3D is wrapped in a new container so the filters
                 // see a container in both cases.
                 if (Domain is Obj3D)
                 {
-                    dom = new Obj3DContainer();
-                    dom.AddComponent2((Obj3D)Domain, false); // here "components of type Obj3D_DynamicGroup" won't be counted
+                    domain = new Obj3DContainer();
+                    domain.AddComponent2((Obj3D)Domain, false); // here "components of type Obj3D_DynamicGroup" won't be counted
                 }
                 else
-                    dom = Domain;
+                    domain = Domain;
 
                 if (filters.Count > 0)
                 {
-                    Filter = filters[0].Filter(dom);
+                    Filter = filters[0].Filter(domain);
                     for (int i = 1; i < filters.Count; i++)
                     {
-                        Obj3DContainer sc2 = new Obj3DContainer();
+                        Obj3DContainer filtered = new Obj3DContainer();
                         // Each later filter runs on the whole domain and its result is intersected
                         // with what survives so far, so the filters combine as AND.
-                        sc2 = filters[i].Filter(dom);
+                        filtered = filters[i].Filter(domain);
                         // intersection of 2 lists
-                        IEnumerable<Obj3D> tmp = sc2.Components.Intersect(Filter.Components);
+                        IEnumerable<Obj3D> tmp = filtered.Components.Intersect(Filter.Components);
                         List<Obj3D> tmpO = new List<Obj3D>();
                         tmpO.AddRange(tmp);
                         Filter.Components = tmpO;
@@ -87,7 +87,7 @@ namespace TelneVex
                 else
                 {
                     // With no filters every domain component is taken unfiltered.
-                    Filter = dom;
+                    Filter = domain;
                 }
                 obj = new List<Obj3D>(Filter.Components);
             }
@@ -121,9 +121,9 @@ namespace TelneVex
                 return !(o is Obj3D_Copy);
             });
 
-            int nocomp = comps.Count;
+            int componentCount = comps.Count;
 
-            if (nocomp == 0)
+            if (componentCount == 0)
             {
                 return;
             }
@@ -153,11 +153,11 @@ namespace TelneVex
                 }
             }
 
-            if (visible == nocomp)
+            if (visible == componentCount)
             {
                 this.visibilityState = VisibilityState.Visible;
             }
-            else if (invisible == nocomp)
+            else if (invisible == componentCount)
             {
                 this.visibilityState = VisibilityState.Invisible;
             }
