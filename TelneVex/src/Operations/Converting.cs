@@ -9,10 +9,10 @@ namespace TelneVex.Operations
         public void ConvertToNURBS(Obj3D o)
         {
             // If the conversion fails, the shape is left unchanged and no error is raised.
-            BRepBuilderAPI_NurbsConvert UtBRepBuilderAPI_NurbsConvert = new BRepBuilderAPI_NurbsConvert(o.Shape);
-            if (UtBRepBuilderAPI_NurbsConvert.IsDone())
+            BRepBuilderAPI_NurbsConvert nurbsConvert = new BRepBuilderAPI_NurbsConvert(o.Shape);
+            if (nurbsConvert.IsDone())
             {
-                o.Shape = UtBRepBuilderAPI_NurbsConvert.Shape();
+                o.Shape = nurbsConvert.Shape();
             }
         }
     }

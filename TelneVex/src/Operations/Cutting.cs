@@ -63,24 +63,24 @@ namespace TelneVex.Operations
             // First each sewed shell is sectioned. After that, only faces that are not inside a
             // shell are sectioned, because the TopAbs_SHELL avoid-type skips faces already covered
             // by a shell. This order has to match CutSurfaceBySection's index order.
-            TopExp.TopExp_Explorer M_TE_Sew = new TopExp.TopExp_Explorer(debugShape.Shape, TopAbs.TopAbs_ShapeEnum.TopAbs_SHELL);
-            while (M_TE_Sew.More())
+            TopExp.TopExp_Explorer shellExplorer = new TopExp.TopExp_Explorer(debugShape.Shape, TopAbs.TopAbs_ShapeEnum.TopAbs_SHELL);
+            while (shellExplorer.More())
             {
                 Obj3D_Shell theCurrentShell = new Obj3D_Shell("Sewed shell", string.Empty);
-                theCurrentShell.Shape = M_TE_Sew.Current();
+                theCurrentShell.Shape = shellExplorer.Current();
                 debugObj.AddComponent(theCurrentShell);
                 SectionSurface(original, theCurrentShell, false);
-                M_TE_Sew.Next();
+                shellExplorer.Next();
             }
 
-            TopExp.TopExp_Explorer MFE_Sew = new TopExp.TopExp_Explorer(debugShape.Shape, TopAbs.TopAbs_ShapeEnum.TopAbs_FACE, TopAbs.TopAbs_ShapeEnum.TopAbs_SHELL);
-            while (MFE_Sew.More())
+            TopExp.TopExp_Explorer faceExplorer = new TopExp.TopExp_Explorer(debugShape.Shape, TopAbs.TopAbs_ShapeEnum.TopAbs_FACE, TopAbs.TopAbs_ShapeEnum.TopAbs_SHELL);
+            while (faceExplorer.More())
             {
                 Obj3D_Face theCurrentFace = new Obj3D_Face("Face", string.Empty);
-                theCurrentFace.Shape = MFE_Sew.Current();
+                theCurrentFace.Shape = faceExplorer.Current();
                 debugObj.AddComponent(theCurrentFace);
                 SectionSurface(original, theCurrentFace, false);
-                MFE_Sew.Next();
+                faceExplorer.Next();
             }
 
             foreach (TopoDS.TopoDS_Shape item in sectionEdgesList)
@@ -363,10 +363,10 @@ namespace TelneVex.Operations
 		    }
 		    BRepFeat.BRepFeat_SplitShape splitter = new BRepFeat.BRepFeat_SplitShape(shapeToBeCut);
 		    List<TopoDS.TopoDS_Edge> edges = new List<TopoDS.TopoDS_Edge>();
-		    TopExp.TopExp_Explorer M_TE = new TopExp.TopExp_Explorer(wire, TopAbs.TopAbs_ShapeEnum.TopAbs_EDGE);
-		    while (M_TE.More())
+		    TopExp.TopExp_Explorer edgeExplorer = new TopExp.TopExp_Explorer(wire, TopAbs.TopAbs_ShapeEnum.TopAbs_EDGE);
+		    while (edgeExplorer.More())
 		    {
-			    TopoDS.TopoDS_Shape aEdge = M_TE.Current();
+			    TopoDS.TopoDS_Shape aEdge = edgeExplorer.Current();
 			    TopoDS.TopoDS_Shape anAncestorFace = new TopoDS.TopoDS_Face();
 			    // Pick the flag to match which sectioning argument was the original surface.
 			    // Ancestor faces from the other argument belong to the cutter, and adding them
@@ -388,7 +388,7 @@ namespace TelneVex.Operations
 				    edges.Add(theEdge);
 				    splitter.Add(theEdge, theFace);
 			    }
-			    M_TE.Next();
+			    edgeExplorer.Next();
 		    }
 		    if (edges.Count == 0)
 		    {
@@ -666,9 +666,9 @@ namespace TelneVex.Operations
                 TopoDS.TopoDS_Shell anEmptyShell = TopoDS.TopoDS.ToShell(explorer.Current());
                 BRepBuilderAPI.BRepBuilderAPI_MakeSolid aSolidBuilder = new BRepBuilderAPI.BRepBuilderAPI_MakeSolid(anEmptyShell);
                 theSolid = aSolidBuilder.Solid();
-                Obj3D pracSolid = new Obj3D("Solid","");
-                pracSolid.Shape = theSolid;
-                resultObj.AddComponent(pracSolid);
+                Obj3D solidObj = new Obj3D("Solid","");
+                solidObj.Shape = theSolid;
+                resultObj.AddComponent(solidObj);
                 explorer.Next();
             }
 
@@ -835,10 +835,10 @@ namespace TelneVex.Operations
             {
                 // When the object has copies, only the first solid of the result is kept. If the
                 // cut left no solid, the shape stays unchanged.
-                TopExp.TopExp_Explorer MCFE = new TopExp.TopExp_Explorer(cuttedShape, TopAbs.TopAbs_ShapeEnum.TopAbs_SOLID);
-                if (MCFE.More())
+                TopExp.TopExp_Explorer cutSolidExplorer = new TopExp.TopExp_Explorer(cuttedShape, TopAbs.TopAbs_ShapeEnum.TopAbs_SOLID);
+                if (cutSolidExplorer.More())
                 {
-                    objToBeCut.Shape = MCFE.Current();
+                    objToBeCut.Shape = cutSolidExplorer.Current();
                 }
             }
             if (!(cutter.HasCopies()))
@@ -847,10 +847,10 @@ namespace TelneVex.Operations
             }
             else
             {
-                TopExp.TopExp_Explorer MCCE = new TopExp.TopExp_Explorer(commonShape, TopAbs.TopAbs_ShapeEnum.TopAbs_SOLID);
-                if (MCCE.More())
+                TopExp.TopExp_Explorer commonSolidExplorer = new TopExp.TopExp_Explorer(commonShape, TopAbs.TopAbs_ShapeEnum.TopAbs_SOLID);
+                if (commonSolidExplorer.More())
                 {
-                    cutter.Shape = MCCE.Current();
+                    cutter.Shape = commonSolidExplorer.Current();
                 }
             }
         }

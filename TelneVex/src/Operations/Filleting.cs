@@ -403,19 +403,19 @@ namespace TelneVex.Operations
         /// </summary>
         public Obj3D CreateFillet(Obj3D_Surface surf1, Obj3D surf2)
         {
-            Obj3D flt = new Obj3D("FilletSurfaces-Result", "");
+            Obj3D result = new Obj3D("FilletSurfaces-Result", "");
             Obj3DContainer surfaces = Filter.Obj3DFilter.SurfacesFilter.Filter(surf2);
 
             foreach (Obj3D surface in surfaces)
             {
-                flt.AddComponent(this.CreateFillet((Obj3D_Face)surf1, (Obj3D_Face)surface));
+                result.AddComponent(this.CreateFillet((Obj3D_Face)surf1, (Obj3D_Face)surface));
             }
 
-            return flt;
+            return result;
         }
         public Obj3D CreateFillet(Obj3D_Face surf1, Obj3D_Face surf2)
         {
-            Obj3D flt = new Obj3D("Filleted Surface", "");
+            Obj3D result = new Obj3D("Filleted Surface", "");
             
             // create lines
             GeomAPI_IntSS intersector = new GeomAPI_IntSS(surf1.Geom_Surface, surf2.Geom_Surface, Precision.Precision.Confusion());
@@ -425,7 +425,7 @@ namespace TelneVex.Operations
                 {
                     Obj3D_Edge line = new Obj3D_Edge("Intersection Curve", "");
                     line.Geom_Curve = intersector.Line(i);
-                    flt.AddComponent(line);
+                    result.AddComponent(line);
                 }
             }
             
@@ -469,8 +469,8 @@ namespace TelneVex.Operations
 
                System.Windows.Forms.MessageBox.Show("Obj3D_PatchSurf filletedShape ShapeType: " + filletedShape.ShapeType().ToString());
             }
-            flt.Shape = filletedShape;
-            return flt;
+            result.Shape = filletedShape;
+            return result;
         }
     }
 }
