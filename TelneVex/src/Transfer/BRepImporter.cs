@@ -14,8 +14,8 @@ namespace TelneVex.Transfer
             this.importedObjects = new Obj3D();
             TopoDS_Shape shp = new TopoDS_Shape();
 
-            BRep_Builder bbuilder = new BRep_Builder();
-            bool ok = BRepTools.BRepTools.Read(ref shp, this.filePath, bbuilder);
+            BRep_Builder builder = new BRep_Builder();
+            bool ok = BRepTools.BRepTools.Read(ref shp, this.filePath, builder);
             if (!ok)
             {
                 return false;

@@ -61,18 +61,18 @@ namespace TelneVex.Transfer
 
                     // set entity label: 8 characters at most!
                     string ShortName = string.Empty + obj.ShortName;
-                    Obj3DContainer obj3dc = obj.Parent;
+                    Obj3DContainer container = obj.Parent;
                     // Ancestor short names are prepended, so the outermost ancestor comes first:
                     // parent "RO" and child "B1" give "ROB1".
-                    while (obj3dc != null && obj3dc is Obj3D)
+                    while (container != null && container is Obj3D)
                     {
-                        Obj3D o = (Obj3D)obj3dc;
+                        Obj3D o = (Obj3D)container;
                         string tmp = o.ShortName;
                         if (!string.IsNullOrEmpty(tmp))
                         {
                             ShortName = tmp + ShortName;
                         }
-                        obj3dc = o.Parent;
+                        container = o.Parent;
                     }
                     // The label is exactly 8 characters, prefilled with spaces.
                     TCollection_HAsciiString Label = new TCollection_HAsciiString(8, ' ');
