@@ -73,10 +73,9 @@ namespace TelneVex
                     Filter = filters[0].Filter(domain);
                     for (int i = 1; i < filters.Count; i++)
                     {
-                        Obj3DContainer filtered = new Obj3DContainer();
                         // Each later filter runs on the whole domain and its result is intersected
                         // with what survives so far, so the filters combine as AND.
-                        filtered = filters[i].Filter(domain);
+                        Obj3DContainer filtered = filters[i].Filter(domain);
                         // intersection of 2 lists
                         IEnumerable<Obj3D> tmp = filtered.Components.Intersect(Filter.Components);
                         List<Obj3D> tmpO = new List<Obj3D>();
