@@ -617,12 +617,12 @@ namespace TelneVex
             {
                 // The fit is done without an update so that the caller controls when the redraw
                 // happens.
-                FitAll(false); //Redraw may be done afterwards is reset view because issue #67
+                FitAll(false); //Redraw may be done afterwards is reset view
             }
             
             if (updateViewer)
             {
-                Update(false); //Redraw may be done afterwards is reset view because issue #67
+                Update(false); //Redraw may be done afterwards is reset view
             }
         }
 
@@ -642,12 +642,12 @@ namespace TelneVex
             RotateAroundAxis(vX, vY, vZ, angle);
             if (fitAll)
             {
-                FitAll(false); //Redraw may be done afterwards is reset view because issue #67
+                FitAll(false); //Redraw may be done afterwards is reset view
             }
 
             if (updateViewer)
             {
-                Update(false); //Redraw may be done afterwards is reset view because issue #67
+                Update(false); //Redraw may be done afterwards is reset view
             }
         }
 
