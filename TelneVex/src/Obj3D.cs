@@ -12,7 +12,7 @@ namespace TelneVex {
 
         private const Quantity.Quantity_NameOfColor InactiveFallbackColor = Quantity.Quantity_NameOfColor.Quantity_NOC_LIGHTGRAY;
         private const Quantity.Quantity_NameOfColor HighlightColor = Quantity.Quantity_NameOfColor.Quantity_NOC_ORANGE;
-        private const Quantity.Quantity_NameOfColor TriangulationEdgeColor = (Quantity.Quantity_NameOfColor)6;
+        private const Quantity.Quantity_NameOfColor TriangulationEdgeColor = Quantity.Quantity_NameOfColor.Quantity_NOC_ANTIQUEWHITE2;
 
         private static int Obj3DCounter;
 
