@@ -391,7 +391,7 @@ namespace TelneVex.Tests
                 double u = 0, v = 0;
                 var p = grid.GetPoint(2, 1);
                 Assert.True(face.GetProjectedPointParam(p, ref u, ref v, ExtAlgo.Grad));
-                Assert.True(face.GetPointIso(u, v).Distance(p) < 1e-6);
+                Assert.True(face.GetPointIso(u, v).Distance(p) < Tol);
                 Assert.Equal(4, loft.Curves.ComponentCount);
             }
         }
