@@ -512,50 +512,50 @@ namespace TelneVex
             curve.SetData(ar1);
             curves.AddComponent(curve);
 
-            GeomAdaptor.GeomAdaptor_Curve HgeomCurve = new GeomAdaptor.GeomAdaptor_Curve(curve.Geom_Curve);
-            GeomPlate.GeomPlate_CurveConstraint geomCurve = new GeomPlate.GeomPlate_CurveConstraint(HgeomCurve, 0);
-            surfaceBuilder.Add(geomCurve);
+            GeomAdaptor.GeomAdaptor_Curve curveAdaptor = new GeomAdaptor.GeomAdaptor_Curve(curve.Geom_Curve);
+            GeomPlate.GeomPlate_CurveConstraint curveConstraint = new GeomPlate.GeomPlate_CurveConstraint(curveAdaptor, 0);
+            surfaceBuilder.Add(curveConstraint);
         }
 
         private void CreatePointConstraintsOnPlateSurface(GeomPlate.GeomPlate_BuildPlateSurface surfaceBuilder, Obj3D_PointAr1 ar1)
         {
-            Obj3D_Point pand1;
+            Obj3D_Point point;
             foreach (Obj3D obj in ar1)
             {
-                pand1 = (Obj3D_Point)obj;
-                GeomPlate.GeomPlate_PointConstraint pp = new GeomPlate.GeomPlate_PointConstraint(pand1.Gp_Pnt, 0);
-                surfaceBuilder.Add(pp);
+                point = (Obj3D_Point)obj;
+                GeomPlate.GeomPlate_PointConstraint pointConstraint = new GeomPlate.GeomPlate_PointConstraint(point.Gp_Pnt, 0);
+                surfaceBuilder.Add(pointConstraint);
             }
         }
 
         public Obj3D_PointAr2 GetOuterPoints(Obj3D_PointAr2 ar2)
         {
-            Obj3D_PointAr2 reAr2 = new Obj3D_PointAr2();
+            Obj3D_PointAr2 result = new Obj3D_PointAr2();
             // With fewer than two rows the result is empty, so no boundary constraints are added.
             if (ar2.ComponentCount > 1)
             {
-                reAr2[0] = ar2[0];
-                reAr2[1] = ar2[ar2.ComponentCount - 1];
+                result[0] = ar2[0];
+                result[1] = ar2[ar2.ComponentCount - 1];
             }
 
-            return reAr2;
+            return result;
         }
 
         public Obj3D_PointAr2 GetInnerPoints(Obj3D_PointAr2 ar2)
         {
-            Obj3D_PointAr2 reAr2 = new Obj3D_PointAr2();
+            Obj3D_PointAr2 result = new Obj3D_PointAr2();
             if (ar2.ComponentCount > 2)
             {
                 // All rows but the first and the last; with three rows or fewer the result holds
                 // one or no rows.
                 for (int i = 0; i < ar2.ComponentCount - 2; i++)
                 {
-                    reAr2[i] = ar2[i + 1];
+                    result[i] = ar2[i + 1];
                 }
             }
 
 
-            return reAr2;
+            return result;
         }
 
         private void CreateBezierSurface(Obj3D_PointAr3 pointAr3)
