@@ -390,7 +390,7 @@ namespace TelneVex
             }
         }
 
-        private void CreateBSplineSurfaces2(Obj3D_PointAr3 pointAr3)
+        private void CreateBSplineSurfacesOfDividedGrids(Obj3D_PointAr3 pointAr3)
         {
             foreach (Obj3D_PointAr2 pointAr2 in pointAr3)
             {
@@ -465,12 +465,12 @@ namespace TelneVex
 
 
 
-        private void CreatePlateSurface2(Obj3D_PointAr3 pointAr3)
+        private void CreatePlateSurfaceExchanged(Obj3D_PointAr3 pointAr3)
         {
             CreatePlateSurface(pointAr3.GetExchanged_i_n());
         }
 
-        private void CreatePlateSurface3(Obj3D_PointAr3 pointAr3)
+        private void CreatePlateSurfacesFromCurvesInBothDirections(Obj3D_PointAr3 pointAr3)
         {
 
             foreach (Obj3D_PointAr2 pointAr2 in pointAr3)
