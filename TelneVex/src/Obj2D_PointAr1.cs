@@ -37,15 +37,15 @@ namespace TelneVex
             get
             {
                 int resolution = this.points.Count;
-                TColgp_HArray1OfPnt2d arTd;
-                arTd = new TColgp_HArray1OfPnt2d(1, resolution);
+                TColgp_HArray1OfPnt2d arrayOfPnt2d;
+                arrayOfPnt2d = new TColgp_HArray1OfPnt2d(1, resolution);
                 gp.gp_Pnt2d aPnt;
                 for (int i = 1; i <= resolution; i++)
                 {
                     aPnt = GetPoint(i - 1).Gp_Pnt2d;
-                    arTd.SetValue(i, aPnt);
+                    arrayOfPnt2d.SetValue(i, aPnt);
                 }
-                return arTd;
+                return arrayOfPnt2d;
             }
         }
 

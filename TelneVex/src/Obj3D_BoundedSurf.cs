@@ -277,9 +277,9 @@ namespace TelneVex
             // trimmed part of the curve.
             var crv = BRep_Tool.Curve(e.TopoDS_Edge, ref first, ref last);
 
-            var h = new GeomAdaptor_Curve(crv, first, last);
+            var curveAdaptor = new GeomAdaptor_Curve(crv, first, last);
 
-            return new GeomFill_SimpleBound(h, Precision.Precision.Approximation(), Precision.Precision.Angular());
+            return new GeomFill_SimpleBound(curveAdaptor, Precision.Precision.Approximation(), Precision.Precision.Angular());
         }
 
         GeomFill_BoundWithSurf GetBoundWithSurf(Obj3D_Edge e, Obj3D_Face f)
@@ -288,11 +288,11 @@ namespace TelneVex
 
             var edge = e.TopoDS_Edge;
 
-            var h1 = new BRepAdaptor_Surface(face);
-            var h2 = new BRepAdaptor_Curve2d(edge, face);
+            var surfaceAdaptor = new BRepAdaptor_Surface(face);
+            var curve2dAdaptor = new BRepAdaptor_Curve2d(edge, face);
 
-            var bws = new Adaptor3d_CurveOnSurface(h2, h1);
-           return new GeomFill_BoundWithSurf(bws, Precision.Precision.Approximation(), Precision.Precision.Angular());
+            var curveOnSurface = new Adaptor3d_CurveOnSurface(curve2dAdaptor, surfaceAdaptor);
+           return new GeomFill_BoundWithSurf(curveOnSurface, Precision.Precision.Approximation(), Precision.Precision.Angular());
         }
 
 
@@ -304,19 +304,19 @@ namespace TelneVex
             if (e3 != null) edges.Add(e3.ConvertToBSpline().Geom_BSplineCurve);
             if (e4 != null) edges.Add(e4.ConvertToBSpline().Geom_BSplineCurve);
 
-            var flf = new GeomFill_BSplineCurves();
+            var filling = new GeomFill_BSplineCurves();
             switch (edges.Count)
             {
                 case 2:
                     // Two to four non-null edges are accepted, converted to B-splines and kept in
                     // argument order.
-                    flf.Init(edges[0], edges[1],(GeomFill_FillingStyle)fillingStyle);
+                    filling.Init(edges[0], edges[1],(GeomFill_FillingStyle)fillingStyle);
                     break;
                 case 3:
-                    flf.Init(edges[0], edges[1], edges[2], (GeomFill_FillingStyle)fillingStyle);
+                    filling.Init(edges[0], edges[1], edges[2], (GeomFill_FillingStyle)fillingStyle);
                     break;
                 case 4:
-                    flf.Init(edges[0], edges[1], edges[2], edges[3], (GeomFill_FillingStyle)fillingStyle);
+                    filling.Init(edges[0], edges[1], edges[2], edges[3], (GeomFill_FillingStyle)fillingStyle);
                     break;
 
                 default:
@@ -325,7 +325,7 @@ namespace TelneVex
 
             return Surface = new Obj3D_Face
             {
-                Geom_Surface = flf.Surface()
+                Geom_Surface = filling.Surface()
             };
         }
 

@@ -27,8 +27,8 @@ namespace TelneVex
                     }
                 }
 
-                TColgp.TColgp_Array2OfPnt arTd;
-                arTd = new TColgp.TColgp_Array2OfPnt(1, dim_i, 1, dim_j);
+                TColgp.TColgp_Array2OfPnt arrayOfPnt;
+                arrayOfPnt = new TColgp.TColgp_Array2OfPnt(1, dim_i, 1, dim_j);
                 gp.gp_Pnt aPnt;
                 for (int i = 1; i <= dim_i; i++)
                 {
@@ -44,10 +44,10 @@ namespace TelneVex
                         {
                             aPnt = new gp.gp_Pnt(.0, .0, .0);
                         }
-                        arTd.SetValue(i, j, aPnt);
+                        arrayOfPnt.SetValue(i, j, aPnt);
                     }
                 }
-                return arTd;
+                return arrayOfPnt;
             }
         }
         #endregion
@@ -221,14 +221,14 @@ namespace TelneVex
         /// <returns>Array of first points in all components</returns>
         public override Obj3D_PointArray GetFirstPoints()
         {
-            Obj3D_PointAr1 oPtAr1 = new Obj3D_PointAr1();
-            oPtAr1.Name = "DEBUG: FirstPoints";
+            Obj3D_PointAr1 firstPoints = new Obj3D_PointAr1();
+            firstPoints.Name = "DEBUG: FirstPoints";
             foreach (Obj3D o in this)
             {
                 Obj3D_PointAr1 c = (Obj3D_PointAr1)o;
-                oPtAr1.AddComponent(c[0]);
+                firstPoints.AddComponent(c[0]);
             }
-            return oPtAr1;
+            return firstPoints;
         }
 
         /// <summary>

@@ -132,12 +132,12 @@ namespace TelneVex
         /// </summary>
         public Obj3D_PointAr3 GetExchanged_i_n()
         {
-            Obj3D_PointAr3 eb = new Obj3D_PointAr3();
+            Obj3D_PointAr3 exchanged = new Obj3D_PointAr3();
             for (int k = 0; k < ComponentCount; k++)
             {
-                eb.InsertPointAr2(k, this[k].GetExchanged_i_n(), true);
+                exchanged.InsertPointAr2(k, this[k].GetExchanged_i_n(), true);
             }
-            return eb;
+            return exchanged;
         }
         /// <summary>
         /// Swaps k and i, using the row count of this[0] for every k. Example: 2 components of 3

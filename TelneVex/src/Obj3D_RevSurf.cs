@@ -89,12 +89,12 @@ namespace TelneVex
 
         private static TopoDS_Shape MakeRevolutionWithClosingPlanes(OCCGEOM.Geom_Curve curve)
         {
-            BRepPrimAPI_MakeRevolution shapher = new BRepPrimAPI_MakeRevolution(curve);
-            shapher.Build();
+            BRepPrimAPI_MakeRevolution revolution = new BRepPrimAPI_MakeRevolution(curve);
+            revolution.Build();
             TopoDS_Shape aShell = null;
-            if (shapher.IsDone())
+            if (revolution.IsDone())
             {
-                aShell = shapher.Shell();
+                aShell = revolution.Shell();
             }
             return aShell;
         }
