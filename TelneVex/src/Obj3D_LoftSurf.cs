@@ -695,7 +695,7 @@ namespace TelneVex
 
                 Obj3D curv = this.GetComponent(pointCurvAr1.Name);
                 curv.AddComponent(curvesStored);
-                curves.AddComponent2((Obj3D)curvesStored, false);
+                curves.AddComponent2(curvesStored, false);
             }
 
             return curves;
@@ -717,7 +717,7 @@ namespace TelneVex
 
         protected void AddSurface(Obj3D_Surface oSurf)
         {
-            surfaces.AddComponent2((Obj3D)oSurf, false);
+            surfaces.AddComponent2(oSurf, false);
         }
 
         protected void AddCurve(Obj3D_Curve curve, int sideIndex)

@@ -253,7 +253,7 @@ namespace TelneVex
             {
                 foreach (Obj3D_Face f in surfaces)
                 {
-                    crvs.AddCurve(GetUIso(f, u) as Obj3D_Curve);
+                    crvs.AddCurve(GetUIso(f, u));
                 }
             }
             return crvs;
@@ -268,7 +268,7 @@ namespace TelneVex
             Obj3D_PatchSurf psSplit = new Obj3D_PatchSurf();
             foreach (Obj3D_Face f in surfaces)
             {
-                psSplit.surfaces.AddComponent(f.Splitted(knot1, knot2, true) as Obj3D);
+                psSplit.surfaces.AddComponent(f.Splitted(knot1, knot2, true));
             }
             psSplit.SewSurfaces();
             return psSplit;

@@ -275,7 +275,7 @@ namespace TelneVex
             Obj3D_PointAr1 ar1 = new Obj3D_PointAr1();
             ar1.Name = "DEBUG: FirstPoints";
             // Throws if the list is empty.
-            ar1.AddComponent((Obj3D)this[0]);
+            ar1.AddComponent(this[0]);
             return ar1;
         }
 
