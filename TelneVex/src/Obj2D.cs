@@ -17,9 +17,7 @@ namespace TelneVex
         /// <returns>Copied 2D curve</returns>
         public virtual Obj2D CopyDeep()
         {
-            Obj2D result = CopyDeepCreateObject();
-
-            return result;
+            return CopyDeepCreateObject();
         }
 
         /// <summary>

@@ -117,8 +117,7 @@ namespace TelneVex
             gp.gp_Vec2d V = new gp.gp_Vec2d();
             this.Geom2d_Curve.D1(u, ref P, ref V);
 
-            Obj2D_Point result = new Obj2D_Point(V.XY());
-            return result;
+            return new Obj2D_Point(V.XY());
         }
 
         public Obj2D_Point GetTangentNormalized(double u)

@@ -118,8 +118,7 @@ namespace TelneVex
         /// <returns>The copied point</returns>
         public Obj2D_Point Copy()
         {
-            Obj2D_Point p = new Obj2D_Point(X, Y);
-            return p;
+            return new Obj2D_Point(X, Y);
         }
 
         internal void SetData(double x, double y)

@@ -37,8 +37,7 @@ namespace TelneVex
             get
             {
                 int resolution = this.points.Count;
-                TColgp_HArray1OfPnt2d arrayOfPnt2d;
-                arrayOfPnt2d = new TColgp_HArray1OfPnt2d(1, resolution);
+                TColgp_HArray1OfPnt2d arrayOfPnt2d = new TColgp_HArray1OfPnt2d(1, resolution);
                 gp.gp_Pnt2d aPnt;
                 for (int i = 1; i <= resolution; i++)
                 {

@@ -457,9 +457,7 @@ namespace TelneVex
             // The plate is turned into a B-spline at a tolerance of 0.0001, with at most 100
             // segments, maximum degree 8 and criterion order 10.
             GeomPlate.GeomPlate_MakeApprox makeApprox = new GeomPlate.GeomPlate_MakeApprox(plateBuilder.Surface(), 0.0001, 100, 8, 10);
-            Geom.Geom_BSplineSurface reSurface = makeApprox.Surface();
-
-            return reSurface;
+            return makeApprox.Surface();
         }
 
 

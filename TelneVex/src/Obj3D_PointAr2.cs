@@ -27,8 +27,7 @@ namespace TelneVex
                     }
                 }
 
-                TColgp.TColgp_Array2OfPnt arrayOfPnt;
-                arrayOfPnt = new TColgp.TColgp_Array2OfPnt(1, dim_i, 1, dim_j);
+                TColgp.TColgp_Array2OfPnt arrayOfPnt = new TColgp.TColgp_Array2OfPnt(1, dim_i, 1, dim_j);
                 gp.gp_Pnt aPnt;
                 for (int i = 1; i <= dim_i; i++)
                 {
