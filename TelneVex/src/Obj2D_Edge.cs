@@ -22,8 +22,8 @@ namespace TelneVex
         {
             Obj2D_PointAr1 points = new Obj2D_PointAr1();
             //ar zw 0 und 1 äquidist verteilen
-            double step = 0f;
-            if (count != 1) step = 1.0f / ((double)count - 1.0f);
+            double step = 0;
+            if (count != 1) step = 1.0 / (count - 1.0);
             for (int i = 0; i < count; i++)
                 points.AddPoint(this.GetPointNormalized(i * step));
             return points;
