@@ -139,7 +139,7 @@ namespace TelneVex
         public void SetDataWithConversion(double x, double y)
         {
             // Example: (0.25, 0.1) is stored as (250, 100).
-            SetData(x * 1000, y * 1000);
+            SetData(x * Constants.conversionFactor, y * Constants.conversionFactor);
         }
 
         /// <summary>
