@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Geom;
 using GeomAPI;
 using TColGeom;
@@ -67,6 +68,9 @@ namespace TelneVex
             // Holds the last per-patch failure so the remaining patches are still interpolated and
             // sewn before it is rethrown.
             Exception savedEx = null;
+            // One entry per patch, null where its interpolation failed or gave no surface, so the
+            // sides below stay aligned with the patches.
+            List<Obj3D_Surface> patchSurfaces = new List<Obj3D_Surface>();
             if (!pointAr3.HasPoints()) return;
 
             try
@@ -89,15 +93,17 @@ namespace TelneVex
                     curves = new Obj3D_CurveAr2();
                     foreach (Obj3D_PointAr2 pointAr2 in pointAr3)
                     {
+                        Obj3D_Surface s = null;
                         try
                         {
-                            Obj3D_Surface s = InterpolateSurface(pointAr2);
+                            s = InterpolateSurface(pointAr2);
                             if (s != null) surfaces.AddComponent2(s, false);
                         }
                         catch (Exception e)
                         {
                             savedEx = e;
                         }
+                        patchSurfaces.Add(s);
                         // Curves are added even when a patch failed, so curve index i still lines
                         // up with patch index i in points.
                         curves.AddComponent(interpolationStrategy.Curves);
@@ -118,13 +124,11 @@ namespace TelneVex
                     }
                     else if (points is Obj3D_PointAr3)
                     {
-                        // Assumes surfaces has one entry per patch; a patch whose interpolation
-                        // returned null or failed shifts or shortens surfaces and breaks this
-                        // index.
+                        // A patch whose interpolation failed gets a side without a surface.
                         for (int i = 0; i < points.ComponentCount; i++)
                         {
                             AddSide(points[i] as Obj3D_PointArray,
-                                curves.Components[i], surfaces[i]);
+                                curves.Components[i], patchSurfaces[i]);
                         }
                     }
                     else
@@ -137,7 +141,7 @@ namespace TelneVex
                     RenameSides(this);
                     AddComponent(surface);
                     // Set after AddComponent, so the name given here is the one kept.
-                    surface.Name = "Sewed Surface";
+                    if (surface != null) surface.Name = "Sewed Surface";
                 }
                 else
                 {
@@ -161,7 +165,8 @@ namespace TelneVex
 
         /// <summary>
         /// Replaces surface with the sewing result; when that result is not a surface, its shape is
-        /// wrapped in a new surface object.
+        /// wrapped in a new surface object. When sewing gives no shape, for example because every
+        /// patch failed, surface is left as it is.
         /// </summary>
         protected void SewSurfaces()
         {
@@ -173,7 +178,7 @@ namespace TelneVex
             }
             Obj3D op = sew.Perform();
             if (op is Obj3D_Surface) surface = op as Obj3D_Surface;
-            else
+            else if (op != null)
             {
                 Obj3D_Surface _surface = new Obj3D_Surface();
                 _surface.Shape = op.Shape;
@@ -190,9 +195,9 @@ namespace TelneVex
             side.AddComponent(curves);
             side.AddComponent(surface);
             // Empty short names keep the per-side points and curves from carrying their default
-            // short prefixes.
+            // short prefixes. A single patch that failed has no curves.
             points.SetName(Obj3D_PointArray.DefaultName, "", null);
-            curves.SetName(Obj3D_Curves.DefaultName, "", null);
+            if (curves != null) curves.SetName(Obj3D_Curves.DefaultName, "", null);
         }
 
         private void RenameSides(Obj3D composite)

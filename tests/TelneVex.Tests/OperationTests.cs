@@ -340,6 +340,14 @@ namespace TelneVex.Tests
             Assert.True(filleting.FilletWithExcludes(box, 1.5));
             Assert.Equal(8 - EdgeLoss(3, 2, 0.5) + 2 * EdgeLossCorner(0.5), box.CalcVolume(), 6);
             Assert.Equal(9, Topology.DeriveFaces(box).Count);
+
+            // a second call starts afresh: once the first call's one edge is excluded, none is left
+            box = Box(0, 0, 0, 2, 2, 2);
+            filleting = new Filleting { Radius = 0.5, IsPerformingFilletOnGivenObj3D = false };
+            filleting.AddFilletIncludeObj(P(1, 0, 0));
+            Assert.True(filleting.FilletWithExcludes(box, 1.5));
+            filleting.AddFilletExludeObj(P(1, 0, 0));
+            Assert.False(filleting.FilletWithExcludes(box, 1.5));
         }
 
         [Fact]

@@ -490,6 +490,31 @@ namespace TelneVex.Tests
         }
 
         [Fact]
+        public void PatchSurfaceShowingSidesRethrowsTheErrorOfAFailingPatch()
+        {
+            // a single row of points can't be lofted
+            Func<Obj3D_PointAr2> oneRow = () => Grid(1, 3, 0, (x, y) => 0);
+            var patches = new Obj3D_PointAr3();
+            patches.AddPointAr2(oneRow());
+            patches.AddPointAr2(Grid(3, 3, 2, (x, y) => 0));
+            var patch = new Obj3D_PatchSurf { DisplaySidesAboveGeometry = true };
+            Assert.Throws<ApplicationException>(() => patch.SetData(patches));
+            // the good patch is still sewn, and its side, not the failed one's, holds its surface
+            Assert.Equal(4.0, patch.Surface.CalcArea(), 6);
+            Assert.DoesNotContain(patch.Components[0].Components, c => c is Obj3D_Face);
+            Assert.Contains(patch.Components[1].Components, c => c is Obj3D_Face);
+
+            var single = new Obj3D_PointAr3();
+            single.AddPointAr2(oneRow());
+            Assert.Throws<ApplicationException>(() => new Obj3D_PatchSurf { DisplaySidesAboveGeometry = true }.SetData(single));
+
+            var allFailing = new Obj3D_PointAr3();
+            allFailing.AddPointAr2(oneRow());
+            allFailing.AddPointAr2(oneRow());
+            Assert.Throws<ApplicationException>(() => new Obj3D_PatchSurf { DisplaySidesAboveGeometry = true }.SetData(allFailing));
+        }
+
+        [Fact]
         public void RevolutionOfAProfileAboutAnAxis()
         {
             // a straight profile at distance 1 from the z axis: a cylinder of radius 1, height 2

@@ -52,10 +52,12 @@ public class Message_ProgressIndicator : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// Always calls the native Show, even when a subclass overrides it. A managed override that calls
-  /// base.Show therefore reaches native code directly.
+  /// Calls the native Show only when no subclass overrides it. The native Show is pure virtual, so
+  /// for an override it would dispatch back through the director; a base.Show call from an
+  /// override therefore does nothing.
   /// </summary>
   protected virtual void Show(Message_ProgressScope theScope, bool isForce) {
+    if (SwigDerivedClassHasMethod("Show", swigMethodTypes1)) return;
     SWIG.OCCwrapCSharpPINVOKE.Message_ProgressIndicator_Show(swigCPtr, Message_ProgressScope.getCPtr(theScope), isForce);
     if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -74,11 +74,13 @@ namespace TelneVex.Operations
         }
 
         /// <summary>
-        /// This does not clear filletEdges first, so edges added earlier are kept and may appear
-        /// twice.
+        /// Like FilletAllEdges and FilletWithCondition, this clears filletEdges first, so edges of an
+        /// earlier call are not filleted again.
         /// </summary>
         public bool FilletWithExcludes(Obj3D obj, double excludeDistance)
         {
+            this.filletEdges.Clear();
+
             TopoDS_Shape shape = obj.Shape;
             TopExp_Explorer explorer = new TopExp_Explorer(shape, TopAbs_ShapeEnum.TopAbs_EDGE);
             while (explorer.More())
